@@ -1,0 +1,14 @@
+namespace Cyvovex
+{
+    public class FB_YaneBalco_1
+    {
+        /// <summary>
+        /// Count of rows in use; keep it below 21.
+        /// </summary>
+        public static int coun;
+        /// <summary>
+        /// 21 rows of 8 ints, zero at start.
+        /// </summary>
+        public static int[,] ichi = new int[21, 8];
+    }
+}

@@ -1,0 +1,14 @@
+namespace Cyvovex
+{
+    public class Niji_Nuno_x
+    {
+        /// <summary>
+        /// Count of rows in use; keep it below 101.
+        /// </summary>
+        public static int coun;
+        /// <summary>
+        /// Doubles, 101 rows by 12 columns.
+        /// </summary>
+        public static double[,] ichi = new double[101, 12];
+    }
+}

@@ -1,0 +1,14 @@
+namespace Cyvovex
+{
+    public class y4F_Br
+    {
+        /// <summary>
+        /// Count of rows in use; keep it below 101.
+        /// </summary>
+        public static int coun;
+        /// <summary>
+        /// Same shape as x1F_Br.
+        /// </summary>
+        public static int[,] ichi = new int[101, 8];
+    }
+}

@@ -1,0 +1,14 @@
+namespace Cyvovex
+{
+    public class yBFroof_Dodai
+    {
+        /// <summary>
+        /// Count of rows in use; keep it below 51.
+        /// </summary>
+        public static int coun;
+        /// <summary>
+        /// Same shape as xBFroof_Dodai.
+        /// </summary>
+        public static int[,] ichi = new int[51, 8];
+    }
+}

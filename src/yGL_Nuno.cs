@@ -1,0 +1,14 @@
+namespace Cyvovex
+{
+    public class yGL_Nuno
+    {
+        /// <summary>
+        /// Count of rows in use; keep it below 101.
+        /// </summary>
+        public static int coun;
+        /// <summary>
+        /// Same shape as xGL_Nuno.
+        /// </summary>
+        public static int[,] ichi = new int[101, 10];
+    }
+}
