@@ -11,53 +11,6 @@ namespace Cyvovex
     /// </summary>
     public partial class Form81_Plan_Prn : System.Windows.Forms.Form
     {
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Button button2;
-        private System.Windows.Forms.Button button1;
-        private System.Drawing.Printing.PrintDocument printDocument1;
-        private System.Drawing.Printing.PrintDocument printDocument2;
-        private System.Drawing.Printing.PrintDocument printDocument5;
-        private System.Drawing.Printing.PrintDocument printDocument9;
-        private System.Drawing.Printing.PrintDocument printDocument6;
-        private System.Drawing.Printing.PrintDocument printDocument8;
-        private System.Drawing.Printing.PrintDocument printDocument7;
-        private System.Windows.Forms.CheckBox checkBox1;
-        private System.Windows.Forms.CheckBox checkBox2;
-        /// <summary>
-        /// checkBox3 alone decides whether the three structural block sheets (P_1 12, 13 and 14)
-        /// are drawn.
-        /// </summary>
-        private System.Windows.Forms.CheckBox checkBox3;
-        private System.Windows.Forms.Button button5;
-        private System.Windows.Forms.Button button3;
-        private System.Windows.Forms.Button button4;
-        private System.Drawing.Printing.PrintDocument printDocument3;
-        private System.Drawing.Printing.PrintDocument printDocument4;
-        private System.Drawing.Printing.PrintDocument printDocument10;
-        private System.Drawing.Printing.PrintDocument printDocument11;
-        private System.Drawing.Printing.PrintDocument printDocument12;
-        private System.Drawing.Printing.PrintDocument printDocument13;
-        private System.Drawing.Printing.PrintDocument printDocument14;
-        private System.ComponentModel.IContainer components;
-        /// <summary>
-        /// P_1 is the page counter shared by all the print documents. Each PrintPage handler draws
-        /// only when P_1 equals its own number (12, 13 and 14 here) and increments it on every
-        /// call.
-        /// </summary>
-        private int P_1;
-        /// <summary>
-        /// x001..y002 hold one block's raw corners and x01..y02 its printed corners. These are
-        /// fields, overwritten for every block and again for the legend sample, so nothing carries
-        /// over from one rectangle to the next.
-        /// </summary>
-        private int x001;
-        private int y001;
-        private int x002;
-        private int y002;
-        private int x01;
-        private int y01;
-        private int x02;
-        private int y02;
 
         //設計ブロック
         private void printDocument12_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
@@ -806,6 +759,7 @@ namespace Cyvovex
             this.button5.TabIndex = 65;
             this.button5.Text = "On/Off反転";
             this.button5.UseVisualStyleBackColor = true;
+            this.button5.Click += (s, e) => { checkBox1.Checked = !checkBox1.Checked; checkBox2.Checked = !checkBox2.Checked; checkBox3.Checked = !checkBox3.Checked; };
             // 
             // button3
             // 
@@ -815,6 +769,7 @@ namespace Cyvovex
             this.button3.TabIndex = 64;
             this.button3.Text = "全CheckOn";
             this.button3.UseVisualStyleBackColor = true;
+            this.button3.Click += (s, e) => { checkBox1.Checked = checkBox2.Checked = checkBox3.Checked = true; };
             // 
             // button4
             // 
@@ -824,6 +779,7 @@ namespace Cyvovex
             this.button4.TabIndex = 63;
             this.button4.Text = "全CheckOff";
             this.button4.UseVisualStyleBackColor = true;
+            this.button4.Click += (s, e) => { checkBox1.Checked = checkBox2.Checked = checkBox3.Checked = false; };
             // 
             // printDocument3
             // 

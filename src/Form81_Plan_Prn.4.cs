@@ -9,29 +9,8 @@ namespace Cyvovex
     /// Print form for the fourth-floor key plan. It draws one page from the floor's opening, wall,
     /// column and room tables onto a fixed 28 by 28 grid, then adds a legend under the grid.
     /// </summary>
-    public class Form81_Plan_Prn : Form
+    public partial class Form81_Plan_Prn : Form
     {
-        private CheckBox checkBox1;
-        /// <summary>
-        /// Page counter shared across the print job. This handler only acts when it equals 4, and
-        /// it moves the counter past 4 when the option box is unticked.
-        /// </summary>
-        private int P_1;
-        /// <summary>
-        /// x001..y002 hold plan coordinates of the current item, x01..y02 the same points on paper,
-        /// and x03/y03 the midpoint for opening ticks. All passes share these fields, and each pass
-        /// overwrites them.
-        /// </summary>
-        private int x001;
-        private int y001;
-        private int x002;
-        private int y002;
-        private int x01;
-        private int y01;
-        private int x02;
-        private int y02;
-        private int x03;
-        private int y03;
 
         /// <summary>
         /// Draws the whole page in one call. Order matters: anything drawn later paints over what

@@ -4,7 +4,6 @@ using System.Windows.Forms; //Formを継承する為
 using System.Drawing.Printing; //印刷する為
 using System.Drawing.Imaging;
 using Microsoft.Win32;
-using Excel_server_Namespace;
 
 namespace Cyvovex {
 		public partial class Form81_Plan_Prn : Form {

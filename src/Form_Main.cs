@@ -78,7 +78,7 @@ namespace Cyvovex
 			// it stays "0".
 			for(int i = 0; i <= 85849; i++)
 			{
-				Change.item[i] = "0";
+				f.item[i] = "0";
 			}
 			Form1_Ippan frmIppan = new Form1_Ippan();
 			//MDIの子フォームであることを指定する
@@ -104,7 +104,7 @@ namespace Cyvovex
 		private void 既存計画ToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
 			//開くファイルが既存ファイルでないか！
-			if(Change.OpenFileName != "" && Change.OpenFileName != null || Change.OpenFileName != "0")
+			if(f.OpenFileName != "" && f.OpenFileName != null || f.OpenFileName != "0")
 			{
 				DialogResult buttonID;
 				buttonID = openFileDialog1.ShowDialog();
@@ -119,18 +119,18 @@ namespace Cyvovex
 
 					for(int i = 0; i <= 85849; i++)
 					{
-						Change.item[i] = "0";
+						f.item[i] = "0";
 					}
 					// Stored before reading, so the child form titles and later saves use this
 					// path.
-					Change.OpenFileName = openFileDialog1.FileName;
+					f.OpenFileName = openFileDialog1.FileName;
 					StreamReader sr = File.OpenText(openFileDialog1.FileName);
-					// Project file layout: one line per entry, Change.item[1] through
-					// Change.item[85849], in index order. ReadLine returns null past the end of
+					// Project file layout: one line per entry, f.item[1] through
+					// f.item[85849], in index order. ReadLine returns null past the end of
 					// the file, so a shorter file leaves the remaining entries null, not "0".
 					for(int i = 1; i <= 85849; i++)
 					{
-						Change.item[i] = sr.ReadLine();
+						f.item[i] = sr.ReadLine();
 					}
 					sr.Close();
 
@@ -147,7 +147,7 @@ namespace Cyvovex
 
 				frmIppan.WindowState = FormWindowState.Maximized;
 
-				frmIppan.Text = frmIppan.Text + "  -" + Change.OpenFileName;
+				frmIppan.Text = frmIppan.Text + "  -" + f.OpenFileName;
 				frmIppan.Show();
 
 				一般事項ToolStripMenuItem.BackColor = Color.Bisque;
@@ -162,9 +162,9 @@ namespace Cyvovex
 		//上書き保存
 		private void 上書き保存ToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			// Change.item[3] holds the plan name. Empty, null or "0" means no name has been
+			// f.item[3] holds the plan name. Empty, null or "0" means no name has been
 			// entered yet.
-			if (Change.item[3] == "" || Change.item[3] == null || Change.item[3] == "0")
+			if (f.item[3] == "" || f.item[3] == null || f.item[3] == "0")
 			{
 				MessageBox.Show("最初に名前をつけて保存してください！\n（名前をつけて保存）");
                 
@@ -174,14 +174,14 @@ namespace Cyvovex
 				// The suggested file name comes from the plan name, e.g. item[3] "ABC" gives
 				// "ABC.wig". The dialog may still change it, and the file is written to
 				// saveFileDialog1.FileName.
-				Change.OpenFileName = Change.item[3] + ".wig";
-				saveFileDialog1.FileName = Change.OpenFileName;
+				f.OpenFileName = f.item[3] + ".wig";
+				saveFileDialog1.FileName = f.OpenFileName;
 				DialogResult wButtonID;
 				wButtonID = saveFileDialog1.ShowDialog();
 				//キャンセルが押されたかどうか
 				if (wButtonID != DialogResult.Cancel) 
 				{
-					// Hozon runs before the loop, so whatever it puts into Change.item goes into
+					// Hozon runs before the loop, so whatever it puts into f.item goes into
 					// the file.
 					Hozon();
 					StreamWriter fw = System.IO.File.CreateText(saveFileDialog1.FileName);
@@ -189,7 +189,7 @@ namespace Cyvovex
 					// two loops must keep matching bounds.
 					for(int i = 1; i <= 85849; i++)
 					{
-						fw.WriteLine(Change.item[i]);
+						fw.WriteLine(f.item[i]);
 					}
 					fw.Close();
 					// After a save the project counts as existing, which unlocks the key plan,
@@ -206,15 +206,15 @@ namespace Cyvovex
 		//名前を付けて保存
 		private void 名前を付けて保存ToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			if (Change.item[3] == "" || Change.item[3] == null || Change.item[3] == "0")
+			if (f.item[3] == "" || f.item[3] == null || f.item[3] == "0")
 			{
 				MessageBox.Show("計画名を入力してください！\n（名前をつけて保存）");
                 
 			}
 			else
 			{
-				Change.OpenFileName = Change.item[3] + ".wig";
-				saveFileDialog1.FileName = Change.OpenFileName;
+				f.OpenFileName = f.item[3] + ".wig";
+				saveFileDialog1.FileName = f.OpenFileName;
 				DialogResult wButtonID;
 				wButtonID = saveFileDialog1.ShowDialog();
 				//キャンセルが押されたかどうか
@@ -226,7 +226,7 @@ namespace Cyvovex
 					// per line.
 					for(int i = 1; i <= 85849; i++)
 					{
-						fw.WriteLine(Change.item[i]);
+						fw.WriteLine(f.item[i]);
 					}
 					fw.Close();
 					Flag.Shinki = false;
@@ -258,7 +258,7 @@ namespace Cyvovex
 			// still opens.
 			if (Flag.Kizon == true)
 			{
-				frmIppan.Text = frmIppan.Text + "  -" + Change.OpenFileName;
+				frmIppan.Text = frmIppan.Text + "  -" + f.OpenFileName;
 				frmIppan.Show();
 			}
 			else
@@ -294,7 +294,7 @@ namespace Cyvovex
 				//MDIの子フォームであることを指定する
 				frmPlan.MdiParent = this;
 				frmPlan.WindowState = FormWindowState.Maximized;
-				frmPlan.Text = frmPlan.Text + "  -" + Change.OpenFileName;
+				frmPlan.Text = frmPlan.Text + "  -" + f.OpenFileName;
 				frmPlan.Show();
 			}
 			// Switching screens resets Insatsu to 0, so a print menu works again only after its
@@ -325,7 +325,7 @@ namespace Cyvovex
 				//MDIの子フォームであることを指定する
 				frmTai_1.MdiParent = this;
 				frmTai_1.WindowState = FormWindowState.Maximized;
-				frmTai_1.Text = frmTai_1.Text + "  -" + Change.OpenFileName;
+				frmTai_1.Text = frmTai_1.Text + "  -" + f.OpenFileName;
 				frmTai_1.Show();
 			}
 			Flag.Insatsu = 0;
@@ -358,7 +358,7 @@ namespace Cyvovex
 				Form5_Kiso_1 frmKiso = new Form5_Kiso_1();
 				//MDIの子フォームであることを指定する
 				frmKiso.MdiParent = this;
-				frmKiso.Text = frmKiso.Text + "  -" + Change.OpenFileName;
+				frmKiso.Text = frmKiso.Text + "  -" + f.OpenFileName;
 				frmKiso.Show();
 				frmKiso.WindowState = FormWindowState.Maximized;
 			}
@@ -402,7 +402,7 @@ namespace Cyvovex
 
 				for(int i = 0; i <= 85849; i++)
 				{
-					Change.item[i] = "0";
+					f.item[i] = "0";
 				}
 				Form1_Ippan frmIppan = new Form1_Ippan();
 				frmIppan.MdiParent = this;
@@ -422,7 +422,7 @@ namespace Cyvovex
 			Flag.Base = 0;
 			for(int i = 0; i <= 85849; i++)
 			{
-				Change.item[i] = "0";
+				f.item[i] = "0";
 			}
 		}
 

@@ -1,0 +1,18 @@
+using System;
+using System.Windows.Forms;
+
+namespace Cyvovex
+{
+	/// <summary>
+	/// プログラムの開始点です。
+	/// </summary>
+	static class Program
+	{
+		[STAThread]
+		static void Main()
+		{
+			Application.EnableVisualStyles();
+			Application.Run(new Form_Main());
+		}
+	}
+}

@@ -1,0 +1,65 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace Cyvovex.Tests
+{
+	/// <summary>
+	/// Drives the program's forms from a test: private handlers and fields by name, and the
+	/// modal boxes they open answered and recorded.
+	/// </summary>
+	static class Ui
+	{
+		const BindingFlags All = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+		public static object Call(object target, string method, params object[] args)
+		{
+			try { return target.GetType().GetMethod(method, All).Invoke(target, args); }
+			catch (TargetInvocationException e) { throw e.InnerException; }
+		}
+
+		public static T Get<T>(object target, string field) => (T)target.GetType().GetField(field, All).GetValue(target);
+
+		public static void Click(object target, string handler) => Call(target, handler, null, EventArgs.Empty);
+
+		public static void Mouse(object target, string handler, MouseButtons button, int x, int y) =>
+			Call(target, handler, null, new MouseEventArgs(button, 1, x, y, 0));
+
+		/// <summary>Runs act; every modal box it opens is closed with answer, and its text kept.</summary>
+		public static List<string> Answer(Action act, DialogResult answer = DialogResult.OK)
+		{
+			var seen = new List<string>();
+			var open = new HashSet<Form>();
+			foreach (Form f in Application.OpenForms) open.Add(f);
+			var timer = new Timer { Interval = 50 };
+			timer.Tick += (s, e) =>
+			{
+				foreach (Form f in new List<Form>(Application.OpenForms.Cast<Form>()))
+				{
+					if (open.Contains(f) || !f.Modal) continue;
+					// Mono's MessageBox draws its text and keeps it in a field
+					var fields = f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+						.Where(x => x.FieldType == typeof(string)).Select(x => (string)x.GetValue(f));
+					seen.Add(f.Text + "|" + string.Join("|", Texts(f).Concat(fields)));
+					f.DialogResult = answer;
+					f.Close();
+				}
+			};
+			timer.Start();
+			try { act(); }
+			finally { timer.Stop(); timer.Dispose(); }
+			return seen;
+		}
+
+		static IEnumerable<string> Texts(Control c)
+		{
+			foreach (Control k in c.Controls)
+			{
+				yield return k.Text;
+				foreach (var t in Texts(k)) yield return t;
+			}
+		}
+	}
+}
