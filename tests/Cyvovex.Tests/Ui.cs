@@ -1,8 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Drawing.Printing;
 using System.Reflection;
 using System.Windows.Forms;
+
+// The program's tables are static: tests must not run side by side.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Cyvovex.Tests
 {
@@ -51,6 +55,29 @@ namespace Cyvovex.Tests
 			try { act(); }
 			finally { timer.Stop(); timer.Dispose(); }
 			return seen;
+		}
+
+		/// <summary>
+		/// Runs act with every PrintDocument of the form printing to preview pages; returns the
+		/// pages each printed document made, by field name (documents not printed are absent).
+		/// </summary>
+		public static Dictionary<string, List<System.Drawing.Image>> Pages(Form form, Action act)
+		{
+			var pages = new Dictionary<string, List<System.Drawing.Image>>();
+			foreach (var fi in form.GetType().GetFields(All).Where(x => x.FieldType == typeof(PrintDocument)))
+			{
+				var doc = (PrintDocument)fi.GetValue(form);
+				if (doc == null) continue;
+				var preview = new PreviewPrintController();
+				doc.PrintController = preview;
+				doc.EndPrint += (s, e) =>
+				{
+					if (!pages.ContainsKey(fi.Name)) pages[fi.Name] = new List<System.Drawing.Image>();
+					pages[fi.Name].AddRange(preview.GetPreviewPageInfo().Select(p => p.Image));
+				};
+			}
+			act();
+			return pages;
 		}
 
 		static IEnumerable<string> Texts(Control c)
