@@ -23,9 +23,11 @@ namespace Cyvovex
 			this.button1.DialogResult = DialogResult.OK;
 			this.button1.Location = new System.Drawing.Point(170, 100);
 			this.button1.Text = "OK";
+			this.button1.Size = new System.Drawing.Size(80, 26);
 			this.button2.DialogResult = DialogResult.Cancel;
 			this.button2.Location = new System.Drawing.Point(260, 100);
 			this.button2.Text = "キャンセル";
+			this.button2.Size = new System.Drawing.Size(80, 26);
 			this.AcceptButton = this.button1;
 			this.CancelButton = this.button2;
 			this.ClientSize = new System.Drawing.Size(360, 140);

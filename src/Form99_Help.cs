@@ -29,7 +29,9 @@ namespace Cyvovex
 			this.button1.DialogResult = DialogResult.OK;
 			this.button1.Location = new System.Drawing.Point(393, 280);
 			this.button1.Text = "閉じる";
+			this.button1.Size = new System.Drawing.Size(80, 26);
 			this.AcceptButton = this.button1;
+			this.textBox1.TabStop = false;
 			this.ClientSize = new System.Drawing.Size(480, 315);
 			this.Controls.AddRange(new Control[] { this.textBox1, this.button1 });
 			this.FormBorderStyle = FormBorderStyle.FixedDialog;

@@ -11,7 +11,6 @@ namespace Cyvovex
 		[STAThread]
 		static void Main()
 		{
-			Application.EnableVisualStyles();
 			Application.Run(new Form_Main());
 		}
 	}
