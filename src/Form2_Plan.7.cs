@@ -71,6 +71,7 @@ namespace Cyvovex
 		{
 			//物件の基本情報
 			this.radioButton100.Checked = true;
+			Flag.Hyouji_B=100;
 			this.radioButton100.BackColor = System.Drawing.Color.White;
 			this.radioButton200.Checked = false;
 			this.radioButton200.BackColor = System.Drawing.Color.Silver;

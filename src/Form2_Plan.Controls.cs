@@ -104,8 +104,9 @@ namespace Cyvovex
 			this.pictureBox11.Size = new System.Drawing.Size(1188, 1152);
 			this.pictureBox11.TabIndex = 0;
 			this.pictureBox11.TabStop = false;
+			this.pictureBox11.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox11_MouseDown);
+			this.pictureBox11.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pictureBox11_MouseMove);
 			this.pictureBox11.Paint += new System.Windows.Forms.PaintEventHandler(this.pictureBox11_Paint);
-			// MouseDown, MouseMove: Form2_Plan.10.cs, .11.cs
 			// 
 			// pictureBox21
 			// 
@@ -314,6 +315,8 @@ namespace Cyvovex
 			this.radioButton11.Size = new System.Drawing.Size(60, 22);
 			this.radioButton11.TabIndex = 23;
 			this.radioButton11.Text = "1階";
+			this.radioButton11.BackColor = System.Drawing.Color.White;
+			this.radioButton11.Checked = true;
 			this.radioButton11.CheckedChanged += new System.EventHandler(this.radioButton11_CheckedChanged);
 			// 
 			// radioButton12
@@ -323,6 +326,7 @@ namespace Cyvovex
 			this.radioButton12.Size = new System.Drawing.Size(60, 22);
 			this.radioButton12.TabIndex = 24;
 			this.radioButton12.Text = "2階";
+			this.radioButton12.BackColor = System.Drawing.Color.Silver;
 			this.radioButton12.CheckedChanged += new System.EventHandler(this.radioButton12_CheckedChanged);
 			// 
 			// radioButton13
@@ -332,6 +336,7 @@ namespace Cyvovex
 			this.radioButton13.Size = new System.Drawing.Size(60, 22);
 			this.radioButton13.TabIndex = 25;
 			this.radioButton13.Text = "3階";
+			this.radioButton13.BackColor = System.Drawing.Color.Silver;
 			this.radioButton13.CheckedChanged += new System.EventHandler(this.radioButton13_CheckedChanged);
 			// 
 			// radioButton14
@@ -341,6 +346,7 @@ namespace Cyvovex
 			this.radioButton14.Size = new System.Drawing.Size(60, 22);
 			this.radioButton14.TabIndex = 26;
 			this.radioButton14.Text = "4階";
+			this.radioButton14.BackColor = System.Drawing.Color.Silver;
 			this.radioButton14.CheckedChanged += new System.EventHandler(this.radioButton14_CheckedChanged);
 			// 
 			// panel11
