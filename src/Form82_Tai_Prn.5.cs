@@ -846,16 +846,13 @@ namespace Cyvovex
 
 
 
-                // Pagination state machine. On the page where P_2 is already 2, this sets
-                // HasMorePages to false, but the next block then sets it back to true, since count
-                // is still over 60 and P_1 is 5.
+                // Pagination state machine. count is summed only while P_2 is 0, so on the page
+                // where P_2 is already 2 it stays 0 and the last block below ends the job.
                 if (count > 60 && P_2 == 2)
                 {
                     e.HasMorePages = false;
                 }
                 // On an overflow, switch to the 1st-floor-only page and ask for one more page.
-                // This also runs when P_2 is already 2, so HasMorePages ends up true at the end of
-                // both pages.
                 if (count > 60)
                 {
                     if (P_1 == 5 && checkBox2.Checked == true)
@@ -864,7 +861,7 @@ namespace Cyvovex
                         e.HasMorePages = true;
                     }
                 }
-                // Everything fit on one page, so this is the last page for this report.
+                // Everything fit on one page, or this was the 1st-floor page: the report ends here.
                 if (count <= 60)
                 {
                     if (P_1 == 5 && checkBox2.Checked == true)

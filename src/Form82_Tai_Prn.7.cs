@@ -8,7 +8,7 @@ using System.Drawing.Printing;
 
 namespace Cyvovex
 {
-	public class Form82_Tai_Prn : System.Windows.Forms.Form
+	public partial class Form82_Tai_Prn : System.Windows.Forms.Form
 	{
 		private System.Windows.Forms.CheckBox checkBox4;
 
@@ -19,6 +19,11 @@ namespace Cyvovex
 
 		int y001;
 		int y01;
+		int x001, x002, y002, x01, x02, y02, x03, y03, pitch;
+		int Atsu, Futosa, Muki;
+		string Str_Bai, Str_Atsu, Str_Futosa;
+		Point[] pt_3 = new Point[3];
+		Point[] pt_4 = new Point[4];
 		/// <summary>
 		/// Prints the wind-margin report page only when the page counter P_1 is 7 and checkBox4 is
 		/// ticked. P_1 and P_2 are shared with the other page handlers, so the order of the counter

@@ -6,6 +6,39 @@ namespace Cyvovex
 {
     public partial class Form82_Tai_Prn : Form
     {
+        public Form82_Tai_Prn()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Prints the sets whose boxes are ticked, and only when Flag.Prn_1 is 3. The wall plans
+        /// print one sheet per storey up to Flag.Kaisuu. Before each document P_1 is set to its
+        /// number, and P_2 to 0 from document 5 on, since those handlers page on P_2.
+        /// </summary>
+        private void button1_Click(object sender, System.EventArgs e)
+        {
+            if (Flag.Prn_1 == 3 && checkBox1.Checked == true)
+            {
+                if (Flag.Kaisuu >= 1) { P_1 = 1; printDocument1.Print(); }
+                if (Flag.Kaisuu >= 2) { P_1 = 2; printDocument2.Print(); }
+                if (Flag.Kaisuu >= 3) { P_1 = 3; printDocument3.Print(); }
+                if (Flag.Kaisuu >= 4) { P_1 = 4; printDocument4.Print(); }
+            }
+            if (Flag.Prn_1 == 3 && checkBox2.Checked == true) { P_1 = 5; P_2 = 0; printDocument5.Print(); }
+            if (Flag.Prn_1 == 3 && checkBox3.Checked == true) { P_1 = 6; P_2 = 0; printDocument6.Print(); }
+            if (Flag.Prn_1 == 3 && checkBox4.Checked == true) { P_1 = 7; P_2 = 0; printDocument7.Print(); }
+            if (Flag.Prn_1 == 3 && checkBox5.Checked == true) { P_1 = 8; P_2 = 0; printDocument8.Print(); }
+            if (Flag.Prn_1 == 3 && checkBox6.Checked == true) { P_1 = 9; P_2 = 0; printDocument9.Print(); }
+            if (Flag.Prn_1 == 3 && checkBox7.Checked == true) { P_1 = 10; P_2 = 0; printDocument10.Print(); }
+            if (Flag.Prn_1 == 3 && checkBox8.Checked == true) { P_1 = 11; P_2 = 0; printDocument11.Print(); }
+        }
+
+        private void button2_Click(object sender, System.EventArgs e)
+        {
+            Close();
+        }
+
         /// <summary>
         /// Prints the first-floor bearing-wall plan. It draws only when P_1 is 1 on entry and
         /// checkBox1 is checked, and every call advances P_1.
