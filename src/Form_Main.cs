@@ -358,6 +358,9 @@ namespace Cyvovex
 				Form5_Kiso_1 frmKiso = new Form5_Kiso_1();
 				//MDIの子フォームであることを指定する
 				frmKiso.MdiParent = this;
+				frmKiso.WindowState = FormWindowState.Maximized;
+				frmKiso.Text = frmKiso.Text + "  -" + f.OpenFileName;
+				frmKiso.Show();
 				frmKiso.Text = frmKiso.Text + "  -" + f.OpenFileName;
 				frmKiso.Show();
 				frmKiso.WindowState = FormWindowState.Maximized;
