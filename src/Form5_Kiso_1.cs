@@ -19,7 +19,9 @@ namespace Cyvovex
 			InitializeComponent();
 			pc.num = 0;
 			// 基礎形式 is kept in Ippan[150] so that it is saved: 1 布基礎, 2 べた基礎
-			if (F1.Ippan[150] == "2") radioButton7.Checked = true; else radioButton6.Checked = true;
+			Flag.Kisokeishiki = F1.Ippan[150] == "2" ? 2 : 1;
+			radioButton6.Checked = Flag.Kisokeishiki == 1;
+			radioButton7.Checked = Flag.Kisokeishiki == 2;
 		}
 
 		private void radioButton6_CheckedChanged(object sender, EventArgs e)

@@ -78,9 +78,12 @@ namespace Cyvovex.Tests
 			Assert.Equal(5, Flag.Insatsu);
 			Assert.Equal(1, Flag.Kisokeishiki);
 
+			// べた基礎 is kept in Ippan[150] and comes back with the screen opened anew
 			Ui.Get<RadioButton>(form, "radioButton7").Checked = true;
-			Assert.Contains("べた基礎底盤がありません。", Check(form));
 			Assert.Equal("2", F1.Ippan[150]);
+			Flag.Kisokeishiki = 0;
+			form = new Form5_Kiso_1();
+			Assert.Contains("べた基礎底盤がありません。", Check(form));
 			Assert.Equal(0, Flag.Insatsu);
 		}
 
