@@ -361,9 +361,6 @@ namespace Cyvovex
 				frmKiso.WindowState = FormWindowState.Maximized;
 				frmKiso.Text = frmKiso.Text + "  -" + f.OpenFileName;
 				frmKiso.Show();
-				frmKiso.Text = frmKiso.Text + "  -" + f.OpenFileName;
-				frmKiso.Show();
-				frmKiso.WindowState = FormWindowState.Maximized;
 			}
 			Flag.Insatsu = 0;
 			Flag.Base = 0;
