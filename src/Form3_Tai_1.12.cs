@@ -6,17 +6,17 @@ namespace Cyvovex
     public partial class Form3_Tai_1 : Form
     {
         /// <summary>
-        /// Fits a new first-floor sill from (x1,y1) to (x2,y2) against the horizontal and vertical
+        /// Fits a new first-floor clay wall from (x1,y1) to (x2,y2) against the horizontal and vertical
         /// lists, then packs each list. It does nothing unless radioButton4 is checked. Rows are
         /// 1-based; columns 1..6 hold the member and row 0 is never used.
         /// </summary>
-        private void D_inputcheck_1F_Tsuchi(int x1, int y1, int x2, int y2) //1階土台入力処理
+        private void D_inputcheck_1F_Tsuchi(int x1, int y1, int x2, int y2) //1階土壁入力処理
         {
             if (radioButton4.Checked)
             {
                 for (int i = 1; i <= x1F_Tsuchi.coun; i++)
                 {
-                    // A new sill lying strictly inside an existing one on the same y splits it in
+                    // A new clay wall lying strictly inside an existing one on the same y splits it in
                     // two. The old row keeps its start and ends at x1, and a new row runs from x2
                     // to the old end. For example, old 72..360 at y 108 with new 144..216 gives
                     // 72..144 and 216..360. x1 != x2 keeps a zero-length click from splitting
@@ -42,7 +42,7 @@ namespace Cyvovex
                     }
                 }
                 // This runs after the split loop. A split row already ends at x1, so it fails x1 <
-                // end here and is not trimmed twice. This loop trims any existing sill whose end
+                // end here and is not trimmed twice. This loop trims any existing clay wall whose end
                 // the new one overlaps back to x1.
                 for (int i = 1; i <= x1F_Tsuchi.coun; i++)
                 {
@@ -55,7 +55,7 @@ namespace Cyvovex
                 }
                 for (int i = 1; i <= x1F_Tsuchi.coun; i++)
                 {
-                    // The new sill starts at or before this one and ends inside it, so this row
+                    // The new clay wall starts at or before this one and ends inside it, so this row
                     // now starts at x2.
                     if (x1 <= x1F_Tsuchi.ichi[i, 1] && x2 > x1F_Tsuchi.ichi[i, 1] && y1 == x1F_Tsuchi.ichi[i, 2] && x2 < x1F_Tsuchi.ichi[i, 3])
                     {
@@ -66,7 +66,7 @@ namespace Cyvovex
                 }
                 for (int i = 1; i <= x1F_Tsuchi.coun; i++)
                 {
-                    // The new sill covers this one entirely, so the row is zeroed. The zeros fall
+                    // The new clay wall covers this one entirely, so the row is zeroed. The zeros fall
                     // outside the valid range, so the packing pass below removes the row.
                     if (x1 <= x1F_Tsuchi.ichi[i, 1] && y1 == x1F_Tsuchi.ichi[i, 2] && x2 >= x1F_Tsuchi.ichi[i, 3])
                     {
@@ -110,7 +110,7 @@ namespace Cyvovex
                         }
                     }
                 }
-                // Vertical sills are matched on an x equal to x1 only. The four cases mirror the
+                // Vertical clay walls are matched on an x equal to x1 only. The four cases mirror the
                 // horizontal ones, with y in place of x.
                 for (int i = 1; i <= y1F_Tsuchi.coun; i++)
                 {
@@ -202,7 +202,7 @@ namespace Cyvovex
         }
 
         /// <summary>
-        /// Same overlap rules and packing as the first-floor sill, applied to the wall lists, and
+        /// Same overlap rules and packing as the first-floor clay wall, applied to the wall lists, and
         /// only while radioButton2 is checked.
         /// </summary>
         private void D_inputcheck_1F_Wall(int x1, int y1, int x2, int y2) //1階壁入力処理
@@ -477,10 +477,10 @@ namespace Cyvovex
         }
 
         /// <summary>
-        /// Deletes the second-floor sills under the clicked point, with the same hit test and
+        /// Deletes the second-floor clay walls under the clicked point, with the same hit test and
         /// packing as the beam version. Only acts while radioButton4 is checked.
         /// </summary>
-        private void Teisei_2F_Tsuchi(int x1, int y1) //2階土台修正
+        private void Teisei_2F_Tsuchi(int x1, int y1) //2階土壁修正
         {
             int moto = 0;
 
@@ -585,7 +585,7 @@ namespace Cyvovex
                         }
                     }
                 }
-                // Repaint after packing so the plan shows the remaining sills.
+                // Repaint after packing so the plan shows the remaining clay walls.
                 pictureBox1.Refresh();
             }
         }

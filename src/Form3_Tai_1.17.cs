@@ -6,7 +6,7 @@ namespace Cyvovex
 	{
 		/// <summary>
 		/// Resolves overlaps between the new line (x1,y1)-(x2,y2) and the stored fourth-floor
-		/// foundation lines, only while radioButton4 is selected. Horizontal rows hold start x in
+		/// clay-wall lines, only while radioButton4 is selected. Horizontal rows hold start x in
 		/// column 1, y in 2 and end x in 3. Vertical rows hold x in 1, the higher y in 2 and the
 		/// lower y in 4. Columns 5 and 6 are only copied along. Flag.D_check is set whenever a row
 		/// changes.
@@ -198,7 +198,7 @@ namespace Cyvovex
 		}
 
 		/// <summary>
-		/// Applies the same overlap rules, order and compaction as the foundation check to the
+		/// Applies the same overlap rules, order and compaction as the clay-wall check to the
 		/// fourth-floor walls, only while radioButton2 is selected.
 		/// </summary>
 		private void D_inputcheck_4F_Wall(int x1, int y1, int x2, int y2)

@@ -106,16 +106,16 @@ namespace Cyvovex
                 // The storey height is reloaded before each wall group because each group's area
                 // is its length times this height.
                 wallHeight = pc.Kai4F_H;
-                for (int i = 1; i <= this.x4F_Kabe.coun; i++)
+                for (int i = 1; i <= x4F_Kabe.coun; i++)
                 {
-                    this.x01 = this.x4F_Kabe.ichi[i, 1];
-                    this.y01 = this.x4F_Kabe.ichi[i, 2];
-                    this.x02 = this.x4F_Kabe.ichi[i, 3];
-                    this.y02 = this.x4F_Kabe.ichi[i, 4];
+                    this.x01 = x4F_Kabe.ichi[i, 1];
+                    this.y01 = x4F_Kabe.ichi[i, 2];
+                    this.x02 = x4F_Kabe.ichi[i, 3];
+                    this.y02 = x4F_Kabe.ichi[i, 4];
                     // Column 5 of a wall record is its kind. Kind 1 feeds the first outer-wall
                     // figure, kind 2 the second, kind 3 the first inner-wall figure and kind 4 the
                     // second.
-                    kind = this.x4F_Kabe.ichi[i, 5];
+                    kind = x4F_Kabe.ichi[i, 5];
                     if (kind == 1)
                     {
                         // Horizontal walls are measured along x. The length is truncated to whole
@@ -124,13 +124,13 @@ namespace Cyvovex
                         wallLength += (Math.Abs((int)((this.x02 - this.x01) / 0x24))) * Grid_Keisu;
                     }
                 }
-                for (int i = 1; i <= this.y4F_Kabe.coun; i++)
+                for (int i = 1; i <= y4F_Kabe.coun; i++)
                 {
-                    this.x01 = this.y4F_Kabe.ichi[i, 1];
-                    this.y01 = this.y4F_Kabe.ichi[i, 2];
-                    this.x02 = this.y4F_Kabe.ichi[i, 3];
-                    this.y02 = this.y4F_Kabe.ichi[i, 4];
-                    kind = this.y4F_Kabe.ichi[i, 5];
+                    this.x01 = y4F_Kabe.ichi[i, 1];
+                    this.y01 = y4F_Kabe.ichi[i, 2];
+                    this.x02 = y4F_Kabe.ichi[i, 3];
+                    this.y02 = y4F_Kabe.ichi[i, 4];
+                    kind = y4F_Kabe.ichi[i, 5];
                     if (kind == 1)
                     {
                         // Vertical walls are measured along y. Abs keeps the length positive
@@ -145,25 +145,25 @@ namespace Cyvovex
                 Gai_4Fshita_Men_1 = ((wallLength * wallHeight) / 2.0) / 1000.0;
                 wallHeight = pc.Kai4F_H;
                 wallLength = 0.0;
-                for (int i = 1; i <= this.x4F_Kabe.coun; i++)
+                for (int i = 1; i <= x4F_Kabe.coun; i++)
                 {
-                    this.x01 = this.x4F_Kabe.ichi[i, 1];
-                    this.y01 = this.x4F_Kabe.ichi[i, 2];
-                    this.x02 = this.x4F_Kabe.ichi[i, 3];
-                    this.y02 = this.x4F_Kabe.ichi[i, 4];
-                    kind = this.x4F_Kabe.ichi[i, 5];
+                    this.x01 = x4F_Kabe.ichi[i, 1];
+                    this.y01 = x4F_Kabe.ichi[i, 2];
+                    this.x02 = x4F_Kabe.ichi[i, 3];
+                    this.y02 = x4F_Kabe.ichi[i, 4];
+                    kind = x4F_Kabe.ichi[i, 5];
                     if (kind == 2)
                     {
                         wallLength += (Math.Abs((int)((this.x02 - this.x01) / 0x24))) * Grid_Keisu;
                     }
                 }
-                for (int i = 1; i <= this.y4F_Kabe.coun; i++)
+                for (int i = 1; i <= y4F_Kabe.coun; i++)
                 {
-                    this.x01 = this.y4F_Kabe.ichi[i, 1];
-                    this.y01 = this.y4F_Kabe.ichi[i, 2];
-                    this.x02 = this.y4F_Kabe.ichi[i, 3];
-                    this.y02 = this.y4F_Kabe.ichi[i, 4];
-                    kind = this.y4F_Kabe.ichi[i, 5];
+                    this.x01 = y4F_Kabe.ichi[i, 1];
+                    this.y01 = y4F_Kabe.ichi[i, 2];
+                    this.x02 = y4F_Kabe.ichi[i, 3];
+                    this.y02 = y4F_Kabe.ichi[i, 4];
+                    kind = y4F_Kabe.ichi[i, 5];
                     if (kind == 2)
                     {
                         wallLength += (Math.Abs((int)((this.y01 - this.y02) / 0x24))) * Grid_Keisu;
@@ -171,25 +171,25 @@ namespace Cyvovex
                 }
                 // Openings of type 1 or 2 are added to the length of the second outer-wall figure.
                 // This means that figure counts wall runs that contain those openings.
-                for (int i = 1; i <= this.x4F_Kaiko.coun; i++)
+                for (int i = 1; i <= x4F_Kaiko.coun; i++)
                 {
-                    this.x01 = this.x4F_Kaiko.ichi[i, 1];
-                    this.y01 = this.x4F_Kaiko.ichi[i, 2];
-                    this.x02 = this.x4F_Kaiko.ichi[i, 3];
-                    this.y02 = this.x4F_Kaiko.ichi[i, 4];
-                    openingType = this.x4F_Kaiko.ichi[i, 5];
+                    this.x01 = x4F_Kaiko.ichi[i, 1];
+                    this.y01 = x4F_Kaiko.ichi[i, 2];
+                    this.x02 = x4F_Kaiko.ichi[i, 3];
+                    this.y02 = x4F_Kaiko.ichi[i, 4];
+                    openingType = x4F_Kaiko.ichi[i, 5];
                     if ((openingType == 1) || (openingType == 2))
                     {
                         wallLength += (Math.Abs((int)((this.x02 - this.x01) / 0x24))) * Grid_Keisu;
                     }
                 }
-                for (int i = 1; i <= this.y4F_Kaiko.coun; i++)
+                for (int i = 1; i <= y4F_Kaiko.coun; i++)
                 {
-                    this.x01 = this.y4F_Kaiko.ichi[i, 1];
-                    this.y01 = this.y4F_Kaiko.ichi[i, 2];
-                    this.x02 = this.y4F_Kaiko.ichi[i, 3];
-                    this.y02 = this.y4F_Kaiko.ichi[i, 4];
-                    openingType = this.y4F_Kaiko.ichi[i, 5];
+                    this.x01 = y4F_Kaiko.ichi[i, 1];
+                    this.y01 = y4F_Kaiko.ichi[i, 2];
+                    this.x02 = y4F_Kaiko.ichi[i, 3];
+                    this.y02 = y4F_Kaiko.ichi[i, 4];
+                    openingType = y4F_Kaiko.ichi[i, 5];
                     if ((openingType == 1) || (openingType == 2))
                     {
                         wallLength += (Math.Abs((int)((this.y01 - this.y02) / 0x24))) * Grid_Keisu;
@@ -199,25 +199,25 @@ namespace Cyvovex
                 Gai_4Fshita_Men_2 = ((wallLength * wallHeight) / 2.0) / 1000.0;
                 wallLength = 0.0;
                 wallHeight = pc.Kai4F_H;
-                for (int i = 1; i <= this.x4F_Kabe.coun; i++)
+                for (int i = 1; i <= x4F_Kabe.coun; i++)
                 {
-                    this.x01 = this.x4F_Kabe.ichi[i, 1];
-                    this.y01 = this.x4F_Kabe.ichi[i, 2];
-                    this.x02 = this.x4F_Kabe.ichi[i, 3];
-                    this.y02 = this.x4F_Kabe.ichi[i, 4];
-                    kind = this.x4F_Kabe.ichi[i, 5];
+                    this.x01 = x4F_Kabe.ichi[i, 1];
+                    this.y01 = x4F_Kabe.ichi[i, 2];
+                    this.x02 = x4F_Kabe.ichi[i, 3];
+                    this.y02 = x4F_Kabe.ichi[i, 4];
+                    kind = x4F_Kabe.ichi[i, 5];
                     if (kind == 3)
                     {
                         wallLength += ((this.x02 - this.x01) / 0x24) * Grid_Keisu;
                     }
                 }
-                for (int i = 1; i <= this.y4F_Kabe.coun; i++)
+                for (int i = 1; i <= y4F_Kabe.coun; i++)
                 {
-                    this.x01 = this.y4F_Kabe.ichi[i, 1];
-                    this.y01 = this.y4F_Kabe.ichi[i, 2];
-                    this.x02 = this.y4F_Kabe.ichi[i, 3];
-                    this.y02 = this.y4F_Kabe.ichi[i, 4];
-                    kind = this.y4F_Kabe.ichi[i, 5];
+                    this.x01 = y4F_Kabe.ichi[i, 1];
+                    this.y01 = y4F_Kabe.ichi[i, 2];
+                    this.x02 = y4F_Kabe.ichi[i, 3];
+                    this.y02 = y4F_Kabe.ichi[i, 4];
+                    kind = y4F_Kabe.ichi[i, 5];
                     if (kind == 3)
                     {
                         wallLength += (Math.Abs((int)((this.y01 - this.y02) / 0x24))) * Grid_Keisu;
@@ -227,25 +227,25 @@ namespace Cyvovex
                 Nai_4Fshita_Men_1 = ((wallLength * wallHeight) / 2.0) / 1000.0;
                 wallLength = 0.0;
                 wallHeight = pc.Kai4F_H;
-                for (int i = 1; i <= this.x4F_Kabe.coun; i++)
+                for (int i = 1; i <= x4F_Kabe.coun; i++)
                 {
-                    this.x01 = this.x4F_Kabe.ichi[i, 1];
-                    this.y01 = this.x4F_Kabe.ichi[i, 2];
-                    this.x02 = this.x4F_Kabe.ichi[i, 3];
-                    this.y02 = this.x4F_Kabe.ichi[i, 4];
-                    kind = this.x4F_Kabe.ichi[i, 5];
+                    this.x01 = x4F_Kabe.ichi[i, 1];
+                    this.y01 = x4F_Kabe.ichi[i, 2];
+                    this.x02 = x4F_Kabe.ichi[i, 3];
+                    this.y02 = x4F_Kabe.ichi[i, 4];
+                    kind = x4F_Kabe.ichi[i, 5];
                     if (kind == 4)
                     {
                         wallLength += ((this.x02 - this.x01) / 0x24) * Grid_Keisu;
                     }
                 }
-                for (int i = 1; i <= this.y4F_Kabe.coun; i++)
+                for (int i = 1; i <= y4F_Kabe.coun; i++)
                 {
-                    this.x01 = this.y4F_Kabe.ichi[i, 1];
-                    this.y01 = this.y4F_Kabe.ichi[i, 2];
-                    this.x02 = this.y4F_Kabe.ichi[i, 3];
-                    this.y02 = this.y4F_Kabe.ichi[i, 4];
-                    kind = this.y4F_Kabe.ichi[i, 5];
+                    this.x01 = y4F_Kabe.ichi[i, 1];
+                    this.y01 = y4F_Kabe.ichi[i, 2];
+                    this.x02 = y4F_Kabe.ichi[i, 3];
+                    this.y02 = y4F_Kabe.ichi[i, 4];
+                    kind = y4F_Kabe.ichi[i, 5];
                     if (kind == 4)
                     {
                         wallLength += (Math.Abs((int)((this.y01 - this.y02) / 0x24))) * Grid_Keisu;
@@ -253,25 +253,25 @@ namespace Cyvovex
                 }
                 // Openings of type 3 or 4 are added to the second inner-wall figure in the same
                 // way.
-                for (int i = 1; i <= this.x4F_Kaiko.coun; i++)
+                for (int i = 1; i <= x4F_Kaiko.coun; i++)
                 {
-                    this.x01 = this.x4F_Kaiko.ichi[i, 1];
-                    this.y01 = this.x4F_Kaiko.ichi[i, 2];
-                    this.x02 = this.x4F_Kaiko.ichi[i, 3];
-                    this.y02 = this.x4F_Kaiko.ichi[i, 4];
-                    openingType = this.x4F_Kaiko.ichi[i, 5];
+                    this.x01 = x4F_Kaiko.ichi[i, 1];
+                    this.y01 = x4F_Kaiko.ichi[i, 2];
+                    this.x02 = x4F_Kaiko.ichi[i, 3];
+                    this.y02 = x4F_Kaiko.ichi[i, 4];
+                    openingType = x4F_Kaiko.ichi[i, 5];
                     if ((openingType == 3) || (openingType == 4))
                     {
                         wallLength += ((this.x02 - this.x01) / 0x24) * Grid_Keisu;
                     }
                 }
-                for (int i = 1; i <= this.y4F_Kaiko.coun; i++)
+                for (int i = 1; i <= y4F_Kaiko.coun; i++)
                 {
-                    this.x01 = this.y4F_Kaiko.ichi[i, 1];
-                    this.y01 = this.y4F_Kaiko.ichi[i, 2];
-                    this.x02 = this.y4F_Kaiko.ichi[i, 3];
-                    this.y02 = this.y4F_Kaiko.ichi[i, 4];
-                    openingType = this.y4F_Kaiko.ichi[i, 5];
+                    this.x01 = y4F_Kaiko.ichi[i, 1];
+                    this.y01 = y4F_Kaiko.ichi[i, 2];
+                    this.x02 = y4F_Kaiko.ichi[i, 3];
+                    this.y02 = y4F_Kaiko.ichi[i, 4];
+                    openingType = y4F_Kaiko.ichi[i, 5];
                     if ((openingType == 3) || (openingType == 4))
                     {
                         wallLength += (Math.Abs((int)((this.y01 - this.y02) / 0x24))) * Grid_Keisu;
@@ -282,7 +282,7 @@ namespace Cyvovex
                 koubai = 0.0;
                 // Maps the pitch label to a rise per 10 units of run. "勾配なし" gives 0. "妻壁" gives
                 // the value 10000, which the comparison below reads as "not a pitch".
-                switch (this.F1.Ippan[9])
+                switch (F1.Ippan[9])
                 {
                     case "3.5":
                         koubai = 3.5;
@@ -329,7 +329,7 @@ namespace Cyvovex
                 }
                 // This is the pitch for the other roof direction, decoded with the same table. An
                 // unlisted label leaves koubai_y unchanged.
-                switch (this.F1.Ippan[0xfe])
+                switch (F1.Ippan[0xfe])
                 {
                     case "3.5":
                         this.koubai_y = 3.5;
@@ -385,16 +385,16 @@ namespace Cyvovex
                     this.Kobai1Froof = this.koubai_y;
                 }
                 Tsuma_4Fsoto_Men = 0.0;
-                for (int i = 1; i <= this.x4F_Tsuma.coun; i++)
+                for (int i = 1; i <= x4F_Tsuma.coun; i++)
                 {
-                    this.x01 = this.x4F_Tsuma.ichi[i, 1];
-                    this.y01 = this.x4F_Tsuma.ichi[i, 2];
-                    this.x02 = this.x4F_Tsuma.ichi[i, 3];
-                    this.y02 = this.x4F_Tsuma.ichi[i, 4];
+                    this.x01 = x4F_Tsuma.ichi[i, 1];
+                    this.y01 = x4F_Tsuma.ichi[i, 2];
+                    this.x02 = x4F_Tsuma.ichi[i, 3];
+                    this.y02 = x4F_Tsuma.ichi[i, 4];
                     // Column 5 of a gable record is its type. Types 1 and 2 are summed into the
                     // outer gable area, and types 3 and 4 into the inner gable area.
-                    tsumaType = this.x4F_Tsuma.ichi[i, 5];
-                    tsumaOption = this.x4F_Tsuma.ichi[i, 6];
+                    tsumaType = x4F_Tsuma.ichi[i, 5];
+                    tsumaOption = x4F_Tsuma.ichi[i, 6];
                     if (tsumaType == 1)
                     {
                         // Type 1 rises over half the span, as in a ridge at mid-span, so the rise
@@ -413,14 +413,14 @@ namespace Cyvovex
                         Tsuma_4Fsoto_Men += (rise * span) / 2.0;
                     }
                 }
-                for (int i = 1; i <= this.y4F_Tsuma.coun; i++)
+                for (int i = 1; i <= y4F_Tsuma.coun; i++)
                 {
-                    this.x01 = this.y4F_Tsuma.ichi[i, 1];
-                    this.y01 = this.y4F_Tsuma.ichi[i, 2];
-                    this.x02 = this.y4F_Tsuma.ichi[i, 3];
-                    this.y02 = this.y4F_Tsuma.ichi[i, 4];
-                    tsumaType = this.y4F_Tsuma.ichi[i, 5];
-                    tsumaOption = this.y4F_Tsuma.ichi[i, 6];
+                    this.x01 = y4F_Tsuma.ichi[i, 1];
+                    this.y01 = y4F_Tsuma.ichi[i, 2];
+                    this.x02 = y4F_Tsuma.ichi[i, 3];
+                    this.y02 = y4F_Tsuma.ichi[i, 4];
+                    tsumaType = y4F_Tsuma.ichi[i, 5];
+                    tsumaOption = y4F_Tsuma.ichi[i, 6];
                     if (tsumaType == 1)
                     {
                         span = (Math.Abs((int)(this.y01 - this.y02)) / 0x24) * Grid_Keisu;
@@ -437,14 +437,14 @@ namespace Cyvovex
                     }
                 }
                 Tsuma_4Fuchi_Men = 0.0;
-                for (int i = 1; i <= this.x4F_Tsuma.coun; i++)
+                for (int i = 1; i <= x4F_Tsuma.coun; i++)
                 {
-                    this.x01 = this.x4F_Tsuma.ichi[i, 1];
-                    this.y01 = this.x4F_Tsuma.ichi[i, 2];
-                    this.x02 = this.x4F_Tsuma.ichi[i, 3];
-                    this.y02 = this.x4F_Tsuma.ichi[i, 4];
-                    tsumaType = this.x4F_Tsuma.ichi[i, 5];
-                    tsumaOption = this.x4F_Tsuma.ichi[i, 6];
+                    this.x01 = x4F_Tsuma.ichi[i, 1];
+                    this.y01 = x4F_Tsuma.ichi[i, 2];
+                    this.x02 = x4F_Tsuma.ichi[i, 3];
+                    this.y02 = x4F_Tsuma.ichi[i, 4];
+                    tsumaType = x4F_Tsuma.ichi[i, 5];
+                    tsumaOption = x4F_Tsuma.ichi[i, 6];
                     if (tsumaType == 3)
                     {
                         span = ((this.x02 - this.x01) / 0x24) * Grid_Keisu;
@@ -458,14 +458,14 @@ namespace Cyvovex
                         Tsuma_4Fuchi_Men += ((rise * span) / 2.0) / 1000.0;
                     }
                 }
-                for (int i = 1; i <= this.y4F_Tsuma.coun; i++)
+                for (int i = 1; i <= y4F_Tsuma.coun; i++)
                 {
-                    this.x01 = this.y4F_Tsuma.ichi[i, 1];
-                    this.y01 = this.y4F_Tsuma.ichi[i, 2];
-                    this.x02 = this.y4F_Tsuma.ichi[i, 3];
-                    this.y02 = this.y4F_Tsuma.ichi[i, 4];
-                    tsumaType = this.y4F_Tsuma.ichi[i, 5];
-                    tsumaOption = this.y4F_Tsuma.ichi[i, 6];
+                    this.x01 = y4F_Tsuma.ichi[i, 1];
+                    this.y01 = y4F_Tsuma.ichi[i, 2];
+                    this.x02 = y4F_Tsuma.ichi[i, 3];
+                    this.y02 = y4F_Tsuma.ichi[i, 4];
+                    tsumaType = y4F_Tsuma.ichi[i, 5];
+                    tsumaOption = y4F_Tsuma.ichi[i, 6];
                     if (tsumaType == 3)
                     {
                         span = (Math.Abs((int)(this.y01 - this.y02)) / 0x24) * Grid_Keisu;
@@ -500,14 +500,14 @@ namespace Cyvovex
                 // this.m is a shared field used as the fill counter for each buffer in turn. It
                 // must be reset to 0 before every collection pass.
                 this.m = 0;
-                for (int i = 1; i <= this.F4_Yane_1.coun; i++)
+                for (int i = 1; i <= F4_Yane_1.coun; i++)
                 {
-                    this.x01 = this.F4_Yane_1.ichi[i, 1];
-                    this.y01 = this.F4_Yane_1.ichi[i, 2];
-                    this.x02 = this.F4_Yane_1.ichi[i, 3];
-                    this.y02 = this.F4_Yane_1.ichi[i, 4];
-                    kind = this.F4_Yane_1.ichi[i, 5];
-                    useType = this.F4_Yane_1.ichi[i, 6];
+                    this.x01 = F4_Yane_1.ichi[i, 1];
+                    this.y01 = F4_Yane_1.ichi[i, 2];
+                    this.x02 = F4_Yane_1.ichi[i, 3];
+                    this.y02 = F4_Yane_1.ichi[i, 4];
+                    kind = F4_Yane_1.ichi[i, 5];
+                    useType = F4_Yane_1.ichi[i, 6];
                     // Roof kind 1 goes to the first roof area. Kind 2 goes to the second roof
                     // area, kind 3 to the first roof floor, kinds 4 and 5 to the second roof
                     // floor, and kind 6 to storage.
@@ -778,14 +778,14 @@ namespace Cyvovex
                     Grid_Keisu = 1.22;
                 }
                 this.m = 0;
-                for (int i = 1; i <= this.F4_Yane_1.coun; i++)
+                for (int i = 1; i <= F4_Yane_1.coun; i++)
                 {
-                    this.x01 = this.F4_Yane_1.ichi[i, 1];
-                    this.y01 = this.F4_Yane_1.ichi[i, 2];
-                    this.x02 = this.F4_Yane_1.ichi[i, 3];
-                    this.y02 = this.F4_Yane_1.ichi[i, 4];
-                    kind = this.F4_Yane_1.ichi[i, 5];
-                    useType = this.F4_Yane_1.ichi[i, 6];
+                    this.x01 = F4_Yane_1.ichi[i, 1];
+                    this.y01 = F4_Yane_1.ichi[i, 2];
+                    this.x02 = F4_Yane_1.ichi[i, 3];
+                    this.y02 = F4_Yane_1.ichi[i, 4];
+                    kind = F4_Yane_1.ichi[i, 5];
+                    useType = F4_Yane_1.ichi[i, 6];
                     if (kind == 2)
                     {
                         this.m++;
@@ -1020,13 +1020,13 @@ namespace Cyvovex
                 floor1Count = 0;
                 Men_R_yuka_4F_1 = 0.0;
                 this.m = 0;
-                for (int i = 1; i <= this.F4_Yane_1.coun; i++)
+                for (int i = 1; i <= F4_Yane_1.coun; i++)
                 {
-                    this.x01 = this.F4_Yane_1.ichi[i, 1];
-                    this.y01 = this.F4_Yane_1.ichi[i, 2];
-                    this.x02 = this.F4_Yane_1.ichi[i, 3];
-                    this.y02 = this.F4_Yane_1.ichi[i, 4];
-                    kind = this.F4_Yane_1.ichi[i, 5];
+                    this.x01 = F4_Yane_1.ichi[i, 1];
+                    this.y01 = F4_Yane_1.ichi[i, 2];
+                    this.x02 = F4_Yane_1.ichi[i, 3];
+                    this.y02 = F4_Yane_1.ichi[i, 4];
+                    kind = F4_Yane_1.ichi[i, 5];
                     if (kind == 3)
                     {
                         this.m++;
@@ -1087,13 +1087,13 @@ namespace Cyvovex
                 floor2Count = 0;
                 Men_R_yuka_4F_2 = 0.0;
                 this.m = 0;
-                for (int i = 1; i <= this.F4_Yane_1.coun; i++)
+                for (int i = 1; i <= F4_Yane_1.coun; i++)
                 {
-                    this.x01 = this.F4_Yane_1.ichi[i, 1];
-                    this.y01 = this.F4_Yane_1.ichi[i, 2];
-                    this.x02 = this.F4_Yane_1.ichi[i, 3];
-                    this.y02 = this.F4_Yane_1.ichi[i, 4];
-                    kind = this.F4_Yane_1.ichi[i, 5];
+                    this.x01 = F4_Yane_1.ichi[i, 1];
+                    this.y01 = F4_Yane_1.ichi[i, 2];
+                    this.x02 = F4_Yane_1.ichi[i, 3];
+                    this.y02 = F4_Yane_1.ichi[i, 4];
+                    kind = F4_Yane_1.ichi[i, 5];
                     // Kinds 4 and 5 both count toward the second roof-floor area.
                     if ((kind == 4) || (kind == 5))
                     {
@@ -1151,13 +1151,13 @@ namespace Cyvovex
                 balconyCount = 0;
                 Men_Balco_4F = 0.0;
                 this.m = 0;
-                for (int i = 1; i <= this.F4_YaneBalco_1.coun; i++)
+                for (int i = 1; i <= F4_YaneBalco_1.coun; i++)
                 {
-                    this.x01 = this.F4_YaneBalco_1.ichi[i, 1];
-                    this.y01 = this.F4_YaneBalco_1.ichi[i, 2];
-                    this.x02 = this.F4_YaneBalco_1.ichi[i, 3];
-                    this.y02 = this.F4_YaneBalco_1.ichi[i, 4];
-                    kind = this.F4_YaneBalco_1.ichi[i, 5];
+                    this.x01 = F4_YaneBalco_1.ichi[i, 1];
+                    this.y01 = F4_YaneBalco_1.ichi[i, 2];
+                    this.x02 = F4_YaneBalco_1.ichi[i, 3];
+                    this.y02 = F4_YaneBalco_1.ichi[i, 4];
+                    kind = F4_YaneBalco_1.ichi[i, 5];
                     // Only records with kind > 0 are stored in the buffer. The area sum on the
                     // next line, however, includes every balcony record whatever its kind.
                     if (kind > 0)
@@ -1202,14 +1202,14 @@ namespace Cyvovex
                 }
                 Men_Shuno_4F = 0.0;
                 this.m = 0;
-                for (int i = 1; i <= this.F4_Yane_1.coun; i++)
+                for (int i = 1; i <= F4_Yane_1.coun; i++)
                 {
-                    this.x01 = this.F4_Yane_1.ichi[i, 1];
-                    this.y01 = this.F4_Yane_1.ichi[i, 2];
-                    this.x02 = this.F4_Yane_1.ichi[i, 3];
-                    this.y02 = this.F4_Yane_1.ichi[i, 4];
-                    kind = this.F4_Yane_1.ichi[i, 5];
-                    useType = this.F4_Yane_1.ichi[i, 6];
+                    this.x01 = F4_Yane_1.ichi[i, 1];
+                    this.y01 = F4_Yane_1.ichi[i, 2];
+                    this.x02 = F4_Yane_1.ichi[i, 3];
+                    this.y02 = F4_Yane_1.ichi[i, 4];
+                    kind = F4_Yane_1.ichi[i, 5];
+                    useType = F4_Yane_1.ichi[i, 6];
                     if (kind == 6)
                     {
                         this.m++;
@@ -1254,13 +1254,13 @@ namespace Cyvovex
                 shunoCount = 0;
                 F4R_Men_shuno = 0.0;
                 this.m = 0;
-                for (int i = 1; i <= this.F4_Yane_1.coun; i++)
+                for (int i = 1; i <= F4_Yane_1.coun; i++)
                 {
-                    this.x01 = this.F4_Yane_1.ichi[i, 1];
-                    this.y01 = this.F4_Yane_1.ichi[i, 2];
-                    this.x02 = this.F4_Yane_1.ichi[i, 3];
-                    this.y02 = this.F4_Yane_1.ichi[i, 4];
-                    useType = this.F4_Yane_1.ichi[i, 6];
+                    this.x01 = F4_Yane_1.ichi[i, 1];
+                    this.y01 = F4_Yane_1.ichi[i, 2];
+                    this.x02 = F4_Yane_1.ichi[i, 3];
+                    this.y02 = F4_Yane_1.ichi[i, 4];
+                    useType = F4_Yane_1.ichi[i, 6];
                     // Column 6 of a roof record is the room use. Uses 2 to 10 each fill one
                     // per-use area: storage, then residential, office, classroom, sales floor,
                     // fixed-seat assembly, other assembly, garage and the last one, shoko.
@@ -1318,13 +1318,13 @@ namespace Cyvovex
                 kyojuCount = 0;
                 F4R_Men_kyoju = 0.0;
                 this.m = 0;
-                for (int i = 1; i <= this.F4_Yane_1.coun; i++)
+                for (int i = 1; i <= F4_Yane_1.coun; i++)
                 {
-                    this.x01 = this.F4_Yane_1.ichi[i, 1];
-                    this.y01 = this.F4_Yane_1.ichi[i, 2];
-                    this.x02 = this.F4_Yane_1.ichi[i, 3];
-                    this.y02 = this.F4_Yane_1.ichi[i, 4];
-                    useType = this.F4_Yane_1.ichi[i, 6];
+                    this.x01 = F4_Yane_1.ichi[i, 1];
+                    this.y01 = F4_Yane_1.ichi[i, 2];
+                    this.x02 = F4_Yane_1.ichi[i, 3];
+                    this.y02 = F4_Yane_1.ichi[i, 4];
+                    useType = F4_Yane_1.ichi[i, 6];
                     if (useType == 3)
                     {
                         this.m++;
@@ -1381,13 +1381,13 @@ namespace Cyvovex
                 jimuCount = 0;
                 F4R_Men_jimu = 0.0;
                 this.m = 0;
-                for (int i = 1; i <= this.F4_Yane_1.coun; i++)
+                for (int i = 1; i <= F4_Yane_1.coun; i++)
                 {
-                    this.x01 = this.F4_Yane_1.ichi[i, 1];
-                    this.y01 = this.F4_Yane_1.ichi[i, 2];
-                    this.x02 = this.F4_Yane_1.ichi[i, 3];
-                    this.y02 = this.F4_Yane_1.ichi[i, 4];
-                    useType = this.F4_Yane_1.ichi[i, 6];
+                    this.x01 = F4_Yane_1.ichi[i, 1];
+                    this.y01 = F4_Yane_1.ichi[i, 2];
+                    this.x02 = F4_Yane_1.ichi[i, 3];
+                    this.y02 = F4_Yane_1.ichi[i, 4];
+                    useType = F4_Yane_1.ichi[i, 6];
                     if (useType == 4)
                     {
                         this.m++;
@@ -1442,13 +1442,13 @@ namespace Cyvovex
                 kyoshitsuCount = 0;
                 F4R_Men_kyoshitsu = 0.0;
                 this.m = 0;
-                for (int i = 1; i <= this.F4_Yane_1.coun; i++)
+                for (int i = 1; i <= F4_Yane_1.coun; i++)
                 {
-                    this.x01 = this.F4_Yane_1.ichi[i, 1];
-                    this.y01 = this.F4_Yane_1.ichi[i, 2];
-                    this.x02 = this.F4_Yane_1.ichi[i, 3];
-                    this.y02 = this.F4_Yane_1.ichi[i, 4];
-                    useType = this.F4_Yane_1.ichi[i, 6];
+                    this.x01 = F4_Yane_1.ichi[i, 1];
+                    this.y01 = F4_Yane_1.ichi[i, 2];
+                    this.x02 = F4_Yane_1.ichi[i, 3];
+                    this.y02 = F4_Yane_1.ichi[i, 4];
+                    useType = F4_Yane_1.ichi[i, 6];
                     if (useType == 5)
                     {
                         this.m++;
@@ -1503,13 +1503,13 @@ namespace Cyvovex
                 uribaCount = 0;
                 F4R_Men_uriba = 0.0;
                 this.m = 0;
-                for (int i = 1; i <= this.F4_Yane_1.coun; i++)
+                for (int i = 1; i <= F4_Yane_1.coun; i++)
                 {
-                    this.x01 = this.F4_Yane_1.ichi[i, 1];
-                    this.y01 = this.F4_Yane_1.ichi[i, 2];
-                    this.x02 = this.F4_Yane_1.ichi[i, 3];
-                    this.y02 = this.F4_Yane_1.ichi[i, 4];
-                    useType = this.F4_Yane_1.ichi[i, 6];
+                    this.x01 = F4_Yane_1.ichi[i, 1];
+                    this.y01 = F4_Yane_1.ichi[i, 2];
+                    this.x02 = F4_Yane_1.ichi[i, 3];
+                    this.y02 = F4_Yane_1.ichi[i, 4];
+                    useType = F4_Yane_1.ichi[i, 6];
                     if (useType == 6)
                     {
                         this.m++;
@@ -1564,13 +1564,13 @@ namespace Cyvovex
                 shukaiKoteiCount = 0;
                 F4R_Men_shukai_kotei = 0.0;
                 this.m = 0;
-                for (int i = 1; i <= this.F4_Yane_1.coun; i++)
+                for (int i = 1; i <= F4_Yane_1.coun; i++)
                 {
-                    this.x01 = this.F4_Yane_1.ichi[i, 1];
-                    this.y01 = this.F4_Yane_1.ichi[i, 2];
-                    this.x02 = this.F4_Yane_1.ichi[i, 3];
-                    this.y02 = this.F4_Yane_1.ichi[i, 4];
-                    useType = this.F4_Yane_1.ichi[i, 6];
+                    this.x01 = F4_Yane_1.ichi[i, 1];
+                    this.y01 = F4_Yane_1.ichi[i, 2];
+                    this.x02 = F4_Yane_1.ichi[i, 3];
+                    this.y02 = F4_Yane_1.ichi[i, 4];
+                    useType = F4_Yane_1.ichi[i, 6];
                     if (useType == 7)
                     {
                         this.m++;
@@ -1626,13 +1626,13 @@ namespace Cyvovex
                 shukaiSonotaCount = 0;
                 F4R_Men_shukai_sonota = 0.0;
                 this.m = 0;
-                for (int i = 1; i <= this.F4_Yane_1.coun; i++)
+                for (int i = 1; i <= F4_Yane_1.coun; i++)
                 {
-                    this.x01 = this.F4_Yane_1.ichi[i, 1];
-                    this.y01 = this.F4_Yane_1.ichi[i, 2];
-                    this.x02 = this.F4_Yane_1.ichi[i, 3];
-                    this.y02 = this.F4_Yane_1.ichi[i, 4];
-                    useType = this.F4_Yane_1.ichi[i, 6];
+                    this.x01 = F4_Yane_1.ichi[i, 1];
+                    this.y01 = F4_Yane_1.ichi[i, 2];
+                    this.x02 = F4_Yane_1.ichi[i, 3];
+                    this.y02 = F4_Yane_1.ichi[i, 4];
+                    useType = F4_Yane_1.ichi[i, 6];
                     if (useType == 8)
                     {
                         this.m++;
@@ -1685,13 +1685,13 @@ namespace Cyvovex
                     }
                 }
                 this.m = 0;
-                for (int i = 1; i <= this.F4_Yane_1.coun; i++)
+                for (int i = 1; i <= F4_Yane_1.coun; i++)
                 {
-                    this.x01 = this.F4_Yane_1.ichi[i, 1];
-                    this.y01 = this.F4_Yane_1.ichi[i, 2];
-                    this.x02 = this.F4_Yane_1.ichi[i, 3];
-                    this.y02 = this.F4_Yane_1.ichi[i, 4];
-                    useType = this.F4_Yane_1.ichi[i, 6];
+                    this.x01 = F4_Yane_1.ichi[i, 1];
+                    this.y01 = F4_Yane_1.ichi[i, 2];
+                    this.x02 = F4_Yane_1.ichi[i, 3];
+                    this.y02 = F4_Yane_1.ichi[i, 4];
+                    useType = F4_Yane_1.ichi[i, 6];
                     if (useType == 9)
                     {
                         this.m++;
@@ -1746,13 +1746,13 @@ namespace Cyvovex
                     }
                 }
                 this.m = 0;
-                for (int i = 1; i <= this.F4_Yane_1.coun; i++)
+                for (int i = 1; i <= F4_Yane_1.coun; i++)
                 {
-                    this.x01 = this.F4_Yane_1.ichi[i, 1];
-                    this.y01 = this.F4_Yane_1.ichi[i, 2];
-                    this.x02 = this.F4_Yane_1.ichi[i, 3];
-                    this.y02 = this.F4_Yane_1.ichi[i, 4];
-                    useType = this.F4_Yane_1.ichi[i, 6];
+                    this.x01 = F4_Yane_1.ichi[i, 1];
+                    this.y01 = F4_Yane_1.ichi[i, 2];
+                    this.x02 = F4_Yane_1.ichi[i, 3];
+                    this.y02 = F4_Yane_1.ichi[i, 4];
+                    useType = F4_Yane_1.ichi[i, 6];
                     if (useType == 10)
                     {
                         this.m++;

@@ -338,6 +338,21 @@ namespace Cyvovex
 
         Point[] pt_3 = new Point[3];
         Point[] pt_4 = new Point[4];
+        Point pt_1, pt_2;
+
+        int m = 0;
+        int x001 = 0;
+        int y001 = 0;
+        int x002 = 0;
+        int y002 = 0;
+        int Atsu = 0;
+        int Futosa = 0;
+        int Bai = 0;
+        double Omomi = 0;
+        string Str_1 = "";
+        string Str_Atsu = "";
+        string Str_Bai = "";
+        string Str_Futosa = "";
 
         snap_100 s100 = new snap_100();
         snap_200 s200 = new snap_200();

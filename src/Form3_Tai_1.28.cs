@@ -1,6 +1,4 @@
-using Dosatsu;
 using System.Windows.Forms;
-using BDE;
 namespace Cyvovex
 {
     public partial class Form3_Tai_1:System.Windows.Forms.Form

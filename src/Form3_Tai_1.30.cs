@@ -73,7 +73,7 @@ namespace Cyvovex
 
 
 		/// <summary>
-		/// 自由線ボタンのクリック動作
+		/// 面材耐力壁ボタンのクリック動作
 		/// </summary>
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
@@ -108,7 +108,7 @@ namespace Cyvovex
 
 				pc.num = 0;
 
-				// Free-line mode always starts with the first endpoint option checked, which
+				// Panel-wall mode always starts with the first panel type checked, which
 				// enables textBox1 through that button's handler.
 				radioButton5.Checked = true;
 				radioButton5.BackColor = System.Drawing.Color.White;
@@ -145,14 +145,14 @@ namespace Cyvovex
 
 
 		/// <summary>
-		/// 部材選択ボタンのクリック動作
+		/// 筋交いボタンのクリック動作
 		/// </summary>
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
 		private void radioButton3_CheckedChanged(object sender, System.EventArgs e)
 		{
-			// Same cleanup pattern as the free-line handler, here keeping the other two modes
-			// disabled while the member list is active.
+			// Same cleanup pattern as the panel-wall handler, here keeping the other two modes
+			// disabled while the brace-size list is active.
 			if (radioButton2.Checked==false)
 			{
 				radioButton2.BackColor = System.Drawing.SystemColors.Control;
@@ -181,7 +181,7 @@ namespace Cyvovex
 
 				radioButton3.BackColor = System.Drawing.Color.White;
 				listBox3.Enabled=true;
-				// Index 0 makes sure a member is always selected whenever this mode is active.
+				// Index 0 makes sure a brace size is always selected whenever this mode is active.
 				listBox3.SelectedIndex = 0;
 				listBox3.BackColor = System.Drawing.Color.White;
 
@@ -209,13 +209,13 @@ namespace Cyvovex
 
 
 		/// <summary>
-		///接合部選択ボタンのクリック動作
+		///土壁ボタンのクリック動作
 		/// </summary>
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
 		private void radioButton4_CheckedChanged(object sender, System.EventArgs e)
 		{
-			// Joint selection mode clears the other two modes the same way the member handler
+			// Clay-wall mode clears the other two modes the same way the brace handler
 			// does.
 			if (radioButton2.Checked == false)
 			{
@@ -253,7 +253,7 @@ namespace Cyvovex
 
 				radioButton4.BackColor = System.Drawing.Color.White;
 				listBox4.Enabled=true;
-				// Index 0 makes sure a joint is always selected whenever this mode is active.
+				// Index 0 makes sure a clay-wall kind is always selected whenever this mode is active.
 				listBox4.SelectedIndex = 0;
 				listBox4.BackColor = System.Drawing.Color.White;
 

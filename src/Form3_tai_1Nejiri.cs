@@ -9,10 +9,6 @@ namespace Cyvovex
 		private System.Windows.Forms.DataGridView dataGrid34;
 		private System.Windows.Forms.DataGridView dataGrid43;
 		private System.Windows.Forms.DataGridView dataGrid44;
-		int Jx_4F_coun;
-		int Jx_3F_coun;
-		int Jy_4F_coun;
-		int Jy_3F_coun;
 
 		/// <summary>
 		/// Fills the X- and Y-direction torsion tables for the third floor. For each direction it
