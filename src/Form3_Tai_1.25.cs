@@ -485,8 +485,9 @@ namespace Cyvovex
 				if(F1.Ippan[254] == "妻壁") { 勾配_南北 = 10000.0 ; }
 			}
 			///// 東西面勾配角 と 南北勾配 の大きい方を採用　角度
-			if(勾配_東西面 >= 勾配_南北) {θ = System.Math.Atan(勾配_東西面); }
-			else                        {θ = System.Math.Atan(勾配_南北); }
+			// A pitch of n寸 rises n in 10, so the angle is Atan(n / 10).
+			if(勾配_東西面 >= 勾配_南北) {θ = System.Math.Atan(勾配_東西面 / 10); }
+			else                        {θ = System.Math.Atan(勾配_南北 / 10); }
 			G = θ / System.Math.PI *180;
 			G = System.Math.Floor( G * 100 + 0.05 ) / 100 ;
 				                // Below 10 degrees Cpe1 is fixed at −1.0. From 10 degrees it rises

@@ -623,14 +623,15 @@ namespace Cyvovex
                 Kazeyoyu.c[1, 5] = 1;
 
                 // Qw rows 4 and 9 are not read for three floors, but the Y direction still starts
-                // at row 6.
-                Kazeyoyu.c[2, 0] = Qw.c[1, 7];
+                // at row 6. For three floors Qw row 1 is the 1st floor, so the rows are read
+                // from the top floor down.
+                Kazeyoyu.c[2, 0] = Qw.c[3, 7];
                 Kazeyoyu.c[2, 1] = Qw.c[2, 7];
-                Kazeyoyu.c[2, 2] = Qw.c[3, 7];
+                Kazeyoyu.c[2, 2] = Qw.c[1, 7];
 
-                Kazeyoyu.c[2, 3] = Qw.c[6, 7];
+                Kazeyoyu.c[2, 3] = Qw.c[8, 7];
                 Kazeyoyu.c[2, 4] = Qw.c[7, 7];
-                Kazeyoyu.c[2, 5] = Qw.c[8, 7];
+                Kazeyoyu.c[2, 5] = Qw.c[6, 7];
 
                 Kazeyoyu.c[3, 0] = E_Yoyu.c[3, 0];
                 Kazeyoyu.c[3, 1] = E_Yoyu.c[3, 1];
@@ -697,11 +698,11 @@ namespace Cyvovex
                 Kazeyoyu.c[1, 2] = 2;
                 Kazeyoyu.c[1, 3] = 1;
 
-                Kazeyoyu.c[2, 0] = Qw.c[1, 7];
-                Kazeyoyu.c[2, 1] = Qw.c[2, 7];
+                Kazeyoyu.c[2, 0] = Qw.c[2, 7];
+                Kazeyoyu.c[2, 1] = Qw.c[1, 7];
 
-                Kazeyoyu.c[2, 2] = Qw.c[6, 7];
-                Kazeyoyu.c[2, 3] = Qw.c[7, 7];
+                Kazeyoyu.c[2, 2] = Qw.c[7, 7];
+                Kazeyoyu.c[2, 3] = Qw.c[6, 7];
 
                 Kazeyoyu.c[3, 0] = E_Yoyu.c[3, 0];
                 Kazeyoyu.c[3, 1] = E_Yoyu.c[3, 1];

@@ -51,7 +51,7 @@ namespace Cyvovex
 			radioButton11 = Radio(groupBox5, "縦", 8, 18, 50, radioButton11_CheckedChanged);
 			radioButton12 = Radio(groupBox5, "横", 60, 18, 50, radioButton12_CheckedChanged);
 
-			groupBox1 = Group("入力する耐力要素", 4, 104, 236, 336);
+			groupBox1 = Group("入力する耐力要素", 4, 104, 236, 374);
 			radioButton2 = Radio(groupBox1, "面材耐力壁", 8, 18, 120, radioButton2_CheckedChanged);
 			groupBox2 = new GroupBox { Text = "面材の種類と倍率", Location = new Point(8, 40), Size = new Size(220, 170), Enabled = false };
 			groupBox1.Controls.Add(groupBox2);
@@ -69,10 +69,10 @@ namespace Cyvovex
 			textBox6 = Box(groupBox2, 138, textBox6_KeyUp);
 			radioButton3 = Radio(groupBox1, "筋交い", 8, 218, 84, radioButton3_CheckedChanged);
 			listBox3 = List(groupBox1, 216, "90×90", "45×90", "30×90", "15×90");
-			radioButton4 = Radio(groupBox1, "土壁", 8, 278, 84, radioButton4_CheckedChanged);
-			listBox4 = List(groupBox1, 276, "漆喰", "聚楽 片面 5)", "両面 (5)", "両面 (7)");
+			radioButton4 = Radio(groupBox1, "土壁", 8, 296, 84, radioButton4_CheckedChanged);
+			listBox4 = List(groupBox1, 294, "漆喰", "聚楽 片面 5)", "両面 (5)", "両面 (7)");
 
-			groupBox6 = Group("既定値", 4, 444, 236, 204);
+			groupBox6 = Group("既定値", 4, 482, 236, 204);
 			radioButton20 = Radio(groupBox6, "面材1 せっこうボード(GL)", 8, 18, 220, radioButton20_CheckedChanged);
 			radioButton21 = Radio(groupBox6, "面材2 化粧せっこうボード(PB)", 8, 40, 220, radioButton21_CheckedChanged);
 			radioButton22 = Radio(groupBox6, "面材3 既定値", 8, 62, 220, radioButton22_CheckedChanged);
@@ -82,9 +82,9 @@ namespace Cyvovex
 			radioButton17 = Radio(groupBox6, "筋交い", 8, 150, 220, radioButton17_CheckedChanged);
 			radioButton18 = Radio(groupBox6, "土壁", 8, 172, 220, radioButton18_CheckedChanged);
 
-			button1 = new Button { Text = "入力チェック", Location = new Point(4, 654), Size = new Size(116, 30) };
-			button2 = new Button { Text = "計算", Location = new Point(124, 654), Size = new Size(116, 30) };
-			button3 = new Button { Text = "表示の初期化", Location = new Point(4, 688), Size = new Size(236, 26) };
+			button1 = new Button { Text = "入力チェック", Location = new Point(4, 692), Size = new Size(116, 30) };
+			button2 = new Button { Text = "計算", Location = new Point(124, 692), Size = new Size(116, 30) };
+			button3 = new Button { Text = "表示の初期化", Location = new Point(4, 726), Size = new Size(236, 26) };
 			button1.Click += button1_Click;
 			button2.Click += button2_Click;
 			button3.Click += button3_Click;
@@ -113,7 +113,7 @@ namespace Cyvovex
 
 			// ---- check report and results
 			splitter1 = new Splitter { Dock = DockStyle.Bottom };
-			tabControl3 = new TabControl { Dock = DockStyle.Bottom, Height = 300 };
+			tabControl3 = new TabControl { Dock = DockStyle.Bottom, Height = 250 };
 			tabPage31 = new TabPage("入力チェック");
 			tabPage32 = new TabPage("計算結果") { AutoScroll = true };
 			textBox7 = new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Vertical, Dock = DockStyle.Fill, BackColor = Color.White };
@@ -121,12 +121,12 @@ namespace Cyvovex
 
 			panel32 = Result(tabPage32, 0, 252);
 			dataGrid1 = Grid(panel32, "存在壁量", 0, 0, 800, 230);
-			panel33 = Result(tabPage32, 252, 660);
+			panel33 = Result(tabPage32, 252, 690);
 			dataGrid3 = Grid(panel33, "建物の重量", 0, 0, 620, 200);
-			dataGrid4 = Grid(panel33, "振動特性 Rt", 0, 222, 420, 52);
-			dataGrid5 = Grid(panel33, "地震層せん断力 Qi", 0, 296, 790, 130, "階", "Wi", "ΣWi", "αi", "Ai", "Z", "Rt", "Ci", "Qi");
-			dataGrid6 = Grid(panel33, "地震力に対する余裕", 0, 448, 560, 200, "方向", "階", "Qi", "耐力", "比", "判定");
-			panel34 = Result(tabPage32, 912, 560);
+			dataGrid4 = Grid(panel33, "振動特性 Rt", 0, 222, 440, 70);
+			dataGrid5 = Grid(panel33, "地震層せん断力 Qi", 0, 314, 790, 130, "階", "Wi", "ΣWi", "αi", "Ai", "Z", "Rt", "Ci", "Qi");
+			dataGrid6 = Grid(panel33, "地震力に対する余裕", 0, 466, 560, 200, "方向", "階", "Qi", "耐力", "比", "判定");
+			panel34 = Result(tabPage32, 942, 560);
 			dataGrid7 = Grid(panel34, "速度圧", 0, 0, 360, 250);
 			dataGrid8 = Grid(panel34, "風力係数", 380, 0, 380, 170);
 			dataGrid9 = Grid(panel34, "風圧力 Qw", 0, 272, 800, 130);
@@ -175,7 +175,7 @@ namespace Cyvovex
 
 		private ListBox List(Control parent, int y, params string[] items)
 		{
-			var l = new ListBox { Location = new Point(96, y), Size = new Size(132, 56), Enabled = false };
+			var l = new ListBox { Location = new Point(96, y), Size = new Size(132, 72), IntegralHeight = false, Enabled = false };
 			l.Items.AddRange(items);
 			parent.Controls.Add(l);
 			return l;
@@ -214,8 +214,8 @@ namespace Cyvovex
 			jy = Grid(p, "Y方向 ねじり剛性", 480, 212, 470, 190);
 			gx = Grid(p, "X方向 重心", 0, 424, 470, 160);
 			gy = Grid(p, "Y方向 重心", 480, 424, 470, 160);
-			rx = Grid(p, "X方向 偏心率", 0, 606, 470, 52);
-			ry = Grid(p, "Y方向 偏心率", 480, 606, 470, 52);
+			rx = Grid(p, "X方向 偏心率", 0, 606, 470, 70);
+			ry = Grid(p, "Y方向 偏心率", 480, 606, 470, 70);
 			page.Controls.Add(p);
 			return p;
 		}

@@ -73,7 +73,7 @@ namespace Cyvovex
                             Lx_kei_1F.c[row, 110] += (double)((this.x02 - this.x01) * 2.44) / 72.0;
                         }
                     }
-                    Lx_kei_1F.c[row, 0x6f] = x1F_Taiyoso.c[row, 5] / 10;
+                    Lx_kei_1F.c[row, 0x6f] = x1F_Taiyoso.c[row, 5] / 10.0;
                 }
             }
         }
@@ -132,7 +132,7 @@ namespace Cyvovex
                             Lx_kei_2F.c[row, 110] += (double)((this.x02 - this.x01) * 2.44) / 72.0;
                         }
                     }
-                    Lx_kei_2F.c[row, 0x6f] = x2F_Taiyoso.c[row, 5] / 10;
+                    Lx_kei_2F.c[row, 0x6f] = x2F_Taiyoso.c[row, 5] / 10.0;
                 }
             }
         }
@@ -191,7 +191,7 @@ namespace Cyvovex
                             Lx_kei_3F.c[row, 110] += (double)((this.x02 - this.x01) * 2.44) / 72.0;
                         }
                     }
-                    Lx_kei_3F.c[row, 0x6f] = x3F_Taiyoso.c[row, 5] / 10;
+                    Lx_kei_3F.c[row, 0x6f] = x3F_Taiyoso.c[row, 5] / 10.0;
                 }
             }
         }
@@ -250,7 +250,7 @@ namespace Cyvovex
                             Lx_kei_4F.c[row, 110] += (double)((this.x02 - this.x01) * 2.44) / 72.0;
                         }
                     }
-                    Lx_kei_4F.c[row, 0x6f] = x4F_Taiyoso.c[row, 5] / 10;
+                    Lx_kei_4F.c[row, 0x6f] = x4F_Taiyoso.c[row, 5] / 10.0;
                 }
             }
         }
@@ -310,7 +310,7 @@ namespace Cyvovex
                         }
                     }
                     Ly_kei_1F.c[row, 0x4e] = Math.Floor((double)((Ly_kei_1F.c[row, 0x4e] * 100.0) + 0.05)) / 100.0;
-                    Ly_kei_1F.c[row, 0x4f] = y1F_Taiyoso.c[row, 5] / 10;
+                    Ly_kei_1F.c[row, 0x4f] = y1F_Taiyoso.c[row, 5] / 10.0;
                 }
             }
         }
@@ -370,7 +370,7 @@ namespace Cyvovex
                         }
                     }
                     Ly_kei_2F.c[row, 0x4e] = Math.Floor((double)((Ly_kei_2F.c[row, 0x4e] * 100.0) + 0.05)) / 100.0;
-                    Ly_kei_2F.c[row, 0x4f] = y2F_Taiyoso.c[row, 5] / 10;
+                    Ly_kei_2F.c[row, 0x4f] = y2F_Taiyoso.c[row, 5] / 10.0;
                 }
             }
         }
@@ -430,7 +430,7 @@ namespace Cyvovex
                         }
                     }
                     Ly_kei_3F.c[row, 0x4e] = Math.Floor((double)((Ly_kei_3F.c[row, 0x4e] * 100.0) + 0.05)) / 100.0;
-                    Ly_kei_3F.c[row, 0x4f] = y3F_Taiyoso.c[row, 5] / 10;
+                    Ly_kei_3F.c[row, 0x4f] = y3F_Taiyoso.c[row, 5] / 10.0;
                 }
             }
         }
@@ -490,7 +490,7 @@ namespace Cyvovex
                         }
                     }
                     Ly_kei_4F.c[row, 0x4e] = Math.Floor((double)((Ly_kei_4F.c[row, 0x4e] * 100.0) + 0.05)) / 100.0;
-                    Ly_kei_4F.c[row, 0x4f] = y4F_Taiyoso.c[row, 5] / 10;
+                    Ly_kei_4F.c[row, 0x4f] = y4F_Taiyoso.c[row, 5] / 10.0;
                 }
             }
         }

@@ -145,17 +145,24 @@ namespace Cyvovex.Tests
 		{
 			var form = Open();
 			Plan();
+			F1.Ippan[11] = "4寸"; F1.Ippan[19] = "10"; F1.Ippan[20] = "12"; F1.Ippan[22] = "8"; F1.Ippan[23] = "12";
 			Walls(form);
 			Ui.Click(form, "button2_Click");
 
 			// 2F, X, line Y0: 4 grids x 1.0 m = 4 m at rating 2.5 gives 10; the two X walls give 20
 			Assert.Equal(new[] { "X", "2階", "Y0", "X0", "X4", "4", "2.5", "10", "20" }, Cells(form, "dataGrid1", 1, 9));
+			// the centre of rigidity takes the same quantity per line: 1F, line X0, 3 m x 2.5
+			Assert.Equal(new[] { "X0", "7.5" }, Cells(form, "dataGrid11", 0, 2));
 			// weights: roof 4 x 3 m at 1 kN/m2 = 12 per storey; alpha(2F) = 12 / 24 = 0.5;
 			// T = 0.03 x (9 + 7) / 2 = 0.24 < Tc 0.4, so Rt = 1;
 			// Ai = 1 + (1 / sqrt 0.5 - 0.5) x 2T / (1 + 3T) = 1.255 -> 1.26; Ci = 0.2 x 1.26 = 0.25;
 			// Qi(2F) = 12 x 0.25 = 3; margin X 2F = 20 / 3 = 6.67
 			Assert.Equal(3.0, Qi.c[2, 8]);
 			Assert.Equal(new[] { "X", "2", "3", "20", "6.67", "OK" }, Cells(form, "dataGrid6", 0, 6));
+			// wind: a 4寸 roof rises 4 in 10, 21.8 degrees; each storey's wind margin takes that storey's shear
+			Assert.Equal("21.8", Cells(form, "dataGrid8", 0, 3)[2]);
+			Assert.Equal(Cells(form, "dataGrid9", 0, 8)[7], Cells(form, "dataGrid10", 0, 3)[2]);
+			Assert.Equal(Cells(form, "dataGrid9", 1, 8)[7], Cells(form, "dataGrid10", 1, 3)[2]);
 			Assert.Equal(1, Ui.Get<TabControl>(form, "tabControl3").SelectedIndex);
 			form.Close();
 		}
