@@ -117,7 +117,8 @@ namespace Cyvovex
 			this.pictureBox21.TabIndex = 1;
 			this.pictureBox21.TabStop = false;
 			this.pictureBox21.Paint += new System.Windows.Forms.PaintEventHandler(this.pictureBox21_Paint);
-			// MouseDown: Form2_Plan_MouseEvents.cs (issue 7)
+			this.pictureBox21.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox21_MouseDown);
+			this.pictureBox21.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pictureBox21_MouseMove);
 			// 
 			// pictureBox31
 			// 
@@ -127,7 +128,9 @@ namespace Cyvovex
 			this.pictureBox31.Size = new System.Drawing.Size(1188, 1152);
 			this.pictureBox31.TabIndex = 2;
 			this.pictureBox31.TabStop = false;
-			// Paint, MouseDown, MouseMove: Form2_Plan.2.cs (issue 7)
+			this.pictureBox31.Paint += new System.Windows.Forms.PaintEventHandler(this.pictureBox31_Paint);
+			this.pictureBox31.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox31_MouseDown);
+			this.pictureBox31.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pictureBox31_MouseMove);
 			// 
 			// pictureBox32
 			// 
@@ -137,7 +140,9 @@ namespace Cyvovex
 			this.pictureBox32.Size = new System.Drawing.Size(1188, 1152);
 			this.pictureBox32.TabIndex = 3;
 			this.pictureBox32.TabStop = false;
-			// Paint, MouseDown, MouseMove: Form2_Plan.3.cs (issue 7)
+			this.pictureBox32.Paint += new System.Windows.Forms.PaintEventHandler(this.pictureBox32_Paint);
+			this.pictureBox32.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox32_MouseDown);
+			this.pictureBox32.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pictureBox32_MouseMove);
 			// 
 			// pictureBox33
 			// 
