@@ -1069,10 +1069,14 @@ namespace Cyvovex
 									if (i == 3 || i == 4)
 									{
 										Form2_Tsuma form = new Form2_Tsuma();
+										// The canvas may repaint while the dialog is open and its Paint handler reuses these
+										// fields, so they are kept here and put back on OK.
+										int[] hikae = { x01, y01, x02, y02, Muki, NaiGai };
 
 										// The row is written only when the dialog returns OK.
 										if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 										{
+											x01 = hikae[0]; y01 = hikae[1]; x02 = hikae[2]; y02 = hikae[3]; Muki = hikae[4]; NaiGai = hikae[5];
 											x1F_Tsuma.ichi[x1F_Tsuma.coun, 1] = x01;
 											x1F_Tsuma.ichi[x1F_Tsuma.coun, 2] = y01;
 											x1F_Tsuma.ichi[x1F_Tsuma.coun, 3] = x02;
@@ -1241,11 +1245,15 @@ namespace Cyvovex
 									if (i == 3 || i == 4)
 									{
 										Form2_Tsuma form = new Form2_Tsuma();
+										// The canvas may repaint while the dialog is open and its Paint handler reuses these
+										// fields, so they are kept here and put back on OK.
+										int[] hikae = { x01, y01, x02, y02, Muki, NaiGai };
 
 										// As with X walls, nothing is written unless the dialog
 										// returns OK.
 										if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 										{
+											x01 = hikae[0]; y01 = hikae[1]; x02 = hikae[2]; y02 = hikae[3]; Muki = hikae[4]; NaiGai = hikae[5];
 											y1F_Tsuma.ichi[y1F_Tsuma.coun, 1] = x01;
 											y1F_Tsuma.ichi[y1F_Tsuma.coun, 2] = y01;
 											y1F_Tsuma.ichi[y1F_Tsuma.coun, 3] = x02;
@@ -1940,9 +1948,13 @@ namespace Cyvovex
 									if (i == 3 || i == 4)
 									{
 										Form2_Tsuma form = new Form2_Tsuma();
+										// The canvas may repaint while the dialog is open and its Paint handler reuses these
+										// fields, so they are kept here and put back on OK.
+										int[] hikae = { x01, y01, x02, y02, Muki, NaiGai };
 
 										if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 										{
+											x01 = hikae[0]; y01 = hikae[1]; x02 = hikae[2]; y02 = hikae[3]; Muki = hikae[4]; NaiGai = hikae[5];
 											x2F_Tsuma.ichi[x2F_Tsuma.coun, 1] = x01;
 											x2F_Tsuma.ichi[x2F_Tsuma.coun, 2] = y01;
 											x2F_Tsuma.ichi[x2F_Tsuma.coun, 3] = x02;
@@ -2093,9 +2105,13 @@ namespace Cyvovex
 									if (i == 3 || i == 4)
 									{
 										Form2_Tsuma form = new Form2_Tsuma();
+										// The canvas may repaint while the dialog is open and its Paint handler reuses these
+										// fields, so they are kept here and put back on OK.
+										int[] hikae = { x01, y01, x02, y02, Muki, NaiGai };
 
 										if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 										{
+											x01 = hikae[0]; y01 = hikae[1]; x02 = hikae[2]; y02 = hikae[3]; Muki = hikae[4]; NaiGai = hikae[5];
 											y2F_Tsuma.ichi[y2F_Tsuma.coun, 1] = x01;
 											y2F_Tsuma.ichi[y2F_Tsuma.coun, 2] = y01;
 											y2F_Tsuma.ichi[y2F_Tsuma.coun, 3] = x02;
@@ -2781,9 +2797,13 @@ namespace Cyvovex
 									if (i == 3 || i == 4)
 									{
 										Form2_Tsuma form = new Form2_Tsuma();
+										// The canvas may repaint while the dialog is open and its Paint handler reuses these
+										// fields, so they are kept here and put back on OK.
+										int[] hikae = { x01, y01, x02, y02, Muki, NaiGai };
 
 										if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 										{
+											x01 = hikae[0]; y01 = hikae[1]; x02 = hikae[2]; y02 = hikae[3]; Muki = hikae[4]; NaiGai = hikae[5];
 											x3F_Tsuma.ichi[x3F_Tsuma.coun, 1] = x01;
 											x3F_Tsuma.ichi[x3F_Tsuma.coun, 2] = y01;
 											x3F_Tsuma.ichi[x3F_Tsuma.coun, 3] = x02;
@@ -2933,9 +2953,13 @@ namespace Cyvovex
 									if (i == 3 || i == 4)
 									{
 										Form2_Tsuma form = new Form2_Tsuma();
+										// The canvas may repaint while the dialog is open and its Paint handler reuses these
+										// fields, so they are kept here and put back on OK.
+										int[] hikae = { x01, y01, x02, y02, Muki, NaiGai };
 
 										if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 										{
+											x01 = hikae[0]; y01 = hikae[1]; x02 = hikae[2]; y02 = hikae[3]; Muki = hikae[4]; NaiGai = hikae[5];
 											y3F_Tsuma.ichi[y3F_Tsuma.coun, 1] = x01;
 											y3F_Tsuma.ichi[y3F_Tsuma.coun, 2] = y01;
 											y3F_Tsuma.ichi[y3F_Tsuma.coun, 3] = x02;
@@ -3620,9 +3644,13 @@ namespace Cyvovex
 									if (i == 3 || i == 4)
 									{
 										Form2_Tsuma form = new Form2_Tsuma();
+										// The canvas may repaint while the dialog is open and its Paint handler reuses these
+										// fields, so they are kept here and put back on OK.
+										int[] hikae = { x01, y01, x02, y02, Muki, NaiGai };
 
 										if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 										{
+											x01 = hikae[0]; y01 = hikae[1]; x02 = hikae[2]; y02 = hikae[3]; Muki = hikae[4]; NaiGai = hikae[5];
 											x4F_Tsuma.ichi[x4F_Tsuma.coun, 1] = x01;
 											x4F_Tsuma.ichi[x4F_Tsuma.coun, 2] = y01;
 											x4F_Tsuma.ichi[x4F_Tsuma.coun, 3] = x02;
@@ -3772,9 +3800,13 @@ namespace Cyvovex
 									if (i == 3 || i == 4)
 									{
 										Form2_Tsuma form = new Form2_Tsuma();
+										// The canvas may repaint while the dialog is open and its Paint handler reuses these
+										// fields, so they are kept here and put back on OK.
+										int[] hikae = { x01, y01, x02, y02, Muki, NaiGai };
 
 										if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 										{
+											x01 = hikae[0]; y01 = hikae[1]; x02 = hikae[2]; y02 = hikae[3]; Muki = hikae[4]; NaiGai = hikae[5];
 											y4F_Tsuma.ichi[y4F_Tsuma.coun, 1] = x01;
 											y4F_Tsuma.ichi[y4F_Tsuma.coun, 2] = y01;
 											y4F_Tsuma.ichi[y4F_Tsuma.coun, 3] = x02;

@@ -54,7 +54,9 @@ namespace Cyvovex.Tests
 			Assert.Contains(Click(form, "pictureBox21", 180, 252, 288, 144), b => b.Contains("入力が重複しています"));
 			Assert.Equal(1, FB_Yane_1.coun);
 
-			// a type-3 gable wall on the 1F roof asks its spacing from Form2_Tsuma
+			// a type-3 gable wall on the 1F roof asks its spacing from Form2_Tsuma; the canvas,
+			// shown, repaints while the dialog is open
+			form.Show();
 			Check(form, "radioButton22");
 			Check(form, "radioButton8");
 			Ui.Get<ListBox>(form, "listBox8").SelectedIndex = 2;
@@ -82,6 +84,7 @@ namespace Cyvovex.Tests
 			Right(form, "pictureBox21", 150, 150);
 			Assert.Equal(0, FB_Yane_1.coun);
 			Assert.Equal(0, FB_Yane_1.ichi[1, 1]);
+			form.Close();
 		}
 
 		[Fact]
