@@ -70,7 +70,11 @@ namespace Cyvovex.Tests
 				Ui.Get<Button>(dlg, "button1").PerformClick();
 			};
 			timer.Start();
-			try { Click(form, "pictureBox21", 252, 144, 108, 150); }
+			try
+			{
+				Ui.Mouse(form, "pictureBox21_MouseDown", MouseButtons.Left, 252, 144);
+				Ui.Mouse(form, "pictureBox21_MouseDown", MouseButtons.Left, 108, 150);
+			}
 			finally { timer.Stop(); timer.Dispose(); }
 			Assert.Equal(1, x1F_Tsuma.coun);
 			Assert.Equal(new[] { 108, 144, 252, 144, 3, 2, 303, 1 }, Row(x1F_Tsuma.ichi, 1, 8));
