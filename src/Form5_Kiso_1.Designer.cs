@@ -50,6 +50,8 @@ namespace Cyvovex
 			this.panel1.AutoScroll = true;
 			this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.panel1.Controls.Add(this.pictureBox1);
+			// 図は下端（Y0）側にあるので、開いたとき下までスクロールする
+			this.Shown += (s, e) => this.panel1.AutoScrollPosition = new System.Drawing.Point(0, this.pictureBox1.Height);
 			// 
 			// pictureBox1
 			// 
