@@ -78,7 +78,7 @@ namespace Cyvovex
 
         /// <summary>
         /// Draws the plan grid for the current zoom level (Flag.Hyouji_B is 100 or 200), then, on
-        /// tab 1, draws the stored blocks scaled to match.
+        /// tabs 1 to 4 (1F to 4F), draws that storey's stored blocks scaled to match.
         /// </summary>
         private void pictureBox32_Paint(object sender, PaintEventArgs e)
         {
@@ -87,8 +87,8 @@ namespace Cyvovex
             {
                 // At scale 100 the major grid pitch is 36 pixels. 28 lines cover x from 72 to 1044
                 // and y from 36 to 1008, the same bounds the placement clamp uses.
-                pictureBox32.Height = 1152;
-                pictureBox32.Width = 1188;
+                Block_pictureBox.Height = 1152;
+                Block_pictureBox.Width = 1188;
                 for (int i = 0; i <= 27; i++)                       //横線を引く
                 {
                     e.Graphics.DrawLine(bluePen, 72, 36 + 36 * i, 1056, 36 + 36 * i);
@@ -111,7 +111,7 @@ namespace Cyvovex
                 {
                     for (int i = 0; i <= 27; i++)
                     {
-                        System.Drawing.Point pt_1 = new System.Drawing.Point(60 + 6 * 6 * i, 10 - pictureBox32.Top);
+                        System.Drawing.Point pt_1 = new System.Drawing.Point(60 + 6 * 6 * i, 10 - Block_pictureBox.Top);
                         // プレゼン・手記対応できるように色表現・実寸表現を肉太して描く。
                         System.Windows.Forms.TextRenderer.DrawText(e.Graphics, "X" + i, fnt, pt_1, Color.Blue);
                     }
@@ -134,8 +134,8 @@ namespace Cyvovex
             {
                 // Scale 200 doubles every length from scale 100: a 72-pixel pitch, 18-pixel
                 // crosses, and lines from 144 to 2112.
-                pictureBox32.Height = 2088;
-                pictureBox32.Width = 2376;
+                Block_pictureBox.Height = 2088;
+                Block_pictureBox.Width = 2376;
                 for (int i = 0; i <= 27; i++)                       //横線を引く
                 {
                     e.Graphics.DrawLine(bluePen, 144, 72 + 72 * i, 2112, 72 + 72 * i);
@@ -156,7 +156,7 @@ namespace Cyvovex
                 {
                         for (int i = 0; i <= 27; i++)
                         {
-                                System.Drawing.Point pt_1 = new System.Drawing.Point(132 + 72 * i, 20 - pictureBox32.Top);
+                                System.Drawing.Point pt_1 = new System.Drawing.Point(132 + 72 * i, 20 - Block_pictureBox.Top);
                                 // プレゼン・手記対応できるように色表現・実寸表現を肉太して描く。
                                 System.Windows.Forms.TextRenderer.DrawText(e.Graphics, "X" + i, fnt, pt_1, Color.Blue);
                         }
@@ -177,22 +177,22 @@ namespace Cyvovex
             }
             // Only the grid pen is disposed here. The block pens below are created separately.
             bluePen.Dispose();
-            if (tabControl30.SelectedIndex == 1)
+            if (tabControl30.SelectedIndex >= 1)
             {
                 int f1;
                 System.Drawing.Pen f1_Pen = new System.Drawing.Pen(Color.Gray, 10);
                 System.Drawing.Pen f3_Pen = new System.Drawing.Pen(Color.Red, 3);
 
                             // 仕様１
-                for (int i = 1; i <= F1_Yane_1.coun; i++)
+                for (int i = 1; i <= Yane_coun; i++)
                 {
-                    x01 = F1_Yane_1.ichi[i, 1];
-                    y01 = F1_Yane_1.ichi[i, 2];
-                    x02 = F1_Yane_1.ichi[i, 3];
-                    y02 = F1_Yane_1.ichi[i, 4];
+                    x01 = Yane_ichi[i, 1];
+                    y01 = Yane_ichi[i, 2];
+                    x02 = Yane_ichi[i, 3];
+                    y02 = Yane_ichi[i, 4];
                     // Column 5 holds the block type. Only types 1 to 5 are drawn; other values are
                     // skipped.
-                    f1 = F1_Yane_1.ichi[i, 5];
+                    f1 = Yane_ichi[i, 5];
                     using (Font fnt = new Font("MS　ゴシック", 11, FontStyle.Bold, GraphicsUnit.Pixel))
                     {
                         if (Flag.Hyouji_B == 100)
@@ -230,7 +230,7 @@ namespace Cyvovex
                             {
                                 e.Graphics.DrawRectangle(f1_Pen, railing.X, railing.Y, railing.Width, railing.Height);
                                 System.Windows.Forms.TextRenderer.DrawText(e.Graphics, f1.ToString(), fnt, pt_1, Color.Black);
-                                System.Windows.Forms.TextRenderer.DrawText(e.Graphics, "注：明示的に2階床・1階屋根矩形を1階屋根ブロックと定義します。", fnt, pt_2, Color.Black);
+                                System.Windows.Forms.TextRenderer.DrawText(e.Graphics, "注：明示的に" + (tabControl30.SelectedIndex + 1) + "階床・" + tabControl30.SelectedIndex + "階屋根矩形を" + tabControl30.SelectedIndex + "階屋根ブロックと定義します。", fnt, pt_2, Color.Black);
                             }
                         }
                         if (Flag.Hyouji_B == 200)
@@ -275,12 +275,12 @@ namespace Cyvovex
                     }
                 }
                             // 仕様２
-                for (int i = 1; i <= F1_Block_1.coun; i++)
+                for (int i = 1; i <= Block_coun; i++)
                 {
-                    x01 = F1_Block_1.ichi[i, 1];
-                    y01 = F1_Block_1.ichi[i, 2];
-                    x02 = F1_Block_1.ichi[i, 3];
-                    y02 = F1_Block_1.ichi[i, 4];
+                    x01 = Block_ichi[i, 1];
+                    y01 = Block_ichi[i, 2];
+                    x02 = Block_ichi[i, 3];
+                    y02 = Block_ichi[i, 4];
                     using (Font fnt = new Font("MS　ゴシック", 12, FontStyle.Bold, GraphicsUnit.Pixel))
                     {
                         if (Flag.Hyouji_B == 100)
@@ -356,7 +356,7 @@ namespace Cyvovex
         }
         private void pictureBox32_MouseDown(object sender, MouseEventArgs e)
         {
-            if ((e.Button == MouseButtons.Left) && (tabControl30.SelectedIndex == 1))
+            if ((e.Button == MouseButtons.Left) && (tabControl30.SelectedIndex >= 1))
             {
                 if (radioButton9.Checked == true)
                 {
@@ -368,7 +368,7 @@ namespace Cyvovex
                 }
             }
             // 右クリック
-            if ((e.Button == MouseButtons.Right) && (tabControl30.SelectedIndex == 1))
+            if ((e.Button == MouseButtons.Right) && (tabControl30.SelectedIndex >= 1))
             {
                 pc.x1 = 0; pc.y1 = 0; x01 = 0; y01 = 0;
                 if (Flag.Hyouji_B == 100)
@@ -395,7 +395,7 @@ namespace Cyvovex
 			    }
 		    }
             //ブロック描画(Rubber Band)
-            if (tabControl30.SelectedIndex == 1)
+            if (tabControl30.SelectedIndex >= 1)
             {
                 // 仕様１
                 if (radioButton9.Checked == true)
@@ -439,7 +439,7 @@ namespace Cyvovex
                     }
                 }
             }
-            if (tabControl30.SelectedIndex == 1)
+            if (tabControl30.SelectedIndex >= 1)
             {
                 //終点判定・終点転記操作
                 //仕様２
@@ -528,40 +528,40 @@ namespace Cyvovex
                                 y02 = 1008;
                             }
                             //配置する。
-                            F1_Block_1.coun++;
-                            if (F1_Block_1.coun == 21)
+                            Block_coun++;
+                            if (Block_coun == 21)
                             {
-                                Str_1 = "1階屋根構造ブロックの入力制限20個を越えています。\n";
-                                Str_1 += "不要な1階構造ブロックを削除してください！";
+                                Str_1 = tabControl30.SelectedIndex + "階屋根構造ブロックの入力制限20個を越えています。\n";
+                                Str_1 += "不要な" + tabControl30.SelectedIndex + "階構造ブロックを削除してください！";
                                 System.Windows.Forms.MessageBox.Show(Str_1);
-                                F1_Block_1.coun--;
+                                Block_coun--;
                                 pc.num = 0;
                             }
                             else
                             {
                                 // The 20th block is still stored; the message is only a warning
                                 // that the limit is now full.
-                                if (F1_Block_1.coun == 20)
+                                if (Block_coun == 20)
                                 {
-                                    Str_1 = "1階屋根構造ブロックの入力制限20個に達しました。\n";
+                                    Str_1 = tabControl30.SelectedIndex + "階屋根構造ブロックの入力制限20個に達しました。\n";
                                     Str_1 += "これ以上入力するのであれば、\n";
-                                    Str_1 += "不要な1階屋根構造ブロックを削除してください！";
+                                    Str_1 += "不要な" + tabControl30.SelectedIndex + "階屋根構造ブロックを削除してください！";
                                     System.Windows.Forms.MessageBox.Show(Str_1);
                                 }
                                 // Columns 5 to 7 are not written here, so a new row keeps whatever
                                 // those columns held before.
-                                F1_Block_1.ichi[F1_Block_1.coun, 1] = x01;
-                                F1_Block_1.ichi[F1_Block_1.coun, 2] = y01;
-                                F1_Block_1.ichi[F1_Block_1.coun, 3] = x02;
-                                F1_Block_1.ichi[F1_Block_1.coun, 4] = y02;
+                                Block_ichi[Block_coun, 1] = x01;
+                                Block_ichi[Block_coun, 2] = y01;
+                                Block_ichi[Block_coun, 3] = x02;
+                                Block_ichi[Block_coun, 4] = y02;
                 }
                         }
                     }
-                    pictureBox32.Refresh();
+                    Block_pictureBox.Refresh();
                 }
             }
             // 始点を記録する。
-            if (tabControl30.SelectedIndex == 1)
+            if (tabControl30.SelectedIndex >= 1)
             {
                 //　最初の点
                 if ((pc.num == 1) && (radioButton9.Checked == true) && (e.Button == MouseButtons.Left))
@@ -581,7 +581,7 @@ namespace Cyvovex
                     }
                 }
             }
-            if (tabControl30.SelectedIndex== 1)
+            if (tabControl30.SelectedIndex >= 1)
             {
                 if(pc.num == 2)
                 {
@@ -624,8 +624,8 @@ namespace Cyvovex
         private void DrawRubberRect_32(Point pt1, Point pt2)
         {
             // DrawReversibleFrame works in screen coordinates, so both corners are converted from
-            // pictureBox32 client coordinates first.
-            pt1 = this.pictureBox32.PointToScreen(pt1);pt2 = this.pictureBox32.PointToScreen(pt2);
+            // the storey's canvas client coordinates first.
+            pt1 = this.Block_pictureBox.PointToScreen(pt1);pt2 = this.Block_pictureBox.PointToScreen(pt2);
             System.Drawing.Rectangle w1;
             w1 = new System.Drawing.Rectangle();
                 //最初に補足した座標位置から右へ移動する時

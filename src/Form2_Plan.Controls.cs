@@ -152,6 +152,9 @@ namespace Cyvovex
 			this.pictureBox33.Size = new System.Drawing.Size(1188, 1152);
 			this.pictureBox33.TabIndex = 4;
 			this.pictureBox33.TabStop = false;
+			this.pictureBox33.Paint += new System.Windows.Forms.PaintEventHandler(this.pictureBox32_Paint);
+			this.pictureBox33.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox32_MouseDown);
+			this.pictureBox33.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pictureBox32_MouseMove);
 			// 
 			// pictureBox34
 			// 
@@ -161,6 +164,9 @@ namespace Cyvovex
 			this.pictureBox34.Size = new System.Drawing.Size(1188, 1152);
 			this.pictureBox34.TabIndex = 5;
 			this.pictureBox34.TabStop = false;
+			this.pictureBox34.Paint += new System.Windows.Forms.PaintEventHandler(this.pictureBox32_Paint);
+			this.pictureBox34.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox32_MouseDown);
+			this.pictureBox34.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pictureBox32_MouseMove);
 			// 
 			// pictureBox35
 			// 
@@ -170,6 +176,9 @@ namespace Cyvovex
 			this.pictureBox35.Size = new System.Drawing.Size(1188, 1152);
 			this.pictureBox35.TabIndex = 6;
 			this.pictureBox35.TabStop = false;
+			this.pictureBox35.Paint += new System.Windows.Forms.PaintEventHandler(this.pictureBox32_Paint);
+			this.pictureBox35.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox32_MouseDown);
+			this.pictureBox35.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pictureBox32_MouseMove);
 			// 
 			// tabPage31
 			// 
@@ -177,7 +186,7 @@ namespace Cyvovex
 			this.tabPage31.Location = new System.Drawing.Point(4, 22);
 			this.tabPage31.Name = "tabPage31";
 			this.tabPage31.TabIndex = 7;
-			this.tabPage31.Text = "平面図";
+			this.tabPage31.Text = "基礎構造ブロック";
 			// 
 			// tabPage32
 			// 
@@ -185,7 +194,7 @@ namespace Cyvovex
 			this.tabPage32.Location = new System.Drawing.Point(4, 22);
 			this.tabPage32.Name = "tabPage32";
 			this.tabPage32.TabIndex = 8;
-			this.tabPage32.Text = "立面図";
+			this.tabPage32.Text = "1階構造ブロック";
 			// 
 			// tabPage33
 			// 
@@ -193,7 +202,7 @@ namespace Cyvovex
 			this.tabPage33.Location = new System.Drawing.Point(4, 22);
 			this.tabPage33.Name = "tabPage33";
 			this.tabPage33.TabIndex = 9;
-			this.tabPage33.Text = "家具配置";
+			this.tabPage33.Text = "2階構造ブロック";
 			// 
 			// tabPage34
 			// 
@@ -201,7 +210,7 @@ namespace Cyvovex
 			this.tabPage34.Location = new System.Drawing.Point(4, 22);
 			this.tabPage34.Name = "tabPage34";
 			this.tabPage34.TabIndex = 10;
-			this.tabPage34.Text = "断面図";
+			this.tabPage34.Text = "3階構造ブロック";
 			// 
 			// tabPage35
 			// 
@@ -209,7 +218,7 @@ namespace Cyvovex
 			this.tabPage35.Location = new System.Drawing.Point(4, 22);
 			this.tabPage35.Name = "tabPage35";
 			this.tabPage35.TabIndex = 11;
-			this.tabPage35.Text = "日影図";
+			this.tabPage35.Text = "4階構造ブロック";
 			// 
 			// tabControl30
 			// 

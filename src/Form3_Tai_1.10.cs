@@ -254,14 +254,12 @@ namespace Cyvovex
                 { y03 = Math.Abs(y01 - Math.Abs(y02 - y01) / 2); }
                 if (Flag.Grid_1 == 910)
                 { Gy_4F.c[4, m] = Math.Floor(y03 * 0.91 / 36 * 100 + 0.5) / 100; }
-                // The Y scale factors are not all the same as the X ones: 0.99 for the 1000 grid
-                // and 1.35 for the 1220 grid, against 1 and 1.22 on X.
                 if (Flag.Grid_1 == 1000)
-                { Gy_4F.c[4, m] = Math.Floor(y03 * 0.99 / 36 * 100 + 0.5) / 100; }
+                { Gy_4F.c[4, m] = Math.Floor(y03 * 1 / 36 * 100 + 0.5) / 100; }
                 if (Flag.Grid_1 == 1080)
                 { Gy_4F.c[4, m] = Math.Floor(y03 * 1.08 / 36 * 100 + 0.5) / 100; }
                 if (Flag.Grid_1 == 1220)
-                { Gy_4F.c[4, m] = Math.Floor(y03 * 1.35 / 36 * 100 + 0.5) / 100; }
+                { Gy_4F.c[4, m] = Math.Floor(y03 * 1.22 / 36 * 100 + 0.5) / 100; }
                 Gy_4F.c[5, m] = Gy_4F.c[3, m] * Gy_4F.c[4, m];
                 Gy_4F.c[5, m] = Math.Floor(Gy_4F.c[5, m] * 100 + 0.5) / 100;
             }

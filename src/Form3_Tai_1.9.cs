@@ -67,9 +67,9 @@ namespace Cyvovex
 				// 0.91 = 2.73 as the distance from the origin.
 				x03=x01+(x02-x01)/2;
 				if (Flag.Grid_1==910){Gx_2F.c[4,f]=Math.Floor(x03 * 0.91 /36*100+0.5)/100;}
-				if (Flag.Grid_1==1000){Gx_2F.c[4,f]=Math.Floor(x03 * 0.99/36*100+0.5)/100;}
+				if (Flag.Grid_1==1000){Gx_2F.c[4,f]=Math.Floor(x03 * 1.0/36*100+0.5)/100;}
 				if (Flag.Grid_1==1080){Gx_2F.c[4,f]=Math.Floor(x03 * 1.08/36*100+0.5)/100;}
-				if (Flag.Grid_1==1220){Gx_2F.c[4,f]=Math.Floor(x03 * 1.35/36*100+0.5)/100;}
+				if (Flag.Grid_1==1220){Gx_2F.c[4,f]=Math.Floor(x03 * 1.22/36*100+0.5)/100;}
 				Gx_2F.c[5,f]=Gx_2F.c[3,f]*Gx_2F.c[4,f];Gx_2F.c[5,f]=Math.Floor(Gx_2F.c[5,f]*100+0.5)/100;
 			}
 			// Column 0 marks the floor a row belongs to (2, 3 or 4). The label loop below matches
@@ -185,9 +185,9 @@ namespace Cyvovex
 					y03=Math.Abs(y01-Math.Abs(y02-y01)/2);
 				}
 				if (Flag.Grid_1==910){Gy_2F.c[4,l1]=Math.Floor(y03 * 0.91/36*100+0.5)/100;}
-				if (Flag.Grid_1==1000){Gy_2F.c[4,l1]=Math.Floor(y03 * 0.99/36*100+0.5)/100;}
+				if (Flag.Grid_1==1000){Gy_2F.c[4,l1]=Math.Floor(y03 * 1.0/36*100+0.5)/100;}
 				if (Flag.Grid_1==1080){Gy_2F.c[4,l1]=Math.Floor(y03 * 1.08/36*100+0.5)/100;}
-				if (Flag.Grid_1==1220){Gy_2F.c[4,l1]=Math.Floor(y03 * 1.35/36*100+0.5)/100;}
+				if (Flag.Grid_1==1220){Gy_2F.c[4,l1]=Math.Floor(y03 * 1.22/36*100+0.5)/100;}
 				Gy_2F.c[5,l1]=Gy_2F.c[3,l1]*Gy_2F.c[4,l1];Gy_2F.c[5,l1]=Math.Floor(Gy_2F.c[5,l1]*100+0.5)/100;
 			}
 			for (var m1=1; m1<=F2_Block_1.coun; m1++) {Gy_2F.c[0,m1]=2.0;}

@@ -114,6 +114,30 @@ namespace Cyvovex.Tests
 		}
 
 		[Fact]
+		public void SecondStoreyBlocksAreDrawnRefusedDeletedAndGiveTheCentreOfGravity()
+		{
+			var form = Open(2);
+			Tab(form, "tabControl30", 2);
+			var canvas = Ui.Get<PictureBox>(form, "pictureBox33");
+			// through the 2F canvas's own MouseDown event
+			void Down(MouseButtons button, int x, int y) => Ui.Call(canvas, "OnMouseDown", new MouseEventArgs(button, 1, x, y, 0));
+			Down(MouseButtons.Left, 72, 1008); Down(MouseButtons.Left, 216, 900);
+			Down(MouseButtons.Left, 216, 1008); Down(MouseButtons.Left, 288, 900);
+			Assert.Contains(Ui.Answer(() => { Down(MouseButtons.Left, 108, 972); Down(MouseButtons.Left, 180, 936); }), b => b.Contains("入力が重複しています"));
+			Assert.Equal(2, F2_Block_1.coun);
+			Down(MouseButtons.Right, 252, 936);
+			Assert.Equal(1, F2_Block_1.coun);
+			Assert.Equal(new[] { 72, 1008, 216, 900 }, Row(F2_Block_1.ichi, 1, 4));
+			Assert.Equal(0, F1_Block_1.coun);
+
+			// the block X0-X4, Y0-Y3 on a 1000 mm grid has its centre at 2 m, 1.5 m
+			Flag.Grid_1 = 1000;
+			Ui.Call(new Form3_Tai_1(), "jushin_2F");
+			Assert.Equal(2.0, pp.gx_2F);
+			Assert.Equal(1.5, pp.gy_2F);
+		}
+
+		[Fact]
 		public void CheckPassesWhenBlocksMatchTheRectanglesAndReportsAMismatch()
 		{
 			var form = Open(1);
