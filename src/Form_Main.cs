@@ -414,7 +414,7 @@ namespace Cyvovex
 			耐力壁配置ToolStripMenuItem.BackColor = Color.Silver;
 			基礎伏図ToolStripMenuItem.BackColor = Color.Silver;
 			// The reset below runs whether or not the dialog returned OK.
-			if (buttonID == DialogResult.Cancel)Application.Exit();
+			if (buttonID == DialogResult.Cancel)this.BeginInvoke(new MethodInvoker(this.Close));
 			Class_Shokika();
 			Flag.Shinki = true;
 			Flag.Kizon = false;
