@@ -135,25 +135,25 @@ namespace Cyvovex
 					sr.Close();
 
 					Yomikomu();
-				}                
-				Form1_Ippan frmIppan = new Form1_Ippan();
-				//MDIの子フォームであることを指定する
-				frmIppan.MdiParent = this;
-				Flag.Shinki = false;
-				Flag.Kizon = true;
-				Flag.Kekka = false;
-				Flag.Insatsu = 0;
-				Flag.Base = 0;
+					Form1_Ippan frmIppan = new Form1_Ippan();
+					//MDIの子フォームであることを指定する
+					frmIppan.MdiParent = this;
+					Flag.Shinki = false;
+					Flag.Kizon = true;
+					Flag.Kekka = false;
+					Flag.Insatsu = 0;
+					Flag.Base = 0;
 
-				frmIppan.WindowState = FormWindowState.Maximized;
+					frmIppan.WindowState = FormWindowState.Maximized;
 
-				frmIppan.Text = frmIppan.Text + "  -" + f.OpenFileName;
-				frmIppan.Show();
+					frmIppan.Text = frmIppan.Text + "  -" + f.OpenFileName;
+					frmIppan.Show();
 
-				一般事項ToolStripMenuItem.BackColor = Color.Bisque;
-				キープランToolStripMenuItem.BackColor = Color.Silver;
-				耐力壁配置ToolStripMenuItem.BackColor = Color.Silver;
-				基礎伏図ToolStripMenuItem.BackColor = Color.Silver;
+					一般事項ToolStripMenuItem.BackColor = Color.Bisque;
+					キープランToolStripMenuItem.BackColor = Color.Silver;
+					耐力壁配置ToolStripMenuItem.BackColor = Color.Silver;
+					基礎伏図ToolStripMenuItem.BackColor = Color.Silver;
+				}
 			}
 			else MessageBox.Show("既存ファイルを開けません！\n操作を中止します。");                     
 		}

@@ -49,5 +49,19 @@ namespace Cyvovex.Tests
 			var boxes = Ui.Answer(() => Ui.Click(main, "名前を付けて保存ToolStripMenuItem_Click"));
 			Assert.Contains(boxes, b => b.Contains("計画名を入力してください"));
 		}
+
+		[Fact]
+		public void OpenCancelledLeavesNewPlanAsItWas()
+		{
+			var main = new Form_Main();
+			Flag.Shinki = true;
+			Flag.Kizon = false;
+			f.OpenFileName = "";
+			var boxes = Ui.Answer(() => Ui.Click(main, "既存計画ToolStripMenuItem_Click"), DialogResult.Cancel);
+			Assert.Single(boxes);                       // the open dialog, answered キャンセル
+			Assert.False(Flag.Kizon);
+			Assert.True(Flag.Shinki);
+			Assert.Empty(main.MdiChildren);
+		}
 	}
 }
