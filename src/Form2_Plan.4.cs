@@ -54,13 +54,13 @@ namespace Cyvovex
 				//X0～
 				using( System.Drawing.Font font = new Font ("MS　ゴシック" , 12 , FontStyle.Bold , System.Drawing.GraphicsUnit.Pixel) )
 				{
-					// X0 to X27 go one per vertical grid line, and each label is shifted 24 px
-					// right of 36*m.
+					// X0 to X27 go one per vertical grid line, and each label starts 12 px left
+					// of its line at 72 + 36*m, as on the plan tab.
 					for( m = 0 ; m <= 27 ; m++ )
 					{
 						// Subtracting pictureBox21.Top moves the label against the control's
 						// offset. For example, with Top = -200 the label is drawn at y = 210.
-						System.Drawing.Point t_point = new System.Drawing.Point (0 + 36 * m + 24 , 10 - this.pictureBox21.Top);
+						System.Drawing.Point t_point = new System.Drawing.Point (60 + 36 * m , 10 - this.pictureBox21.Top);
 						System.Windows.Forms.TextRenderer.DrawText (e.Graphics , ("X" + m.ToString ()) , font , t_point , Color.Blue);
 					}
 					//Y0～

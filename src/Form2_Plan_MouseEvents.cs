@@ -1090,6 +1090,8 @@ namespace Cyvovex
 											x1F_Tsuma.ichi[x1F_Tsuma.coun, 8] = NaiGai;//　内外選択
 											pc.tsumamen = 0;
 										}
+										else
+											x1F_Tsuma.coun = x1F_Tsuma.coun - 1;
 									}
 								}
 							}
@@ -1264,6 +1266,8 @@ namespace Cyvovex
 											y1F_Tsuma.ichi[y1F_Tsuma.coun, 8] = NaiGai;//　内外選択
 											pc.tsumamen = 0;
 										}
+										else
+											y1F_Tsuma.coun = y1F_Tsuma.coun - 1;
 									}
 								}
 							}
@@ -1965,6 +1969,8 @@ namespace Cyvovex
 											x2F_Tsuma.ichi[x2F_Tsuma.coun, 8] = NaiGai;//　内外選択
 											pc.tsumamen = 0;
 										}
+										else
+											x2F_Tsuma.coun = x2F_Tsuma.coun - 1;
 									}
 								}
 							}
@@ -2122,6 +2128,8 @@ namespace Cyvovex
 											y2F_Tsuma.ichi[y2F_Tsuma.coun, 8] = NaiGai;//　内外選択
 											pc.tsumamen = 0;
 										}
+										else
+											y2F_Tsuma.coun = y2F_Tsuma.coun - 1;
 									}
 								}
 							}
@@ -2814,6 +2822,8 @@ namespace Cyvovex
 											x3F_Tsuma.ichi[x3F_Tsuma.coun, 8] = NaiGai;//　内外選択
 											pc.tsumamen = 0;
 										}
+										else
+											x3F_Tsuma.coun = x3F_Tsuma.coun - 1;
 									}
 								}
 							}
@@ -2970,6 +2980,8 @@ namespace Cyvovex
 											y3F_Tsuma.ichi[y3F_Tsuma.coun, 8] = NaiGai;//　内外選択
 											pc.tsumamen = 0;
 										}
+										else
+											y3F_Tsuma.coun = y3F_Tsuma.coun - 1;
 									}
 								}
 							}
@@ -3661,6 +3673,8 @@ namespace Cyvovex
 											x4F_Tsuma.ichi[x4F_Tsuma.coun, 8] = NaiGai;//　内外選択
 											pc.tsumamen = 0;
 										}
+										else
+											x4F_Tsuma.coun = x4F_Tsuma.coun - 1;
 									}
 								}
 							}
@@ -3817,6 +3831,8 @@ namespace Cyvovex
 											y4F_Tsuma.ichi[y4F_Tsuma.coun, 8] = NaiGai;//　内外選択
 											pc.tsumamen = 0;
 										}
+										else
+											y4F_Tsuma.coun = y4F_Tsuma.coun - 1;
 									}
 								}
 							}

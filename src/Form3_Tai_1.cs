@@ -990,8 +990,8 @@ namespace Cyvovex
                         // computed.
                         textBox7.Text = textBox7.Text + "Ｘ方向1階耐力壁がX" + X_1 + ",Y" + Y_1 + "で構造ブロックの外周辺にありません。"
                             + "\r\nしかし耐力集計を行います。" + "\r\n";
-                        // 2 means warnings were issued but verification may still continue.
-                        err_T = 2;
+                        // A warning turns 1 into 2, so verification may still continue; 0 stays.
+                        if (err_T == 1) err_T = 2;
                     }
                 }
 
@@ -1089,7 +1089,7 @@ namespace Cyvovex
                         Y_2 = ((1008 - y02) / 36.0).ToString();
                         textBox7.Text = textBox7.Text + "Ｙ方向1階耐力壁がX" + X_1 + ",Y" + Y_1 + "で構造ブロックの外周辺にありません。"
                             + "\r\nしかし耐力集計を行います。" + "\r\n";
-                        err_T = 2;
+                        if (err_T == 1) err_T = 2;
                     }
                 }
 
@@ -1196,7 +1196,7 @@ namespace Cyvovex
                         Y_2 = ((1008 - y02) / 36.0).ToString();
                         textBox7.Text = textBox7.Text + "Ｘ方向2階耐力壁がX" + X_1 + ",Y" + Y_1 +
                             "で構造ブロックの外周辺にありません。" + "\r\nしかし耐力集計を行います。" + "\r\n";
-                        err_T = 2;
+                        if (err_T == 1) err_T = 2;
                     }
                 }
 
@@ -1288,7 +1288,7 @@ namespace Cyvovex
                         Y_2 = ((1008 - y02) / 36.0).ToString();
                         textBox7.Text = textBox7.Text + "Ｙ方向2階耐力壁がX" + X_1 + ",Y" + Y_1
                             + "で構造ブロックの外周辺にありません。" + "\r\nしかし耐力集計を行います。" + "\r\n";
-                        err_T = 2;
+                        if (err_T == 1) err_T = 2;
                     }
                 }
             }
@@ -1394,7 +1394,7 @@ namespace Cyvovex
                         Y_2 = ((1008 - y02) / 36.0).ToString();
                         textBox7.Text = textBox7.Text + "Ｘ方向3階耐力壁がX" + X_1 + ",Y" + Y_1
                             + "で構造ブロックの外周辺にありません。" + "\r\nしかし耐力集計を行います。" + "\r\n";
-                        err_T = 2;
+                        if (err_T == 1) err_T = 2;
                     }
                 }
 
@@ -1484,7 +1484,7 @@ namespace Cyvovex
                         Y_2 = ((1008 - y02) / 36.0).ToString();
                         textBox7.Text = textBox7.Text + "Ｙ方向3階耐力壁がX" + X_1 + ",Y" + Y_1
                             + "で構造ブロックの外周辺にありません。" + "\r\nしかし耐力集計を行います。" + "\r\n";
-                        err_T = 2;
+                        if (err_T == 1) err_T = 2;
                     }
                 }
             }
@@ -1589,7 +1589,7 @@ namespace Cyvovex
                         Y_2 = ((1008 - y02) / 36.0).ToString();
                         textBox7.Text = textBox7.Text + "Ｘ方向4階耐力壁がX" + X_1 + ",Y" + Y_1
                             + "で構造ブロックの外周辺にありません。" + "\r\nしかし耐力集計を行います。" + "\r\n";
-                        err_T = 2;
+                        if (err_T == 1) err_T = 2;
                     }
                 }
 
@@ -1682,7 +1682,7 @@ namespace Cyvovex
                         Y_2 = ((1008 - y02) / 36.0).ToString();
                         textBox7.Text = textBox7.Text + "Ｙ方向4階耐力壁がX" + X_1 + ",Y" + Y_1
                             + "で構造ブロックの外周辺にありません。" + "\r\nしかし耐力集計を行います。" + "\r\n";
-                        err_T = 2;
+                        if (err_T == 1) err_T = 2;
                     }
                 }
 

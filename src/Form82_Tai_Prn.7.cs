@@ -252,13 +252,16 @@ namespace Cyvovex
 
 					// Columns a = 2 to 7 land at x = 44 + 68 * (a + 1), which is 248 for a = 2 up
 					// to 588 for a = 7. These match the header positions Xpitch * 6.2 through
-					// 14.7. Rows of Qw are read from index 1, as b + 1.
+					// 14.7. Row b prints Qw row Gyo[b], the row the screen's grid shows under the
+					// same label: X 1 to 4 and Y 6 to 9 for 4 storeys; for fewer, X from Kaisuu
+					// down to 1 and Y from 5 + Kaisuu down to 6.
+					int[] Gyo = Flag.Kaisuu == 4 ? new[] { 1, 2, 3, 4, 6, 7, 8, 9 } : Flag.Kaisuu == 3 ? new[] { 3, 2, 1, 8, 7, 6 } : Flag.Kaisuu == 2 ? new[] { 2, 1, 7, 6 } : new[] { 1, 6 };
 					for (int a = 2; a <= 7; a++)
 					{
 						for (int b = 0; b <= M; b++)
 						{
 
-							e.Graphics.DrawString(Qw.c[b + 1, a].ToString(), myFont1, myColor0, (float)(44 + 68 * (a + 1)), y01 + 16 * (b+1));
+							e.Graphics.DrawString(Qw.c[Gyo[b], a].ToString(), myFont1, myColor0, (float)(44 + 68 * (a + 1)), y01 + 16 * (b+1));
 
 
 						}

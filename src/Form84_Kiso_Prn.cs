@@ -83,7 +83,7 @@ namespace Cyvovex
 				//べた基礎底盤
 				for (int i = 1; i <= GL_Beta.coun; i++)
 				{
-					e.Graphics.FillRectangle(m_2, X(GL_Beta.ichi[i, 1]), Y(GL_Beta.ichi[i, 2]), X(GL_Beta.ichi[i, 3]) - X(GL_Beta.ichi[i, 1]), Y(GL_Beta.ichi[i, 4]) - Y(GL_Beta.ichi[i, 2]));
+					e.Graphics.FillRectangle(m_2, X(GL_Beta.ichi[i, 1]), Y(GL_Beta.ichi[i, 4]), X(GL_Beta.ichi[i, 3]) - X(GL_Beta.ichi[i, 1]), Y(GL_Beta.ichi[i, 2]) - Y(GL_Beta.ichi[i, 4]));
 				}
 
 				//構造ブロック

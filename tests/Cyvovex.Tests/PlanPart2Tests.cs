@@ -92,6 +92,33 @@ namespace Cyvovex.Tests
 		}
 
 		[Fact]
+		public void CancelledGableWallSpacingLeavesNoWall()
+		{
+			var form = Open(1);
+			form.Show();
+			Check(form, "radioButton22");
+			Check(form, "radioButton8");
+			Ui.Get<ListBox>(form, "listBox8").SelectedIndex = 2;
+			var timer = new Timer { Interval = 50 };
+			timer.Tick += (s, e) =>
+			{
+				var dlg = Application.OpenForms.OfType<Form2_Tsuma>().FirstOrDefault();
+				if (dlg == null || !dlg.Visible) return;
+				timer.Stop();
+				Ui.Get<Button>(dlg, "button2").PerformClick();
+			};
+			timer.Start();
+			try
+			{
+				Ui.Mouse(form, "pictureBox21_MouseDown", MouseButtons.Left, 252, 144);
+				Ui.Mouse(form, "pictureBox21_MouseDown", MouseButtons.Left, 108, 150);
+			}
+			finally { timer.Stop(); timer.Dispose(); }
+			Assert.Equal(0, x1F_Tsuma.coun);
+			form.Close();
+		}
+
+		[Fact]
 		public void BlocksAreDrawnRefusedOnOverlapAndDeletedOnTheBlocksTab()
 		{
 			var form = Open(2);

@@ -80,6 +80,18 @@ namespace Cyvovex.Tests
 			return pages;
 		}
 
+		/// <summary>The page's pixels as ARGB values, row after row.</summary>
+		public static int[] Pixels(System.Drawing.Image page)
+		{
+			var bmp = (System.Drawing.Bitmap)page;
+			var data = bmp.LockBits(new System.Drawing.Rectangle(0, 0, bmp.Width, bmp.Height),
+				System.Drawing.Imaging.ImageLockMode.ReadOnly, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
+			var px = new int[bmp.Width * bmp.Height];
+			System.Runtime.InteropServices.Marshal.Copy(data.Scan0, px, 0, px.Length);
+			bmp.UnlockBits(data);
+			return px;
+		}
+
 		static IEnumerable<string> Texts(Control c)
 		{
 			foreach (Control k in c.Controls)

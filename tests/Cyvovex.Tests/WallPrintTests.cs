@@ -57,6 +57,31 @@ namespace Cyvovex.Tests
 		}
 
 		[Fact]
+		public void WindLoadRowsPrintInTheScreensOrder()
+		{
+			new Form_Main().Class_Shokika();
+			Flag.Kaisuu = 2; Flag.Prn_1 = 3;
+			var form = Dialog(4);
+			Image Page(int row)
+			{
+				for (int r = 0; r <= 9; r++) Qw.c[r, 7] = r == row ? 123456789 : 0;
+				return Ui.Pages(form, () => Ui.Click(form, "button1_Click"))["printDocument7"][0];
+			}
+			var blank = Ui.Pixels(Page(-1));
+			// for 2 storeys the screen shows Qw rows 2, 1 (X) and 7, 6 (Y) under the labels 2, 1, 2, 1:
+			// a long Qwi put in each in turn changes the page lower down each time (below the header
+			// and its clock)
+			var tops = new[] { 2, 1, 7, 6 }.Select(row =>
+			{
+				var page = Page(row);
+				var px = Ui.Pixels(page);
+				return Enumerable.Range(px.Length / 10, px.Length * 9 / 10).FirstOrDefault(i => px[i] != blank[i]) / page.Width;
+			}).ToArray();
+			Assert.True(tops[0] > 0);
+			Assert.Equal(tops.Distinct().OrderBy(t => t), tops);
+		}
+
+		[Fact]
 		public void UntickedSetsPrintNoneAndOnlyTheWallPrintModePrints()
 		{
 			new Form_Main().Class_Shokika();

@@ -141,6 +141,24 @@ namespace Cyvovex.Tests
 		}
 
 		[Fact]
+		public void BlockEdgeWarningDoesNotLiftAStop()
+		{
+			var form = Open();
+			Plan();
+			Walls(form);
+			Ui.Get<RadioButton>(form, "radioButton51").Checked = true;
+			Draw(form, 72, 972, 216, 972);              // 1F, inside the block, no column at its ends
+			Ui.Click(form, "button1_Click");
+			var report = Ui.Get<TextBox>(form, "textBox7").Text;
+			Assert.Contains("1階Y1通 X0を始点とするX方向面材壁が柱に接続していません。", report);
+			Assert.Contains("Ｘ方向1階耐力壁がX0,Y1で構造ブロックの外周辺にありません。", report);
+			Assert.EndsWith("検証を中止します！", report);
+			Assert.Equal(0, Flag.Insatsu);
+			Assert.False(Ui.Get<Button>(form, "button2").Enabled);
+			form.Close();
+		}
+
+		[Fact]
 		public void ComputationGivesWallQuantityAndSeismicMargin()
 		{
 			var form = Open();
