@@ -43,19 +43,12 @@ namespace Cyvovex.Tests
 
 		static int[] Row(int[,] ichi, int row, int last) => Enumerable.Range(1, last).Select(c => ichi[row, c]).ToArray();
 
-		[Fact]
-		public void FloorRectangleAndGableWallAreDrawnAndDeletedOnTab1()
+		/// <summary>
+		/// A type-3 gable wall on the 1F roof asks its spacing (303) from Form2_Tsuma, closed with
+		/// button1 (OK) or button2 (キャンセル); the canvas, shown, repaints while the dialog is open.
+		/// </summary>
+		static void GableWall(Form2_Plan form, string button)
 		{
-			var form = Open(1);
-			Ui.Get<ListBox>(form, "listBox6").SelectedIndex = 3;
-			Click(form, "pictureBox21", 108, 216, 217, 107);
-			Assert.Equal(1, FB_Yane_1.coun);
-			Assert.Equal(new[] { 108, 216, 216, 108, 3, 3 }, Row(FB_Yane_1.ichi, 1, 6));
-			Assert.Contains(Click(form, "pictureBox21", 180, 252, 288, 144), b => b.Contains("入力が重複しています"));
-			Assert.Equal(1, FB_Yane_1.coun);
-
-			// a type-3 gable wall on the 1F roof asks its spacing from Form2_Tsuma; the canvas,
-			// shown, repaints while the dialog is open
 			form.Show();
 			Check(form, "radioButton22");
 			Check(form, "radioButton8");
@@ -67,7 +60,7 @@ namespace Cyvovex.Tests
 				if (dlg == null || !dlg.Visible) return;
 				timer.Stop();
 				Ui.Get<NumericUpDown>(dlg, "numericUpDown1").Value = 303;
-				Ui.Get<Button>(dlg, "button1").PerformClick();
+				Ui.Get<Button>(dlg, button).PerformClick();
 			};
 			timer.Start();
 			try
@@ -76,6 +69,20 @@ namespace Cyvovex.Tests
 				Ui.Mouse(form, "pictureBox21_MouseDown", MouseButtons.Left, 108, 150);
 			}
 			finally { timer.Stop(); timer.Dispose(); }
+		}
+
+		[Fact]
+		public void FloorRectangleAndGableWallAreDrawnAndDeletedOnTab1()
+		{
+			var form = Open(1);
+			Ui.Get<ListBox>(form, "listBox6").SelectedIndex = 3;
+			Click(form, "pictureBox21", 108, 216, 217, 107);
+			Assert.Equal(1, FB_Yane_1.coun);
+			Assert.Equal(new[] { 108, 216, 216, 108, 3, 3 }, Row(FB_Yane_1.ichi, 1, 6));
+			Assert.Contains(Click(form, "pictureBox21", 180, 252, 288, 144), b => b.Contains("入力が重複しています"));
+			Assert.Equal(1, FB_Yane_1.coun);
+
+			GableWall(form, "button1");
 			Assert.Equal(1, x1F_Tsuma.coun);
 			Assert.Equal(new[] { 108, 144, 252, 144, 3, 2, 303, 1 }, Row(x1F_Tsuma.ichi, 1, 8));
 			Assert.Equal(0, pc.tsumamen);
@@ -95,25 +102,7 @@ namespace Cyvovex.Tests
 		public void CancelledGableWallSpacingLeavesNoWall()
 		{
 			var form = Open(1);
-			form.Show();
-			Check(form, "radioButton22");
-			Check(form, "radioButton8");
-			Ui.Get<ListBox>(form, "listBox8").SelectedIndex = 2;
-			var timer = new Timer { Interval = 50 };
-			timer.Tick += (s, e) =>
-			{
-				var dlg = Application.OpenForms.OfType<Form2_Tsuma>().FirstOrDefault();
-				if (dlg == null || !dlg.Visible) return;
-				timer.Stop();
-				Ui.Get<Button>(dlg, "button2").PerformClick();
-			};
-			timer.Start();
-			try
-			{
-				Ui.Mouse(form, "pictureBox21_MouseDown", MouseButtons.Left, 252, 144);
-				Ui.Mouse(form, "pictureBox21_MouseDown", MouseButtons.Left, 108, 150);
-			}
-			finally { timer.Stop(); timer.Dispose(); }
+			GableWall(form, "button2");
 			Assert.Equal(0, x1F_Tsuma.coun);
 			form.Close();
 		}
