@@ -1238,6 +1238,8 @@ namespace Cyvovex
                             {
                                 Flag.D_check = true;
                             }
+                            else
+                            {
                             // The clamped copies are stored, and pc keeps the unclamped ends.
                             x01 = pc.x1;
                             y01 = pc.y1;
@@ -1336,6 +1338,7 @@ namespace Cyvovex
                                 x2F_Kaiko.ichi[x2F_Kaiko.coun, 4] = y02;
                                 x2F_Kaiko.ichi[x2F_Kaiko.coun, 5] = Shubetsu;
                             }
+                            }
                         }
 
                         pictureBox11.Refresh();
@@ -1367,6 +1370,8 @@ namespace Cyvovex
                             {
                                 Flag.D_check = true;
                             }
+                            else
+                            {
                             x01 = pc.x1;
                             y01 = pc.y1;
                             x02 = pc.x2;
@@ -1459,6 +1464,7 @@ namespace Cyvovex
                                 y2F_Kaiko.ichi[y2F_Kaiko.coun, 4] = y02;
                                 y2F_Kaiko.ichi[y2F_Kaiko.coun, 5] = Shubetsu;
                             }
+                            }
                         }
 
                         pictureBox11.Refresh();
@@ -1541,6 +1547,8 @@ namespace Cyvovex
                             {
                                 Flag.D_check = true;
                             }
+                            else
+                            {
                             x01 = pc.x1;
                             y01 = pc.y1;
                             x02 = pc.x2;
@@ -1628,6 +1636,7 @@ namespace Cyvovex
                                 x2F_Kabe.ichi[x2F_Kabe.coun, 4] = y02;
                                 x2F_Kabe.ichi[x2F_Kabe.coun, 5] = Shubetsu;
                             }
+                            }
                         }
 
                         pictureBox11.Refresh();
@@ -1657,6 +1666,8 @@ namespace Cyvovex
                             {
                                 Flag.D_check = true;
                             }
+                            else
+                            {
                             x01 = pc.x1;
                             y01 = pc.y1;
                             x02 = pc.x2;
@@ -1741,6 +1752,7 @@ namespace Cyvovex
                                 y2F_Kabe.ichi[y2F_Kabe.coun, 3] = x02;
                                 y2F_Kabe.ichi[y2F_Kabe.coun, 4] = y02;
                                 y2F_Kabe.ichi[y2F_Kabe.coun, 5] = Shubetsu;
+                            }
                             }
                         }
 
@@ -2079,6 +2091,8 @@ namespace Cyvovex
                             {
                                 Flag.D_check = true;
                             }
+                            else
+                            {
                             x01 = pc.x1;
                             y01 = pc.y1;
                             x02 = pc.x2;
@@ -2171,6 +2185,7 @@ namespace Cyvovex
                                 x3F_Kaiko.ichi[x3F_Kaiko.coun, 4] = y02;
                                 x3F_Kaiko.ichi[x3F_Kaiko.coun, 5] = Shubetsu;
                             }
+                            }
                         }
 
                         pictureBox11.Refresh();
@@ -2200,6 +2215,8 @@ namespace Cyvovex
                             {
                                 Flag.D_check = true;
                             }
+                            else
+                            {
                             x01 = pc.x1;
                             y01 = pc.y1;
                             x02 = pc.x2;
@@ -2291,6 +2308,7 @@ namespace Cyvovex
                                 y3F_Kaiko.ichi[y3F_Kaiko.coun, 4] = y02;
                                 y3F_Kaiko.ichi[y3F_Kaiko.coun, 5] = Shubetsu;
                             }
+                            }
                         }
 
                         pictureBox11.Refresh();
@@ -2371,6 +2389,8 @@ namespace Cyvovex
                             {
                                 Flag.D_check = true;
                             }
+                            else
+                            {
                             x01 = pc.x1;
                             y01 = pc.y1;
                             x02 = pc.x2;
@@ -2457,6 +2477,7 @@ namespace Cyvovex
                                 x3F_Kabe.ichi[x3F_Kabe.coun, 4] = y02;
                                 x3F_Kabe.ichi[x3F_Kabe.coun, 5] = Shubetsu;
                             }
+                            }
                         }
 
                         pictureBox11.Refresh();
@@ -2485,6 +2506,8 @@ namespace Cyvovex
                             {
                                 Flag.D_check = true;
                             }
+                            else
+                            {
                             x01 = pc.x1;
                             y01 = pc.y1;
                             x02 = pc.x2;
@@ -2569,6 +2592,7 @@ namespace Cyvovex
                                 y3F_Kabe.ichi[y3F_Kabe.coun, 3] = x02;
                                 y3F_Kabe.ichi[y3F_Kabe.coun, 4] = y02;
                                 y3F_Kabe.ichi[y3F_Kabe.coun, 5] = Shubetsu;
+                            }
                             }
                         }
 
@@ -2906,6 +2930,8 @@ namespace Cyvovex
                             {
                                 Flag.D_check = true;
                             }
+                            else
+                            {
                             x01 = pc.x1;
                             y01 = pc.y1;
                             x02 = pc.x2;
@@ -2997,6 +3023,7 @@ namespace Cyvovex
                                 x4F_Kaiko.ichi[x4F_Kaiko.coun, 4] = y02;
                                 x4F_Kaiko.ichi[x4F_Kaiko.coun, 5] = Shubetsu;
                             }
+                            }
                         }
 
                         pictureBox11.Refresh();
@@ -3026,6 +3053,8 @@ namespace Cyvovex
                             {
                                 Flag.D_check = true;
                             }
+                            else
+                            {
                             x01 = pc.x1;
                             y01 = pc.y1;
                             x02 = pc.x2;
@@ -3117,6 +3146,7 @@ namespace Cyvovex
                                 y4F_Kaiko.ichi[y4F_Kaiko.coun, 4] = y02;
                                 y4F_Kaiko.ichi[y4F_Kaiko.coun, 5] = Shubetsu;
                             }
+                            }
                         }
 
                         pictureBox11.Refresh();
@@ -3197,6 +3227,8 @@ namespace Cyvovex
                             {
                                 Flag.D_check = true;
                             }
+                            else
+                            {
                             x01 = pc.x1;
                             y01 = pc.y1;
                             x02 = pc.x2;
@@ -3282,6 +3314,7 @@ namespace Cyvovex
                                 x4F_Kabe.ichi[x4F_Kabe.coun, 4] = y02;
                                 x4F_Kabe.ichi[x4F_Kabe.coun, 5] = Shubetsu;
                             }
+                            }
                         }
 
                         pictureBox11.Refresh();
@@ -3310,6 +3343,8 @@ namespace Cyvovex
                             {
                                 Flag.D_check = true;
                             }
+                            else
+                            {
                             x01 = pc.x1;
                             y01 = pc.y1;
                             x02 = pc.x2;
@@ -3394,6 +3429,7 @@ namespace Cyvovex
                                 y4F_Kabe.ichi[y4F_Kabe.coun, 3] = x02;
                                 y4F_Kabe.ichi[y4F_Kabe.coun, 4] = y02;
                                 y4F_Kabe.ichi[y4F_Kabe.coun, 5] = Shubetsu;
+                            }
                             }
                         }
 
