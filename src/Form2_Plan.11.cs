@@ -9,7 +9,7 @@ namespace Cyvovex
         {
             if (!drawFlag) return;
 
-            if (radioButton2.Checked || radioButton3.Checked)
+            if (radioButton2.Checked || radioButton3.Checked || pt_2.X != -1)
             {
                 // An X of -1 means no guide line has been drawn yet, so nothing needs erasing.
                 if (pt_2.X != -1)
