@@ -667,7 +667,7 @@ namespace Cyvovex
 						MessageBox.Show( "入力が重複しています。\n取りやめます！" );
 						Flag.D_check = false ;
 					}
-					if ( x1 > FB_Block_1.ichi[i,1] 
+					if ( x1 >= FB_Block_1.ichi[i,1] 
 						&& y1 > FB_Block_1.ichi[i,2] 
 						&& x2 > FB_Block_1.ichi[i,3] 
 						&& y2 > FB_Block_1.ichi[i,4] 
@@ -727,10 +727,10 @@ namespace Cyvovex
 						Flag.D_check = false ;
 					}
 
-					if ( x1 > FB_Block_1.ichi[i,1] 
+					if ( x1 >= FB_Block_1.ichi[i,1] 
 						&& y1 > FB_Block_1.ichi[i,2] 
 						&& x2 > FB_Block_1.ichi[i,3] 
-						&& y2 < FB_Block_1.ichi[i,4] 
+						&& y2 <= FB_Block_1.ichi[i,4] 
 						&& x1 < FB_Block_1.ichi[i,3] 
 						&& y1 > FB_Block_1.ichi[i,4] 
 						&& x2 > FB_Block_1.ichi[i,1] 
