@@ -370,23 +370,22 @@ namespace Cyvovex
             // 右クリック
             if ((e.Button == MouseButtons.Right) && (tabControl30.SelectedIndex >= 1))
             {
-                pc.x1 = 0; pc.y1 = 0; x01 = 0; y01 = 0;
+                x01 = 0; y01 = 0;
                 if (Flag.Hyouji_B == 100)
                 {
-                    pc.x1 = s100.x(e.X);
-                    pc.y1 = s100.y(e.Y);
+                    x01 = s100.x(e.X);
+                    y01 = s100.y(e.Y);
                 }
                 if (Flag.Hyouji_B == 200)
                 {
-                    pc.x1 = s200.x(e.X);
-                    pc.y1 = s200.y(e.Y);
+                    x01 = s200.x(e.X);
+                    y01 = s200.y(e.Y);
                     // Blocks are always stored at scale-100 coordinates. At scale 200 the snapped
                     // position is halved. For example, a snapped 288 is stored as 144, and the
                     // paint handler doubles it back to 288.
-                    pc.x1 = pc.x1 / 2;
-                    pc.y1 = pc.y1 / 2;
+                    x01 = x01 / 2;
+                    y01 = y01 / 2;
                 }
-                x01 = pc.x1; y01= pc.y1;
                 if(radioButton9.Checked == true)
                 {
                     // Right-click deletes whichever blocks contain the clicked point, in stored
