@@ -52,9 +52,9 @@ namespace Cyvovex
                     // over stored (0, 100, 100, 0) matches here because every comparison includes
                     // equality.
                     if (x1 >= F1_YaneBalco_1.ichi[c, 1] && y1 <= F1_YaneBalco_1.ichi[c, 2] && x2 <= F1_YaneBalco_1.ichi[c, 3] && y2 >= F1_YaneBalco_1.ichi[c, 4]) { MessageBox.Show("入力が重複しています。\n取りやめます！"); Flag.D_check = false; }
-                    // Also unguarded: it catches a new rectangle that strictly encloses a stored
-                    // one on all four sides.
-                    if (x1 < F1_YaneBalco_1.ichi[c, 1] && y1 > F1_YaneBalco_1.ichi[c, 2] && x2 > F1_YaneBalco_1.ichi[c, 3] && y2 < F1_YaneBalco_1.ichi[c, 4]) { MessageBox.Show("入力が重複しています。\n取りやめます！"); Flag.D_check = false; }
+                    // Also unguarded: it catches a new rectangle that encloses a stored one, with
+                    // shared edges allowed.
+                    else if (x1 <= F1_YaneBalco_1.ichi[c, 1] && y1 >= F1_YaneBalco_1.ichi[c, 2] && x2 >= F1_YaneBalco_1.ichi[c, 3] && y2 <= F1_YaneBalco_1.ichi[c, 4]) { MessageBox.Show("入力が重複しています。\n取りやめます！"); Flag.D_check = false; }
 
                 }
             }
@@ -96,9 +96,9 @@ namespace Cyvovex
                     // Containment case for this floor: the new rectangle lies within a stored
                     // balcony, with inclusive edges.
                     if (x1 >= F2_YaneBalco_1.ichi[c, 1] && y1 <= F2_YaneBalco_1.ichi[c, 2] && x2 <= F2_YaneBalco_1.ichi[c, 3] && y2 >= F2_YaneBalco_1.ichi[c, 4]) { MessageBox.Show("入力が重複しています。\n取りやめます！"); Flag.D_check = false; }
-                    // Enclosure case for this floor: the new rectangle strictly surrounds a stored
-                    // balcony.
-                    if (x1 < F2_YaneBalco_1.ichi[c, 1] && y1 > F2_YaneBalco_1.ichi[c, 2] && x2 > F2_YaneBalco_1.ichi[c, 3] && y2 < F2_YaneBalco_1.ichi[c, 4]) { MessageBox.Show("入力が重複しています。\n取りやめます！"); Flag.D_check = false; }
+                    // Enclosure case for this floor: the new rectangle surrounds a stored
+                    // balcony, with shared edges allowed.
+                    else if (x1 <= F2_YaneBalco_1.ichi[c, 1] && y1 >= F2_YaneBalco_1.ichi[c, 2] && x2 >= F2_YaneBalco_1.ichi[c, 3] && y2 <= F2_YaneBalco_1.ichi[c, 4]) { MessageBox.Show("入力が重複しています。\n取りやめます！"); Flag.D_check = false; }
 
                 }
             }
