@@ -494,9 +494,8 @@ namespace Cyvovex
 
 				this.radioButton9.Checked = true;
 				this.radioButton9.BackColor = System.Drawing.Color.White;
-				// Here the choice follows the scroll-direction buttons, not the scale buttons.
-				// Vertical scrolling gives the 1/100 layout and horizontal gives 1/200.
-				if(this.radioButton300.Checked==true)
+				// Here the choice follows the scale buttons, as on the other tabs.
+				if(this.radioButton100.Checked==true)
 				{
 					Flag.Hyouji_B=100;
 					this.pictureBox31.Top=-612;
@@ -504,7 +503,7 @@ namespace Cyvovex
 					this.pictureBox31.Height=1152;
 					this.pictureBox31.Width=1188;
 				}
-				if(this.radioButton400.Checked==true)
+				if(this.radioButton200.Checked==true)
 				{
 					Flag.Hyouji_B=200;
 					this.pictureBox31.Top=-1584;
