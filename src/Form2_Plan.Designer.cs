@@ -95,6 +95,15 @@ namespace Cyvovex
                         }
 
                         if (x1 < F1_Yane_1.ichi[d, 1] & y1 > F1_Yane_1.ichi[d, 2]
+                              & x2 > F1_Yane_1.ichi[d, 3] & y2 > F1_Yane_1.ichi[d, 4]
+                              & x1 < F1_Yane_1.ichi[d, 3] & y1 > F1_Yane_1.ichi[d, 4]
+                              & x2 > F1_Yane_1.ichi[d, 1] & y2 < F1_Yane_1.ichi[d, 2])
+                        {
+                            System.Windows.Forms.MessageBox.Show("入力が重複しています。\n取りやめます！");
+                            Flag.D_check = false;
+                        }
+
+                        if (x1 < F1_Yane_1.ichi[d, 1] & y1 > F1_Yane_1.ichi[d, 2]
                               & x2 < F1_Yane_1.ichi[d, 3] & y2 < F1_Yane_1.ichi[d, 4]
                               & x1 < F1_Yane_1.ichi[d, 3] & y1 > F1_Yane_1.ichi[d, 4]
                               & x2 > F1_Yane_1.ichi[d, 1] & y2 < F1_Yane_1.ichi[d, 2])
