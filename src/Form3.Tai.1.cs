@@ -432,19 +432,19 @@ namespace Cyvovex
 				for (j = 1; j <= x3F_Taiyoso.coun; j = j + 1)
 				{
 					// The opening tests compare the opening's extent against the wall on the same
-					// line, which is column 2. The flag is written to row i, the opening index,
-					// and not to row j, the wall.
+					// line, which is column 2. The flag is written to row j, the wall that the
+					// opening overlaps.
 					if (x3F_Kaiko.ichi[i, 1] < x3F_Taiyoso.c[j, 1] && x3F_Kaiko.ichi[i, 3] > x3F_Taiyoso.c[j, 1] && x3F_Kaiko.ichi[i, 2] == x3F_Taiyoso.c[j, 2] && x3F_Kaiko.ichi[i, 3] < x3F_Taiyoso.c[j, 3] && x3F_Kaiko.ichi[i, 1] > 0)
 					{
-						x3F_Taiyoso.c[i, 10] = 2;
+						x3F_Taiyoso.c[j, 10] = 2;
 					}
 					if (x3F_Kaiko.ichi[i, 1] > x3F_Taiyoso.c[j, 1] && x3F_Kaiko.ichi[i, 1] < x3F_Taiyoso.c[j, 3] && x3F_Kaiko.ichi[i, 2] == x3F_Taiyoso.c[j, 2] && x3F_Kaiko.ichi[i, 3] > x3F_Taiyoso.c[j, 3] && x3F_Kaiko.ichi[i, 1] > 0)
 					{
-						x3F_Taiyoso.c[i, 10] = 2;
+						x3F_Taiyoso.c[j, 10] = 2;
 					}
-					if (x3F_Kaiko.ichi[i, 1] < x3F_Taiyoso.c[j, 1] && x3F_Kaiko.ichi[i, 2] == x3F_Taiyoso.c[j, 2] && x3F_Kaiko.ichi[i, 3] < x3F_Taiyoso.c[j, 3] && x3F_Kaiko.ichi[i, 3] > x3F_Taiyoso.c[j, 1] && x3F_Kaiko.ichi[i, 1] > 0)
+					if (x3F_Kaiko.ichi[i, 1] < x3F_Taiyoso.c[j, 1] && x3F_Kaiko.ichi[i, 2] == x3F_Taiyoso.c[j, 2] && x3F_Kaiko.ichi[i, 3] > x3F_Taiyoso.c[j, 3] && x3F_Kaiko.ichi[i, 1] > 0)
 					{
-						x3F_Taiyoso.c[i, 10] = 2;
+						x3F_Taiyoso.c[j, 10] = 2;
 					}
 				}
 			}
@@ -809,15 +809,15 @@ namespace Cyvovex
 				{
 					if (y3F_Kaiko.ichi[i, 2] < y3F_Taiyoso.c[j, 2] && y3F_Kaiko.ichi[i, 2] > y3F_Taiyoso.c[j, 4] && y3F_Kaiko.ichi[i, 3] == y3F_Taiyoso.c[j, 3] && y3F_Kaiko.ichi[i, 4] < y3F_Taiyoso.c[j, 4] && y3F_Kaiko.ichi[i, 4] > 0)
 					{
-						y3F_Taiyoso.c[i, 10] = 2;
+						y3F_Taiyoso.c[j, 10] = 2;
 					}
 					if (y3F_Kaiko.ichi[i, 2] > y3F_Taiyoso.c[j, 2] && y3F_Kaiko.ichi[i, 4] < y3F_Taiyoso.c[j, 2] && y3F_Kaiko.ichi[i, 3] == y3F_Taiyoso.c[j, 3] && y3F_Kaiko.ichi[i, 4] > y3F_Taiyoso.c[j, 4] && y3F_Kaiko.ichi[i, 4] > 0)
 					{
-						y3F_Taiyoso.c[i, 10] = 2;
+						y3F_Taiyoso.c[j, 10] = 2;
 					}
 					if (y3F_Kaiko.ichi[i, 2] > y3F_Taiyoso.c[j, 2] && y3F_Kaiko.ichi[i, 3] == y3F_Taiyoso.c[j, 3] && y3F_Kaiko.ichi[i, 4] < y3F_Taiyoso.c[j, 4] && y3F_Kaiko.ichi[i, 4] > 0)
 					{
-						y3F_Taiyoso.c[i, 10] = 2;
+						y3F_Taiyoso.c[j, 10] = 2;
 					}
 				}
 			}
