@@ -283,6 +283,8 @@ namespace Cyvovex
                            MessageBox.Show(Str_1);
                        }
                        //---入力壁種別読込------
+                       try
+                       {
                        if(radioButton5.Checked==true){Shubetsu=1;Flag.Menzai[1]=double.Parse(textBox1.Text);}
                        // Panel type follows radioButton5–10 as codes 1–6. The matching box is
                        // parsed into Flag.Menzai at the same index each time an entry is stored.
@@ -295,6 +297,13 @@ namespace Cyvovex
                        if(radioButton8.Checked==true){Shubetsu=4;Flag.Menzai[4]=double.Parse(textBox4.Text);}
                        if(radioButton9.Checked==true){Shubetsu=5;Flag.Menzai[5]=double.Parse(textBox5.Text);}
                        if(radioButton10.Checked==true){Shubetsu=6;Flag.Menzai[6]=double.Parse(textBox6.Text);}
+                       }
+                       catch(FormatException ex)
+                       {
+                           MessageBox.Show(ex.Message);
+                           x1F_Wall.coun=x1F_Wall.coun-1;
+                           pc.num=0;goto EXPOINT;
+                       }
                        //
                        x1F_Wall.ichi[x1F_Wall.coun,1]=x01;
                        // Row coun holds the clamped start in columns 1–2, the end in 3–4 and the
@@ -366,12 +375,21 @@ namespace Cyvovex
                             }
                         // Same type mapping and Flag.Menzai update as in the X branch, with the
                         // same parse rules.
+                        try
+                        {
                         if(radioButton5.Checked==true){Shubetsu=1;Flag.Menzai[1]=double.Parse(textBox1.Text);}
                         if(radioButton6.Checked==true){Shubetsu=2;Flag.Menzai[2]=double.Parse(textBox2.Text);}
                         if(radioButton7.Checked==true){Shubetsu=3;Flag.Menzai[3]=double.Parse(textBox3.Text);}
                         if(radioButton8.Checked==true){Shubetsu=4;Flag.Menzai[4]=double.Parse(textBox4.Text);}
                         if(radioButton9.Checked==true){Shubetsu=5;Flag.Menzai[5]=double.Parse(textBox5.Text);}
                         if(radioButton10.Checked==true){Shubetsu=6;Flag.Menzai[6]=double.Parse(textBox6.Text);}
+                        }
+                        catch(FormatException ex)
+                        {
+                            MessageBox.Show(ex.Message);
+                            y1F_Wall.coun=y1F_Wall.coun-1;
+                            pc.num=0;goto EXPOINT;
+                        }
                         // Same row layout as X: ends in columns 1–4, type in column 5.
                         y1F_Wall.ichi[y1F_Wall.coun,1]=x01;
                         y1F_Wall.ichi[y1F_Wall.coun,2]=y01;
@@ -880,6 +898,8 @@ namespace Cyvovex
                            MessageBox.Show(Str_1);
                        }
                        //---入力壁種別読込------
+                       try
+                       {
                        if(radioButton5.Checked==true){Shubetsu=1; Flag.Menzai[1] = double.Parse(textBox1.Text);}
                        // Same panel type mapping (codes 1–6) and Flag.Menzai update, shared with
                        // the other storeys.
@@ -888,6 +908,13 @@ namespace Cyvovex
                        if(radioButton8.Checked==true){Shubetsu=4; Flag.Menzai[4] = double.Parse(textBox4.Text);}
                        if(radioButton9.Checked==true){Shubetsu=5; Flag.Menzai[5] = double.Parse(textBox5.Text);}
                        if(radioButton10.Checked==true){Shubetsu=6;Flag.Menzai[6] = double.Parse(textBox6.Text);}
+                       }
+                       catch(FormatException ex)
+                       {
+                           MessageBox.Show(ex.Message);
+                           x2F_Wall.coun=x2F_Wall.coun-1;
+                           pc.num=0;goto EXPOINT;
+                       }
                        //
                        x2F_Wall.ichi[x2F_Wall.coun,1]=x01;
                        x2F_Wall.ichi[x2F_Wall.coun,2]=y01;
@@ -941,12 +968,21 @@ namespace Cyvovex
                             }
                         // Same type mapping in Y; double.Parse throws on text that is not a
                         // number.
+                        try
+                        {
                         if(radioButton5.Checked==true){Shubetsu=1; Flag.Menzai[1] = double.Parse(textBox1.Text);}
                         if(radioButton6.Checked==true){Shubetsu=2; Flag.Menzai[2] = double.Parse(textBox2.Text);}
                         if(radioButton7.Checked==true){Shubetsu=3; Flag.Menzai[3] = double.Parse(textBox3.Text);}
                         if(radioButton8.Checked==true){Shubetsu=4; Flag.Menzai[4] = double.Parse(textBox4.Text);}
                         if(radioButton9.Checked==true){Shubetsu=5; Flag.Menzai[5] = double.Parse(textBox5.Text);}
                         if(radioButton10.Checked==true){Shubetsu=6;Flag.Menzai[6] = double.Parse(textBox6.Text);}
+                        }
+                        catch(FormatException ex)
+                        {
+                            MessageBox.Show(ex.Message);
+                            y2F_Wall.coun=y2F_Wall.coun-1;
+                            pc.num=0;goto EXPOINT;
+                        }
                         y2F_Wall.ichi[y2F_Wall.coun,1]=x01;
                         y2F_Wall.ichi[y2F_Wall.coun,2]=y01;
                         y2F_Wall.ichi[y2F_Wall.coun,3]=x02;
@@ -1426,6 +1462,8 @@ namespace Cyvovex
                             MessageBox.Show(Str_1);
                         }
                         //---入力壁種別読込------
+                        try
+                        {
                         if (radioButton5.Checked == true) { Shubetsu = 1; Flag.Menzai[1] = double.Parse(textBox1.Text); }
                         // Same panel type mapping (codes 1–6) and Flag.Menzai update.
                         if (radioButton6.Checked == true) { Shubetsu = 2; Flag.Menzai[2] = double.Parse(textBox2.Text); }
@@ -1433,6 +1471,13 @@ namespace Cyvovex
                         if (radioButton8.Checked == true) { Shubetsu = 4; Flag.Menzai[4] = double.Parse(textBox4.Text); }
                         if (radioButton9.Checked == true) { Shubetsu = 5; Flag.Menzai[5] = double.Parse(textBox5.Text); }
                         if (radioButton10.Checked == true) { Shubetsu = 6; Flag.Menzai[6] = double.Parse(textBox6.Text); }
+                        }
+                        catch (FormatException ex)
+                        {
+                            MessageBox.Show(ex.Message);
+                            x3F_Wall.coun = x3F_Wall.coun - 1;
+                            pc.num = 0; goto EXPOINT;
+                        }
                         //
                         x3F_Wall.ichi[x3F_Wall.coun, 1] = x01;
                         x3F_Wall.ichi[x3F_Wall.coun, 2] = y01;
@@ -1494,12 +1539,21 @@ namespace Cyvovex
                                 MessageBox.Show(Str_1);
                             }
                             // Same type mapping in Y.
+                            try
+                            {
                             if (radioButton5.Checked == true) { Shubetsu = 1; Flag.Menzai[1] = double.Parse(textBox1.Text); }
                             if (radioButton6.Checked == true) { Shubetsu = 2; Flag.Menzai[2] = double.Parse(textBox2.Text); }
                             if (radioButton7.Checked == true) { Shubetsu = 3; Flag.Menzai[3] = double.Parse(textBox3.Text); }
                             if (radioButton8.Checked == true) { Shubetsu = 4; Flag.Menzai[4] = double.Parse(textBox4.Text); }
                             if (radioButton9.Checked == true) { Shubetsu = 5; Flag.Menzai[5] = double.Parse(textBox5.Text); }
                             if (radioButton10.Checked == true) { Shubetsu = 6; Flag.Menzai[6] = double.Parse(textBox6.Text); }
+                            }
+                            catch (FormatException ex)
+                            {
+                                MessageBox.Show(ex.Message);
+                                y3F_Wall.coun = y3F_Wall.coun - 1;
+                                pc.num = 0; goto EXPOINT;
+                            }
                             y3F_Wall.ichi[y3F_Wall.coun, 1] = x01;
                             y3F_Wall.ichi[y3F_Wall.coun, 2] = y01;
                             y3F_Wall.ichi[y3F_Wall.coun, 3] = x02;
@@ -1997,6 +2051,8 @@ namespace Cyvovex
                            MessageBox.Show(Str_1);
                        }
                        //---入力壁種別読込------
+                       try
+                       {
                        if(radioButton5.Checked==true){Shubetsu=1; Flag.Menzai[1] = double.Parse(textBox1.Text);}
                        // Same panel type mapping (codes 1–6) and Flag.Menzai update.
                        if(radioButton6.Checked==true){Shubetsu=2; Flag.Menzai[2] = double.Parse(textBox2.Text);}
@@ -2004,6 +2060,13 @@ namespace Cyvovex
                        if(radioButton8.Checked==true){Shubetsu=4; Flag.Menzai[4] = double.Parse(textBox4.Text);}
                        if(radioButton9.Checked==true){Shubetsu=5; Flag.Menzai[5] = double.Parse(textBox5.Text);}
                        if(radioButton10.Checked==true){Shubetsu=6;Flag.Menzai[6] = double.Parse(textBox6.Text);}
+                       }
+                       catch(FormatException ex)
+                       {
+                           MessageBox.Show(ex.Message);
+                           x4F_Wall.coun=x4F_Wall.coun-1;
+                           pc.num=0;goto EXPOINT;
+                       }
                        //
                        x4F_Wall.ichi[x4F_Wall.coun,1]=x01;
                        x4F_Wall.ichi[x4F_Wall.coun,2]=y01;
@@ -2059,12 +2122,21 @@ namespace Cyvovex
                                 MessageBox.Show(Str_1);
                             }
                         // Same type mapping in Y.
+                        try
+                        {
                         if(radioButton5.Checked==true){Shubetsu=1; Flag.Menzai[1] = double.Parse(textBox1.Text);}
                         if(radioButton6.Checked==true){Shubetsu=2; Flag.Menzai[2] = double.Parse(textBox2.Text);}
                         if(radioButton7.Checked==true){Shubetsu=3; Flag.Menzai[3] = double.Parse(textBox3.Text);}
                         if(radioButton8.Checked==true){Shubetsu=4; Flag.Menzai[4] = double.Parse(textBox4.Text);}
                         if(radioButton9.Checked==true){Shubetsu=5; Flag.Menzai[5] = double.Parse(textBox5.Text);}
                         if(radioButton10.Checked==true){Shubetsu=6;Flag.Menzai[6] = double.Parse(textBox6.Text);}
+                        }
+                        catch(FormatException ex)
+                        {
+                            MessageBox.Show(ex.Message);
+                            y4F_Wall.coun=y4F_Wall.coun-1;
+                            pc.num=0;goto EXPOINT;
+                        }
                         y4F_Wall.ichi[y4F_Wall.coun,1]=x01;
                         y4F_Wall.ichi[y4F_Wall.coun,2]=y01;
                         y4F_Wall.ichi[y4F_Wall.coun,3]=x02;
