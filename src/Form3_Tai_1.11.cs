@@ -11,7 +11,7 @@ namespace Cyvovex
             int b = 0;
             if (radioButton3.Checked)
             {
-                for (int a = 1; a <= x1F_Br.coun; a++)
+                for (int a = x1F_Br.coun; a >= 1; a--)
                 {
                     x01 = x1F_Br.ichi[a, 1];
                     y01 = x1F_Br.ichi[a, 2];
@@ -76,7 +76,7 @@ namespace Cyvovex
 
 
 
-                for (int a = 1; a <= y1F_Br.coun; a++)
+                for (int a = y1F_Br.coun; a >= 1; a--)
                 {
                     x01 = y1F_Br.ichi[a, 1];
                     y01 = y1F_Br.ichi[a, 2];
@@ -143,7 +143,7 @@ namespace Cyvovex
 
             if (radioButton4.Checked)
             {
-                for (int a = 1; a <= x1F_Tsuchi.coun; a++)
+                for (int a = x1F_Tsuchi.coun; a >= 1; a--)
                 {
                     x01 = x1F_Tsuchi.ichi[a, 1];
                     y01 = x1F_Tsuchi.ichi[a, 2];
@@ -191,7 +191,7 @@ namespace Cyvovex
                     }
 
                 }
-                for (int a = 1; a <= y1F_Tsuchi.coun; a++)
+                for (int a = y1F_Tsuchi.coun; a >= 1; a--)
                 {
                     x01 = y1F_Tsuchi.ichi[a, 1];
                     y01 = y1F_Tsuchi.ichi[a, 2];
@@ -252,7 +252,7 @@ namespace Cyvovex
             int b = 0;
             if (radioButton2.Checked)
             {
-                for (int a = 1; a <= x1F_Wall.coun; a++)
+                for (int a = x1F_Wall.coun; a >= 1; a--)
                 {
                     x01 = x1F_Wall.ichi[a, 1];
                     y01 = x1F_Wall.ichi[a, 2];
@@ -303,7 +303,7 @@ namespace Cyvovex
 
 
 
-                for (int a = 1; a <= y1F_Wall.coun; a++)
+                for (int a = y1F_Wall.coun; a >= 1; a--)
                 {
                     x01 = y1F_Wall.ichi[a, 1];
                     y01 = y1F_Wall.ichi[a, 2];
@@ -415,7 +415,7 @@ namespace Cyvovex
                         Flag.D_check = true;
                     }
                 }
-                for (int a = 1; a <= x1F_Br.coun; a++)
+                for (int a = x1F_Br.coun; a >= 1; a--)
                 {
                     // Input covering the whole row zeroes columns 1 to 6 and lowers coun, and the
                     // compaction below removes the row.
@@ -508,7 +508,7 @@ namespace Cyvovex
                         Flag.D_check = true;
                     }
                 }
-                for (int a = 1; a <= y1F_Br.coun; a++)
+                for (int a = y1F_Br.coun; a >= 1; a--)
                 {
                     // Input covering the whole row clears it, and coun drops, ready for the
                     // compaction below.
