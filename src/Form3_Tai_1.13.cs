@@ -14,7 +14,7 @@ namespace Cyvovex
             if (radioButton2.Checked)
             {
                 //カット
-                for (int n = 1; n <= x2F_Wall.coun; n++)
+                for (int n = 1, c = x2F_Wall.coun; n <= c; n++)
                 {
                     x01 = x2F_Wall.ichi[n, 1]; y01 = x2F_Wall.ichi[n, 2];
                     x02 = x2F_Wall.ichi[n, 3]; y02 = x2F_Wall.ichi[n, 4];
@@ -56,7 +56,7 @@ namespace Cyvovex
                     }
                 }
 
-                for (int n = 1; n <= y2F_Wall.coun; n++)
+                for (int n = 1, c = y2F_Wall.coun; n <= c; n++)
                 {
                     x01 = y2F_Wall.ichi[n, 1]; y01 = y2F_Wall.ichi[n, 2];
                     x02 = y2F_Wall.ichi[n, 3]; y02 = y2F_Wall.ichi[n, 4];
@@ -158,7 +158,7 @@ namespace Cyvovex
                 }
                 // The new segment covers the whole stored row, so the row is cleared. Its start x
                 // of 0 makes the packing below drop it.
-                for (int n = 1; n <= x2F_Br.coun; n++)
+                for (int n = 1, c = x2F_Br.coun; n <= c; n++)
                 {
                     if (x1 <= x2F_Br.ichi[n, 1] && y1 == x2F_Br.ichi[n, 2] && x2 >= x2F_Br.ichi[n, 3])
                     {
@@ -238,7 +238,7 @@ namespace Cyvovex
                 }
                 // The new segment covers the whole vertical row, so the row is cleared for
                 // packing.
-                for (int n = 1; n <= y2F_Br.coun; n++)
+                for (int n = 1, c = y2F_Br.coun; n <= c; n++)
                 {
                     if (x1 == y2F_Br.ichi[n, 1] && y1 >= y2F_Br.ichi[n, 2] && y2 <= y2F_Br.ichi[n, 4])
                     {
@@ -322,7 +322,7 @@ namespace Cyvovex
                         Flag.D_check = true;
                     }
                 }
-                for (int n = 1; n <= x2F_Tsuchi.coun; n++)
+                for (int n = 1, c = x2F_Tsuchi.coun; n <= c; n++)
                 {
                     if (x1 <= x2F_Tsuchi.ichi[n, 1] && y1 == x2F_Tsuchi.ichi[n, 2] && x2 >= x2F_Tsuchi.ichi[n, 3])
                     {
@@ -394,7 +394,7 @@ namespace Cyvovex
                         Flag.D_check = true;
                     }
                 }
-                for (int n = 1; n <= y2F_Tsuchi.coun; n++)
+                for (int n = 1, c = y2F_Tsuchi.coun; n <= c; n++)
                 {
                     if (x1 == y2F_Tsuchi.ichi[n, 1] && y1 >= y2F_Tsuchi.ichi[n, 2] && y2 <= y2F_Tsuchi.ichi[n, 4])
                     {
