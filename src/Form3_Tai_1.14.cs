@@ -58,7 +58,7 @@ namespace Cyvovex
 						Flag.D_check = true;
 					}
 				}
-				for (int i = 1; i <= x2F_Wall.coun; i++)
+				for (int i = 1, n = x2F_Wall.coun; i <= n; i++)
 				{
 					// Input covers the whole row, so it is zeroed for the compaction below to
 					// drop.
@@ -146,7 +146,7 @@ namespace Cyvovex
 						Flag.D_check = true;
 					}
 				}
-				for (int i = 1; i <= y2F_Wall.coun; i++)
+				for (int i = 1, n = y2F_Wall.coun; i <= n; i++)
 				{
 					// Input covers the whole vertical row, so it is zeroed for compaction.
 					if (x1 == y2F_Wall.ichi[i, 1] && y1 >= y2F_Wall.ichi[i, 2] && y2 <= y2F_Wall.ichi[i, 4])
@@ -200,7 +200,7 @@ namespace Cyvovex
 		{
 			if (this.radioButton3.Checked)
 			{
-				for (int i = 1; i <= x3F_Br.coun; i++)
+				for (int i = 1, n = x3F_Br.coun; i <= n; i++)
 				{
 					// x01..y02 are form fields used as scratch, so after the loop they hold the
 					// last row examined.
@@ -253,7 +253,7 @@ namespace Cyvovex
 					}
 					pass++;
 				}
-				for (int i = 1; i <= y3F_Br.coun; i++)
+				for (int i = 1, n = y3F_Br.coun; i <= n; i++)
 				{
 					this.x01 = y3F_Br.ichi[i, 1];
 					this.y01 = y3F_Br.ichi[i, 2];
@@ -316,7 +316,7 @@ namespace Cyvovex
 		{
 			if (this.radioButton4.Checked)
 			{
-				for (int i = 1; i <= x3F_Tsuchi.coun; i++)
+				for (int i = 1, n = x3F_Tsuchi.coun; i <= n; i++)
 				{
 					this.x01 = x3F_Tsuchi.ichi[i, 1];
 					this.y01 = x3F_Tsuchi.ichi[i, 2];
@@ -364,7 +364,7 @@ namespace Cyvovex
 					}
 					pass++;
 				}
-				for (int i = 1; i <= y3F_Tsuchi.coun; i++)
+				for (int i = 1, n = y3F_Tsuchi.coun; i <= n; i++)
 				{
 					this.x01 = y3F_Tsuchi.ichi[i, 1];
 					this.y01 = y3F_Tsuchi.ichi[i, 2];
@@ -424,7 +424,7 @@ namespace Cyvovex
 		{
 			if (this.radioButton2.Checked)
 			{
-				for (int i = 1; i <= x3F_Wall.coun; i++)
+				for (int i = 1, n = x3F_Wall.coun; i <= n; i++)
 				{
 					this.x01 = x3F_Wall.ichi[i, 1];
 					this.y01 = x3F_Wall.ichi[i, 2];
@@ -472,7 +472,7 @@ namespace Cyvovex
 					}
 					pass++;
 				}
-				for (int i = 1; i <= y3F_Wall.coun; i++)
+				for (int i = 1, n = y3F_Wall.coun; i <= n; i++)
 				{
 					this.x01 = y3F_Wall.ichi[i, 1];
 					this.y01 = y3F_Wall.ichi[i, 2];
