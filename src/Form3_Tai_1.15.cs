@@ -75,7 +75,7 @@ namespace Cyvovex
                     }
                 }
                 //東西追加 ④
-                for (int n = 1; n <= x3F_Br.coun; n++)
+                for (int n = x3F_Br.coun; n >= 1; n--)
                 {
                     // Here the entry covers the whole row. The row is zeroed in place and left as
                     // a hole for the packing pass below, which runs before the vertical list is
@@ -184,7 +184,7 @@ namespace Cyvovex
                     }
                 }
                 //南北追加 ④
-                for (int ae = 1; ae <= y3F_Br.coun; ae++)
+                for (int ae = y3F_Br.coun; ae >= 1; ae--)
                 {
                     // Here the entry covers the whole row, which is zeroed and left as a hole for
                     // the pass below.
@@ -279,7 +279,7 @@ namespace Cyvovex
                     }
                 }
                 //東西追加 ④
-                for (int n = 1; n <= x3F_Tsuchi.coun; n++)
+                for (int n = x3F_Tsuchi.coun; n >= 1; n--)
                 {
                     if (x1 <= x3F_Tsuchi.ichi[n, 1] && y1 == x3F_Tsuchi.ichi[n, 2] && x2 >= x3F_Tsuchi.ichi[n, 3])
                     {
@@ -362,7 +362,7 @@ namespace Cyvovex
                     }
                 }
                 //南北追加 ④
-                for (int ae = 1; ae <= y3F_Tsuchi.coun; ae++)
+                for (int ae = y3F_Tsuchi.coun; ae >= 1; ae--)
                 {
                     if (x1 == y3F_Tsuchi.ichi[ae, 1] && y1 >= y3F_Tsuchi.ichi[ae, 2] && y2 <= y3F_Tsuchi.ichi[ae, 4])
                     {
@@ -454,7 +454,7 @@ namespace Cyvovex
                     }
                 }
                 //東西追加 ④
-                for (int n = 1; n <= x3F_Wall.coun; n++)
+                for (int n = x3F_Wall.coun; n >= 1; n--)
                 {
                     if (x1 <= x3F_Wall.ichi[n, 1] && y1 == x3F_Wall.ichi[n, 2] && x2 >= x3F_Wall.ichi[n, 3])
                     {
@@ -537,7 +537,7 @@ namespace Cyvovex
                     }
                 }
                 //南北追加 ④
-                for (int ae = 1; ae <= y3F_Wall.coun; ae++)
+                for (int ae = y3F_Wall.coun; ae >= 1; ae--)
                 {
                     if (x1 == y3F_Wall.ichi[ae, 1] && y1 >= y3F_Wall.ichi[ae, 2] && y2 <= y3F_Wall.ichi[ae, 4])
                     {
