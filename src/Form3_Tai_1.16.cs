@@ -13,7 +13,7 @@ namespace Cyvovex
 		{
 			if (radioButton3.Checked)
 			{
-				for (int i = 1; i <= x4F_Br.coun; i++)
+				for (int i = 1, last = x4F_Br.coun; i <= last; i++)
 				{
 					x01 = x4F_Br.ichi[i, 1];
 					y01 = x4F_Br.ichi[i, 2];
@@ -66,7 +66,7 @@ namespace Cyvovex
 						}
 					}
 				}
-				for (int l = 1; l <= y4F_Br.coun; l++)
+				for (int l = 1, last = y4F_Br.coun; l <= last; l++)
 				{
 					x01 = y4F_Br.ichi[l, 1];
 					y01 = y4F_Br.ichi[l, 2];
@@ -126,7 +126,7 @@ namespace Cyvovex
 		{
 			if (radioButton4.Checked)
 			{
-				for (int i = 1; i <= x4F_Tsuchi.coun; i++)
+				for (int i = 1, last = x4F_Tsuchi.coun; i <= last; i++)
 				{
 					x01 = x4F_Tsuchi.ichi[i, 1];
 					y01 = x4F_Tsuchi.ichi[i, 2];
@@ -170,7 +170,7 @@ namespace Cyvovex
 						}
 					}
 				}
-				for (int l = 1; l <= y4F_Tsuchi.coun; l++)
+				for (int l = 1, last = y4F_Tsuchi.coun; l <= last; l++)
 				{
 					x01 = y4F_Tsuchi.ichi[l, 1];
 					y01 = y4F_Tsuchi.ichi[l, 2];
@@ -226,7 +226,7 @@ namespace Cyvovex
 		{
 			if (radioButton2.Checked)
 			{
-				for (int i = 1; i <= x4F_Wall.coun; i++)
+				for (int i = 1, last = x4F_Wall.coun; i <= last; i++)
 				{
 					x01 = x4F_Wall.ichi[i, 1];
 					y01 = x4F_Wall.ichi[i, 2];
@@ -270,7 +270,7 @@ namespace Cyvovex
 						}
 					}
 				}
-				for (int l = 1; l <= y4F_Wall.coun; l++)
+				for (int l = 1, last = y4F_Wall.coun; l <= last; l++)
 				{
 					x01 = y4F_Wall.ichi[l, 1];
 					y01 = y4F_Wall.ichi[l, 2];
@@ -372,7 +372,7 @@ namespace Cyvovex
 						Flag.D_check = true;
 					}
 				}
-				for (int l = 1; l <= x4F_Br.coun; l++)
+				for (int l = 1, last = x4F_Br.coun; l <= last; l++)
 				{
 					// Case 4: the new entry covers the whole row, so the row is cleared and
 					// counted out.
@@ -457,7 +457,7 @@ namespace Cyvovex
 				}
 				// Vertical case 4: the new entry spans the whole row, so the row is cleared and
 				// counted out.
-				for (int s = 1; s <= y4F_Br.coun; s++)
+				for (int s = 1, last = y4F_Br.coun; s <= last; s++)
 				{
 					if (x1 == y4F_Br.ichi[s, 1] && y1 >= y4F_Br.ichi[s, 2] && y2 <= y4F_Br.ichi[s, 4])
 					{
