@@ -65,7 +65,7 @@ namespace Cyvovex
 					}
 				}
 
-				for (int i = 1; i <= x4F_Tsuchi.coun; i++)
+				for (int i = 1, n = x4F_Tsuchi.coun; i <= n; i++)
 				{
 					// The new line covers the whole entry. The row is zeroed and left in place,
 					// and its zero start x falls below 72, so the compaction below drops it.
@@ -152,7 +152,7 @@ namespace Cyvovex
 					}
 				}
 
-				for (int i = 1; i <= y4F_Tsuchi.coun; i++)
+				for (int i = 1, n = y4F_Tsuchi.coun; i <= n; i++)
 				{
 					// The new line spans the whole entry, so the row is zeroed and later dropped
 					// by the compaction.
@@ -244,7 +244,7 @@ namespace Cyvovex
 					}
 				}
 
-				for (int i = 1; i <= x4F_Wall.coun; i++)
+				for (int i = 1, n = x4F_Wall.coun; i <= n; i++)
 				{
 					if (x1 <= x4F_Wall.ichi[i, 1] && y1 == x4F_Wall.ichi[i, 2] && x2 >= x4F_Wall.ichi[i, 3])
 					{
@@ -321,7 +321,7 @@ namespace Cyvovex
 					}
 				}
 
-				for (int i = 1; i <= y4F_Wall.coun; i++)
+				for (int i = 1, n = y4F_Wall.coun; i <= n; i++)
 				{
 					if (x1 == y4F_Wall.ichi[i, 1] && y1 >= y4F_Wall.ichi[i, 2] && y2 <= y4F_Wall.ichi[i, 4])
 					{
