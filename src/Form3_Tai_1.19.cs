@@ -486,12 +486,12 @@ namespace Cyvovex
 
 						// The steeper of the two pitches wins, ignoring the 10000 marker. If both
 						// are the marker, Kobai1Froof keeps its previous value.
-						if(take_1 >= koubai_y && take_1<10000)
+						if(take_1<10000 && (take_1 >= koubai_y || koubai_y >= 10000))
 						{
 							Kobai1Froof   = take_1;
 						}
 
-						if(take_1 < koubai_y && koubai_y<10000)
+						if(koubai_y<10000 && (take_1 < koubai_y || take_1 >= 10000))
 						{
 							Kobai1Froof   = koubai_y;
 						}
@@ -538,16 +538,16 @@ namespace Cyvovex
 					{
 						take_1           = ((y01 - y02)/36)*Grid_Keisu;
 						mennseki_taru = take_1 * Kobai1Froof / 2 / 10;
-						// Unlike the x-direction outer gables, this sum and all of the inner gable
-						// sums are also divided by 1000.
-						Tsuma_1Fsoto_Men   =Tsuma_1Fsoto_Men   +mennseki_taru * take_1 /2/1000;
+						// As with the x-direction outer gables, this area is already in square
+						// metres.
+						Tsuma_1Fsoto_Men   =Tsuma_1Fsoto_Men   +mennseki_taru * take_1 /2;
 					}
 
 					if(index1 == 2  )
 					{
 						take_1           = ((y01 - y02)/36)*Grid_Keisu;
 						mennseki_taru = take_1 * Kobai1Froof / 10;
-						Tsuma_1Fsoto_Men   =Tsuma_1Fsoto_Men   +mennseki_taru * take_1 /2/1000;
+						Tsuma_1Fsoto_Men   =Tsuma_1Fsoto_Men   +mennseki_taru * take_1 /2;
 					}
 				}
 
@@ -566,14 +566,14 @@ namespace Cyvovex
 					{
 						take_1           = ((x02 - x01)/36)*Grid_Keisu;
 						mennseki_taru = take_1 * Kobai1Froof / 2 / 10;
-						Tsuma_1Fuchi_Men   =Tsuma_1Fuchi_Men   +mennseki_taru * take_1 /2/1000;
+						Tsuma_1Fuchi_Men   =Tsuma_1Fuchi_Men   +mennseki_taru * take_1 /2;
 					}
 
 					if(index1 == 4)
 					{
 						take_1           = ((x02 - x01)/36)*Grid_Keisu;
 						mennseki_taru = take_1 * Kobai1Froof / 10;
-						Tsuma_1Fuchi_Men   =Tsuma_1Fuchi_Men   +mennseki_taru * take_1 /2/1000;
+						Tsuma_1Fuchi_Men   =Tsuma_1Fuchi_Men   +mennseki_taru * take_1 /2;
 					}
 				}
 
@@ -590,14 +590,14 @@ namespace Cyvovex
 					{
 						take_1           = ((y01 - y02)/36)*Grid_Keisu;
 						mennseki_taru = take_1 * Kobai1Froof / 2 / 10;
-						Tsuma_1Fuchi_Men   =Tsuma_1Fuchi_Men   +mennseki_taru * take_1 /2/1000;
+						Tsuma_1Fuchi_Men   =Tsuma_1Fuchi_Men   +mennseki_taru * take_1 /2;
 					}
 
 					if(index1 == 4)
 					{
 						take_1           = ((y01 - y02)/36)*Grid_Keisu;
 						mennseki_taru = take_1 * Kobai1Froof / 10;
-						Tsuma_1Fuchi_Men  = Tsuma_1Fuchi_Men + mennseki_taru * take_1 / 2 / 1000;
+						Tsuma_1Fuchi_Men  = Tsuma_1Fuchi_Men + mennseki_taru * take_1 / 2;
 					}
 				}
 
