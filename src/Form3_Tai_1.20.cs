@@ -401,16 +401,16 @@ namespace Cyvovex
                     default:
                         break;
                 }
-                // Kobai1Froof takes the steeper of the two pitches, ignoring the 10000 gable
-                // marker. For example, 4 and 5.5 give 5.5. If both are 10000, or the larger is
-                // 10000, Kobai1Froof keeps its earlier value.
-                if (koubai_x_up >= koubai_y && koubai_x_up < 10000)
+                // Kobai2Froof takes the steeper of the two pitches, ignoring the 10000 gable
+                // marker. For example, 4 and 5.5 give 5.5. If both are 10000, Kobai2Froof keeps
+                // its earlier value.
+                if (koubai_x_up < 10000 && (koubai_x_up >= koubai_y || koubai_y >= 10000))
                 {
-                    Kobai1Froof = koubai_x_up;
+                    Kobai2Froof = koubai_x_up;
                 }
-                if (koubai_x_up < koubai_y && koubai_y < 10000)
+                if (koubai_y < 10000 && (koubai_x_up < koubai_y || koubai_x_up >= 10000))
                 {
-                    Kobai1Froof = koubai_y;
+                    Kobai2Froof = koubai_y;
                 }
 
 
@@ -440,7 +440,7 @@ namespace Cyvovex
                         kabeLength = (x02 - x01) / 36 * Grid_Keisu;
                         height = kabeLength * Kobai2Froof / 2 / 10;
                         // No / 1000 is applied in this x-direction sum. The y-direction sums below
-                        // do divide by 1000.
+                        // do not apply it either.
                         Tsuma_2Fsoto_Men = Tsuma_2Fsoto_Men + height * kabeLength / 2;
                     }
                     if (ykei2 == 2)
@@ -469,15 +469,13 @@ namespace Cyvovex
                         // of the line ends sets the sign.
                         kabeLength = (y01 - y02) / 36 * Grid_Keisu;
                         height = kabeLength * Kobai2Froof / 2 / 10;
-                        Tsuma_2Fsoto_Men = Tsuma_2Fsoto_Men + height * kabeLength / 2 / 1000;
+                        Tsuma_2Fsoto_Men = Tsuma_2Fsoto_Men + height * kabeLength / 2;
                     }
                     if (ykei2 == 2)
                     {
                         kabeLength = (y01 - y02) / 36 * Grid_Keisu;
-                        // This attribute 2 branch takes its pitch from Kobai1Froof. The other
-                        // gable branches use Kobai2Froof.
-                        height = kabeLength * Kobai1Froof / 10;
-                        Tsuma_2Fsoto_Men = Tsuma_2Fsoto_Men + height * kabeLength / 2 / 1000;
+                        height = kabeLength * Kobai2Froof / 10;
+                        Tsuma_2Fsoto_Men = Tsuma_2Fsoto_Men + height * kabeLength / 2;
                     }
                 }
 
@@ -489,7 +487,7 @@ namespace Cyvovex
 
 
                 // Inner gable areas use the same half-span and full-span rules as the outer ones,
-                // for attributes 3 and 4. Every term is divided by 1000.
+                // for attributes 3 and 4. No term is divided by 1000.
                 for (i = 1; i <= x2F_Tsuma.coun; i = i + 1)
                 {
                     x01 = x2F_Tsuma.ichi[i, 1];  // 分割線の始点
@@ -503,14 +501,14 @@ namespace Cyvovex
 
                         kabeLength = (x02 - x01) / 36 * Grid_Keisu;
                         height = kabeLength * Kobai2Froof / 2 / 10;
-                        Tsuma_2Fuchi_Men = Tsuma_2Fuchi_Men + height * kabeLength / 2 / 1000;
+                        Tsuma_2Fuchi_Men = Tsuma_2Fuchi_Men + height * kabeLength / 2;
                     }
                     if (ykei2 == 4)
                     {
 
                         kabeLength = (x02 - x01) / 36 * Grid_Keisu;
                         height = kabeLength * Kobai2Froof / 10;
-                        Tsuma_2Fuchi_Men = Tsuma_2Fuchi_Men + height * kabeLength / 2 / 1000;
+                        Tsuma_2Fuchi_Men = Tsuma_2Fuchi_Men + height * kabeLength / 2;
                     }
                 }
                 for (i = 1; i <= y2F_Tsuma.coun; i = i + 1)
@@ -528,14 +526,14 @@ namespace Cyvovex
                         // does not matter.
                         kabeLength = Math.Abs(y01 - y02) / 36 * Grid_Keisu;
                         height = kabeLength * Kobai2Froof / 2 / 10;
-                        Tsuma_2Fuchi_Men = Tsuma_2Fuchi_Men + height * kabeLength / 2 / 1000;
+                        Tsuma_2Fuchi_Men = Tsuma_2Fuchi_Men + height * kabeLength / 2;
                     }
                     if (ykei2 == 4)
                     {
 
                         kabeLength = Math.Abs(y01 - y02) / 36 * Grid_Keisu;
                         height = kabeLength * Kobai2Froof / 10;
-                        Tsuma_2Fuchi_Men = Tsuma_2Fuchi_Men + height * kabeLength / 2 / 1000;
+                        Tsuma_2Fuchi_Men = Tsuma_2Fuchi_Men + height * kabeLength / 2;
                     }
                 }
 
