@@ -343,16 +343,16 @@ namespace Cyvovex
                     case "妻壁":
                         koubai_y = 10000; break;
                 }
-                // Kobai1Froof takes the larger of the two pitches, ignoring the 10000 gable
-                // marker. If both are gable or the larger one is the marker, Kobai1Froof keeps its
-                // previous value. For example, 4.0 and 5.5 give 5.5.
-                if (m8 >= koubai_y && m8 < 10000)
+                // Kobai3Froof takes the larger of the two pitches, ignoring the 10000 gable
+                // marker. If both are gable, Kobai3Froof keeps its previous value. For example,
+                // 4.0 and 5.5 give 5.5.
+                if (m8 < 10000 && (m8 >= koubai_y || koubai_y >= 10000))
                 {
-                    Kobai1Froof = m8;
+                    Kobai3Froof = m8;
                 }
-                if (m8 < koubai_y && koubai_y < 10000)
+                if (koubai_y < 10000 && (m8 < koubai_y || m8 >= 10000))
                 {
-                    Kobai1Froof = koubai_y;
+                    Kobai3Froof = koubai_y;
                 }
 
                 //外タツ面積
@@ -399,13 +399,13 @@ namespace Cyvovex
                         // stored.
                         m1 = System.Math.Abs(y01 - y02) / 36 * Grid_Keisu;
                         m2 = m1 * Kobai3Froof / 2 / 10;
-                        Tsuma_3Fsoto_Men += m2 * m1 / 2 /1000;
+                        Tsuma_3Fsoto_Men += m2 * m1 / 2;
                     }
                     if (k3 == 2)
                     {
                         m1 = System.Math.Abs(y01 - y02) / 36 * Grid_Keisu;
-                        m2 = m1 * Kobai1Froof / 10;
-                        Tsuma_3Fsoto_Men += m2 * m1 / 2 /1000;
+                        m2 = m1 * Kobai3Froof / 10;
+                        Tsuma_3Fsoto_Men += m2 * m1 / 2;
                     }
                 }
 
@@ -425,13 +425,13 @@ namespace Cyvovex
                     {
                         m1 = (x02 - x01) / 36 * Grid_Keisu;
                         m2 = m1 * Kobai3Froof / 2 / 10;
-                        Tsuma_3Fuchi_Men += m2 * m1 / 2 /1000;
+                        Tsuma_3Fuchi_Men += m2 * m1 / 2;
                     }
                     if (k3 == 4)
                     {
                         m1 = (x02 - x01) / 36 * Grid_Keisu;
                         m2 = m1 * Kobai3Froof / 10;
-                        Tsuma_3Fuchi_Men +=  m2 * m1 / 2 /1000;
+                        Tsuma_3Fuchi_Men +=  m2 * m1 / 2;
                     }
                 }
                 for (int i = 1; i <= y3F_Tsuma.coun; i++)
@@ -446,13 +446,13 @@ namespace Cyvovex
                     {
                         m1 = System.Math.Abs(y01 - y02) / 36 * Grid_Keisu;
                         m2 = m1 * Kobai3Froof / 2 / 10;
-                        Tsuma_3Fuchi_Men += m2 * m1 / 2 /1000;
+                        Tsuma_3Fuchi_Men += m2 * m1 / 2;
                     }
                     if (k3 == 4)
                     {
                         m1 = System.Math.Abs(y01 - y02) / 36 * Grid_Keisu;
                         m2 = m1 * Kobai3Froof / 10;
-                        Tsuma_3Fuchi_Men += m2 * m1 / 2 /1000;
+                        Tsuma_3Fuchi_Men += m2 * m1 / 2;
                     }
                 }
                 // グリッド係数
