@@ -374,15 +374,15 @@ namespace Cyvovex
                         this.koubai_y = 10000.0;
                         break;
                 }
-                // Kobai1Froof takes the steeper of the two pitches, but a 10000 value is never
-                // chosen. If neither condition holds, Kobai1Froof keeps its earlier value.
-                if ((koubai >= this.koubai_y) && (koubai < 10000.0))
+                // Kobai4Froof takes the steeper of the two pitches, but a 10000 value is never
+                // chosen. If neither condition holds, Kobai4Froof keeps its earlier value.
+                if ((koubai < 10000.0) && ((koubai >= this.koubai_y) || (this.koubai_y >= 10000.0)))
                 {
-                    this.Kobai1Froof = koubai;
+                    this.Kobai4Froof = koubai;
                 }
-                if ((koubai < this.koubai_y) && (this.koubai_y < 10000.0))
+                if ((this.koubai_y < 10000.0) && ((koubai < this.koubai_y) || (koubai >= 10000.0)))
                 {
-                    this.Kobai1Froof = this.koubai_y;
+                    this.Kobai4Froof = this.koubai_y;
                 }
                 Tsuma_4Fsoto_Men = 0.0;
                 for (int i = 1; i <= x4F_Tsuma.coun; i++)
@@ -425,15 +425,15 @@ namespace Cyvovex
                     {
                         span = (Math.Abs((int)(this.y01 - this.y02)) / 0x24) * Grid_Keisu;
                         rise = ((span * this.Kobai4Froof) / 2.0) / 10.0;
-                        Tsuma_4Fsoto_Men += ((rise * span) / 2.0) / 1000.0;
+                        Tsuma_4Fsoto_Men += (rise * span) / 2.0;
                     }
                     if (tsumaType == 2)
                     {
                         span = (Math.Abs((int)(this.y01 - this.y02)) / 0x24) * Grid_Keisu;
-                        // This vertical type-2 gable uses Kobai1Froof, the steeper pitch chosen
-                        // above. The other gable formulas use Kobai4Froof.
-                        rise = (span * this.Kobai1Froof) / 10.0;
-                        Tsuma_4Fsoto_Men += ((rise * span) / 2.0) / 1000.0;
+                        // This vertical type-2 gable uses Kobai4Froof, as the other gable
+                        // formulas do.
+                        rise = (span * this.Kobai4Froof) / 10.0;
+                        Tsuma_4Fsoto_Men += (rise * span) / 2.0;
                     }
                 }
                 Tsuma_4Fuchi_Men = 0.0;
@@ -449,13 +449,13 @@ namespace Cyvovex
                     {
                         span = ((this.x02 - this.x01) / 0x24) * Grid_Keisu;
                         rise = ((span * this.Kobai4Froof) / 2.0) / 10.0;
-                        Tsuma_4Fuchi_Men += ((rise * span) / 2.0) / 1000.0;
+                        Tsuma_4Fuchi_Men += (rise * span) / 2.0;
                     }
                     if (tsumaType == 4)
                     {
                         span = ((this.x02 - this.x01) / 0x24) * Grid_Keisu;
                         rise = (span * this.Kobai4Froof) / 10.0;
-                        Tsuma_4Fuchi_Men += ((rise * span) / 2.0) / 1000.0;
+                        Tsuma_4Fuchi_Men += (rise * span) / 2.0;
                     }
                 }
                 for (int i = 1; i <= y4F_Tsuma.coun; i++)
@@ -470,13 +470,13 @@ namespace Cyvovex
                     {
                         span = (Math.Abs((int)(this.y01 - this.y02)) / 0x24) * Grid_Keisu;
                         rise = ((span * this.Kobai4Froof) / 2.0) / 10.0;
-                        Tsuma_4Fuchi_Men += ((rise * span) / 2.0) / 1000.0;
+                        Tsuma_4Fuchi_Men += (rise * span) / 2.0;
                     }
                     if (tsumaType == 4)
                     {
                         span = (Math.Abs((int)(this.y01 - this.y02)) / 0x24) * Grid_Keisu;
                         rise = (span * this.Kobai4Froof) / 10.0;
-                        Tsuma_4Fuchi_Men += ((rise * span) / 2.0) / 1000.0;
+                        Tsuma_4Fuchi_Men += (rise * span) / 2.0;
                     }
                 }
                 // The factor is set again from the grid pitch before the roof areas, with the same
