@@ -437,8 +437,9 @@ namespace Cyvovex
                 F1.Ippan[203] = W_Mo.ichi[1, 3].ToString();
                 F1.Ippan[204] = W_Mo.ichi[1, 4].ToString();
             }
-            // du is not reset here. If slot 254 is not positive, du keeps the value from slot 253,
-            // so the second choice can still follow the first comparison.
+            // du is reset here. If slot 254 is not positive, du stays 0,
+            // so the second choice depends only on slots 252 and 254.
+            du = 0;
             if (double.Parse(F1.Ippan[252]) > 0) { qi = double.Parse(F1.Ippan[252]); }
             if (double.Parse(F1.Ippan[254]) > 0) { du = double.Parse(F1.Ippan[254]); }
             if (qi >= du)
