@@ -3511,6 +3511,15 @@ namespace Cyvovex
             drawBrush8.Dispose();
             drawBrush9.Dispose();
             drawBrush10.Dispose();
+            drawFont1.Dispose();
+            drawFont2.Dispose();
+            drawFont3.Dispose();
+            drawFont4.Dispose();
+            drawFont5.Dispose();
+            drawFont6.Dispose();
+            drawFont7.Dispose();
+            drawFont8.Dispose();
+            drawFontL.Dispose();
 
         }//END drawing
 
