@@ -314,8 +314,8 @@ namespace Cyvovex
 				if(x2F_Saiyobai.c[i]>0){ x2F_Saiyobai.coun = x2F_Saiyobai.coun + 1; }
 			}
 
-			// An opening on the same line that overlaps one end of a wall sets column 10 to 2 on
-			// the row indexed by the opening number i.
+			// An opening on the same line that overlaps one end of a wall, or spans the whole wall,
+			// sets column 10 to 2 on that wall's row j.
 			for(i=1;i<=x2F_Kaiko.coun;i++){
 				for(j=1;j<=x2F_Taiyoso.coun;j++){
 
@@ -325,21 +325,21 @@ namespace Cyvovex
 					   x2F_Kaiko.ichi[i,2] == x2F_Taiyoso.c[j,2] &&
 					   x2F_Kaiko.ichi[i,3] < x2F_Taiyoso.c[j,3] &&
 					   x2F_Kaiko.ichi[i,1] > 0){
-						x2F_Taiyoso.c[i,10] = 2;  
+						x2F_Taiyoso.c[j,10] = 2;  
 					}
 					if(x2F_Kaiko.ichi[i,1] > x2F_Taiyoso.c[j,1] &&  // 解除壁が開する壁（横線）
 						x2F_Kaiko.ichi[i,1] < x2F_Taiyoso.c[j,3] &&
 					   x2F_Kaiko.ichi[i,2] == x2F_Taiyoso.c[j,2] &&
 					   x2F_Kaiko.ichi[i,3] > x2F_Taiyoso.c[j,3] &&
 					   x2F_Kaiko.ichi[i,1] > 0){
-						x2F_Taiyoso.c[i,10] = 2;  
+						x2F_Taiyoso.c[j,10] = 2;  
 					}
 					if(x2F_Kaiko.ichi[i,1] < x2F_Taiyoso.c[j,1] &&  // 解除壁が開する壁（横線）
 					   x2F_Kaiko.ichi[i,2] == x2F_Taiyoso.c[j,2] &&
-					   x2F_Kaiko.ichi[i,3] < x2F_Taiyoso.c[j,3] &&
+					   x2F_Kaiko.ichi[i,3] > x2F_Taiyoso.c[j,3] &&
 					   x2F_Kaiko.ichi[i,3] > x2F_Taiyoso.c[j,1] &&
 					   x2F_Kaiko.ichi[i,1] > 0){
-						x2F_Taiyoso.c[i,10] = 2;  
+						x2F_Taiyoso.c[j,10] = 2;  
 					}
 				}
 			}
@@ -611,20 +611,20 @@ namespace Cyvovex
 					   y2F_Kaiko.ichi[i,3] == y2F_Taiyoso.c[j,3] &&
 					   y2F_Kaiko.ichi[i,4] < y2F_Taiyoso.c[j,4] &&
 					   y2F_Kaiko.ichi[i,4] > 0){
-						y2F_Taiyoso.c[i,10] = 2;  
+						y2F_Taiyoso.c[j,10] = 2;  
 					}
 					if(y2F_Kaiko.ichi[i,2] > y2F_Taiyoso.c[j,2] &&  // 解除壁が開する壁（横線）
 					   y2F_Kaiko.ichi[i,4] < y2F_Taiyoso.c[j,2] &&
 					   y2F_Kaiko.ichi[i,3] == y2F_Taiyoso.c[j,3] &&
 					   y2F_Kaiko.ichi[i,4] > y2F_Taiyoso.c[j,4] &&
 					   y2F_Kaiko.ichi[i,4] > 0){
-						y2F_Taiyoso.c[i,10] = 2;  
+						y2F_Taiyoso.c[j,10] = 2;  
 					}
 					if( y2F_Kaiko.ichi[i,2] > y2F_Taiyoso.c[j,2] &&      // 解除壁が開する壁（横線）
 					   y2F_Kaiko.ichi[i,3] == y2F_Taiyoso.c[j,3]  &&
 					   y2F_Kaiko.ichi[i,4] < y2F_Taiyoso.c[j,4] &&
 					   y2F_Kaiko.ichi[i,4] > 0){
-						y2F_Taiyoso.c[i,10] = 2;  
+						y2F_Taiyoso.c[j,10] = 2;  
 					}
 				}
 			}
