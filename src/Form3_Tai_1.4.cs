@@ -481,15 +481,14 @@ namespace Cyvovex
 				for(j = 1; j <= x4F_Taiyoso.coun; j++)
 				{
 					// Flags members that share the opening's line (column 2) and overlap it along
-					// X. The flag is written into row i, the opening's index, not row j, the
-					// matched member.
+					// X. The flag is written into row j, the matched member.
 					if(x4F_Kaiko.ichi[i, 1] < x4F_Taiyoso.c[j, 1] &&
 						 x4F_Kaiko.ichi[i, 3] > x4F_Taiyoso.c[j, 1] &&
 						 x4F_Kaiko.ichi[i, 2] == x4F_Taiyoso.c[j, 2] &&
 						 x4F_Kaiko.ichi[i, 3] < x4F_Taiyoso.c[j, 3] &&
 						 x4F_Kaiko.ichi[i, 1] > 0)
 					{
-						x4F_Taiyoso.c[i, 10] = 2;
+						x4F_Taiyoso.c[j, 10] = 2;
 					}
 					if(x4F_Kaiko.ichi[i, 1] > x4F_Taiyoso.c[j, 1] &&
 						 x4F_Kaiko.ichi[i, 1] < x4F_Taiyoso.c[j, 3] &&
@@ -497,15 +496,15 @@ namespace Cyvovex
 						 x4F_Kaiko.ichi[i, 3] > x4F_Taiyoso.c[j, 3] &&
 						 x4F_Kaiko.ichi[i, 1] > 0)
 					{
-						x4F_Taiyoso.c[i, 10] = 2;
+						x4F_Taiyoso.c[j, 10] = 2;
 					}
 					if(x4F_Kaiko.ichi[i, 1] < x4F_Taiyoso.c[j, 1] &&
 						 x4F_Kaiko.ichi[i, 2] == x4F_Taiyoso.c[j, 2] &&
-						 x4F_Kaiko.ichi[i, 3] < x4F_Taiyoso.c[j, 3] &&
+						 x4F_Kaiko.ichi[i, 3] > x4F_Taiyoso.c[j, 3] &&
 						 x4F_Kaiko.ichi[i, 3] > x4F_Taiyoso.c[j, 1] &&
 						 x4F_Kaiko.ichi[i, 1] > 0)
 					{
-						x4F_Taiyoso.c[i, 10] = 2;
+						x4F_Taiyoso.c[j, 10] = 2;
 					}
 				}
 			}
@@ -914,14 +913,14 @@ namespace Cyvovex
 				for(j = 1; j <= y4F_Taiyoso.coun; j++)
 				{
 					// Y opening test compares column 2 and column 4 and matches column 3. As in X,
-					// the flag goes into row i.
+					// the flag goes into row j.
 					if(y4F_Kaiko.ichi[i, 2] < y4F_Taiyoso.c[j, 2] &&
 						y4F_Kaiko.ichi[i, 2] > y4F_Taiyoso.c[j, 4] &&
 						y4F_Kaiko.ichi[i, 3] == y4F_Taiyoso.c[j, 3] &&
 						y4F_Kaiko.ichi[i, 4] < y4F_Taiyoso.c[j, 4] &&
 						y4F_Kaiko.ichi[i, 4] > 0)
 					{
-						y4F_Taiyoso.c[i, 10] = 2;
+						y4F_Taiyoso.c[j, 10] = 2;
 					}
 					if(y4F_Kaiko.ichi[i, 2] > y4F_Taiyoso.c[j, 2] &&
 						y4F_Kaiko.ichi[i, 4] < y4F_Taiyoso.c[j, 2] &&
@@ -929,14 +928,14 @@ namespace Cyvovex
 						y4F_Kaiko.ichi[i, 4] > y4F_Taiyoso.c[j, 4] &&
 						y4F_Kaiko.ichi[i, 4] > 0)
 					{
-						y4F_Taiyoso.c[i, 10] = 2;
+						y4F_Taiyoso.c[j, 10] = 2;
 					}
 					if(y4F_Kaiko.ichi[i, 2] > y4F_Taiyoso.c[j, 2] &&
 						y4F_Kaiko.ichi[i, 3] == y4F_Taiyoso.c[j, 3] &&
 						y4F_Kaiko.ichi[i, 4] < y4F_Taiyoso.c[j, 4] &&
 						y4F_Kaiko.ichi[i, 4] > 0)
 					{
-						y4F_Taiyoso.c[i, 10] = 2;
+						y4F_Taiyoso.c[j, 10] = 2;
 					}
 				}
 			}
