@@ -24,8 +24,8 @@ namespace Cyvovex
             int row = 0;
             int col = 0;
             int idx = 0;
-            idx = 1;
-            while (idx <= 10)
+            idx = 0;
+            while (idx <= 0x6c)
             {
                 col = 1;
                 while (col <= 0x70)
@@ -83,8 +83,8 @@ namespace Cyvovex
             int row = 0;
             int col = 0;
             int idx = 0;
-            idx = 1;
-            while (idx <= 10)
+            idx = 0;
+            while (idx <= 0x6c)
             {
                 col = 1;
                 while (col <= 0x70)
@@ -142,8 +142,8 @@ namespace Cyvovex
             int row = 0;
             int col = 0;
             int idx = 0;
-            idx = 1;
-            while (idx <= 10)
+            idx = 0;
+            while (idx <= 0x6c)
             {
                 col = 1;
                 while (col <= 0x70)
@@ -201,8 +201,8 @@ namespace Cyvovex
             int row = 0;
             int col = 0;
             int idx = 0;
-            idx = 1;
-            while (idx <= 10)
+            idx = 0;
+            while (idx <= 0x6c)
             {
                 col = 1;
                 while (col <= 0x70)
@@ -260,8 +260,8 @@ namespace Cyvovex
             int row = 0;
             int col = 0;
             int idx = 0;
-            idx = 1;
-            while (idx <= 10)
+            idx = 0;
+            while (idx <= 0x4c)
             {
                 col = 1;
                 while (col <= 80)
@@ -320,8 +320,8 @@ namespace Cyvovex
             int row = 0;
             int col = 0;
             int idx = 0;
-            idx = 1;
-            while (idx <= 10)
+            idx = 0;
+            while (idx <= 0x4c)
             {
                 col = 1;
                 while (col <= 80)
@@ -380,8 +380,8 @@ namespace Cyvovex
             int row = 0;
             int col = 0;
             int idx = 0;
-            idx = 1;
-            while (idx <= 10)
+            idx = 0;
+            while (idx <= 0x4c)
             {
                 col = 1;
                 while (col <= 80)
@@ -440,8 +440,8 @@ namespace Cyvovex
             int row = 0;
             int col = 0;
             int idx = 0;
-            idx = 1;
-            while (idx <= 10)
+            idx = 0;
+            while (idx <= 0x4c)
             {
                 col = 1;
                 while (col <= 80)
