@@ -9,7 +9,7 @@ namespace Cyvovex
         /// Fills dataGrid9 with the wind load table for the number of stories in Flag.Kaisuu (1 to
         /// 4) and stores each direction's moment total in F1.Ippan[253] (X) and F1.Ippan[254] (Y).
         /// Only values 1 to 4 produce output; any other value leaves the grid columns sized and
-        /// Qw.c rows 0 to 8 zeroed, but writes no rows.
+        /// Qw.c rows 0 to 9 zeroed, but writes no rows.
         /// </summary>
         public void Qw_Grid()
         {
@@ -77,17 +77,30 @@ namespace Cyvovex
                 this.dataGrid9.Columns[5].Width = 90;
                 this.dataGrid9.Columns[6].Width = 70;
                 this.dataGrid9.Columns[7].Width = 80;
-                // Zeroes Qw.c rows and columns 0 to 8 first. Every later area, coefficient and
+                // Zeroes Qw.c rows 0 to 9 and columns 0 to 8 first. Every later area, coefficient and
                 // force write is guarded by "> 0", so a cell whose area is zero or negative keeps
                 // this zero. Keeping the clear ahead of the story branches stops values from an
                 // earlier call with more stories showing up in a later call.
                 int clearRow = 0;
-                while (clearRow <= 8)
+                while (clearRow <= 9)
                 {
                     int clearCol = 0;
                     while (clearCol <= 8)
                     {
                         Qw.c[clearRow, clearCol] = 0.0;
+                        ++clearCol;
+                    }
+                    ++clearRow;
+                }
+                // W_Mo is cleared as well, as Qi_Grid clears E_Mo, so the moment rows of stories
+                // this run does not have hold no values of an earlier run when Qi_Hozon stores them.
+                clearRow = 0;
+                while (clearRow <= 9)
+                {
+                    int clearCol = 0;
+                    while (clearCol <= 5)
+                    {
+                        W_Mo.ichi[clearRow, clearCol] = 0.0;
                         ++clearCol;
                     }
                     ++clearRow;
@@ -311,22 +324,22 @@ namespace Cyvovex
                     // force × height. Example: force 22.56 and height 2900 mm give 22.56 × 2.9 =
                     // 65.424.
                     W_Mo.ichi[1, 1] = 1.0;
-                    W_Mo.ichi[1, 2] = Math.Floor(Qw.c[1, 7] * 100.0 + 0.5) / 100.0;
+                    W_Mo.ichi[1, 2] = Math.Floor(Qw.c[4, 7] * 100.0 + 0.5) / 100.0;
                     // The story-1 height adds pc.Kai1F_H, pc.Yuka1F_H and pc.Neire_H. These are
                     // summed as integers before the divide, so their sum must stay inside int
                     // range under the checked block.
                     W_Mo.ichi[1, 3] = (double)(pc.Kai1F_H + pc.Yuka1F_H + pc.Neire_H) / 1000.0;
                     W_Mo.ichi[1, 4] = W_Mo.ichi[1, 2] * W_Mo.ichi[1, 3];
                     W_Mo.ichi[2, 1] = 2.0;
-                    W_Mo.ichi[2, 2] = Math.Floor(Qw.c[2, 7] * 100.0 + 0.5) / 100.0;
+                    W_Mo.ichi[2, 2] = Math.Floor(Qw.c[3, 7] * 100.0 + 0.5) / 100.0;
                     W_Mo.ichi[2, 3] = (double)pc.Kai2F_H / 1000.0;
                     W_Mo.ichi[2, 4] = W_Mo.ichi[2, 2] * W_Mo.ichi[2, 3];
                     W_Mo.ichi[3, 1] = 3.0;
-                    W_Mo.ichi[3, 2] = Math.Floor(Qw.c[3, 7] * 100.0 + 0.5) / 100.0;
+                    W_Mo.ichi[3, 2] = Math.Floor(Qw.c[2, 7] * 100.0 + 0.5) / 100.0;
                     W_Mo.ichi[3, 3] = (double)pc.Kai3F_H / 1000.0;
                     W_Mo.ichi[3, 4] = W_Mo.ichi[3, 2] * W_Mo.ichi[3, 3];
                     W_Mo.ichi[4, 1] = 4.0;
-                    W_Mo.ichi[4, 2] = Math.Floor(Qw.c[4, 7] * 100.0 + 0.5) / 100.0;
+                    W_Mo.ichi[4, 2] = Math.Floor(Qw.c[1, 7] * 100.0 + 0.5) / 100.0;
                     W_Mo.ichi[4, 3] = (double)pc.Kai4F_H / 1000.0;
                     W_Mo.ichi[4, 4] = W_Mo.ichi[4, 2] * W_Mo.ichi[4, 3];
                     // The running total lives in W_Mo.ichi[4, 5] for X and [9, 5] for Y. It is
@@ -345,19 +358,19 @@ namespace Cyvovex
                     // Whoever parses it back needs to use the same culture.
                     F1.Ippan[253] = W_Mo.ichi[4, 5].ToString();
                     W_Mo.ichi[6, 1] = 1.0;
-                    W_Mo.ichi[6, 2] = Math.Floor(Qw.c[6, 7] * 100.0 + 0.5) / 100.0;
+                    W_Mo.ichi[6, 2] = Math.Floor(Qw.c[9, 7] * 100.0 + 0.5) / 100.0;
                     W_Mo.ichi[6, 3] = (double)(pc.Kai1F_H + pc.Yuka1F_H + pc.Neire_H) / 1000.0;
                     W_Mo.ichi[6, 4] = W_Mo.ichi[6, 2] * W_Mo.ichi[6, 3];
                     W_Mo.ichi[7, 1] = 2.0;
-                    W_Mo.ichi[7, 2] = Math.Floor(Qw.c[7, 7] * 100.0 + 0.5) / 100.0;
+                    W_Mo.ichi[7, 2] = Math.Floor(Qw.c[8, 7] * 100.0 + 0.5) / 100.0;
                     W_Mo.ichi[7, 3] = (double)pc.Kai2F_H / 1000.0;
                     W_Mo.ichi[7, 4] = W_Mo.ichi[7, 2] * W_Mo.ichi[7, 3];
                     W_Mo.ichi[8, 1] = 3.0;
-                    W_Mo.ichi[8, 2] = Math.Floor(Qw.c[8, 7] * 100.0 + 0.5) / 100.0;
+                    W_Mo.ichi[8, 2] = Math.Floor(Qw.c[7, 7] * 100.0 + 0.5) / 100.0;
                     W_Mo.ichi[8, 3] = (double)pc.Kai3F_H / 1000.0;
                     W_Mo.ichi[8, 4] = W_Mo.ichi[8, 2] * W_Mo.ichi[8, 3];
                     W_Mo.ichi[9, 1] = 4.0;
-                    W_Mo.ichi[9, 2] = Math.Floor(Qw.c[9, 7] * 100.0 + 0.5) / 100.0;
+                    W_Mo.ichi[9, 2] = Math.Floor(Qw.c[6, 7] * 100.0 + 0.5) / 100.0;
                     W_Mo.ichi[9, 3] = (double)pc.Kai4F_H / 1000.0;
                     W_Mo.ichi[9, 4] = W_Mo.ichi[9, 2] * W_Mo.ichi[9, 3];
                     W_Mo.ichi[9, 5] = 0.0;
@@ -538,12 +551,10 @@ namespace Cyvovex
                     W_Mo.ichi[3, 2] = Math.Floor(Qw.c[3, 7] * 100.0 + 0.5) / 100.0;
                     W_Mo.ichi[3, 3] = (double)pc.Kai3F_H / 1000.0;
                     W_Mo.ichi[3, 4] = W_Mo.ichi[3, 2] * W_Mo.ichi[3, 3];
-                    // The sum still runs over story rows 1 to 4 although this branch writes only
-                    // rows 1 to 3. Row 4 adds whatever W_Mo.ichi[4, 4] already holds, since this
-                    // method does not clear it.
+                    // The sum runs over story rows 1 to 3, the rows this branch writes.
                     W_Mo.ichi[4, 5] = 0.0;
                     int storyX = 1;
-                    while (storyX <= 4)
+                    while (storyX <= 3)
                     {
                         ref double total = ref W_Mo.ichi[4, 5];
                         total += W_Mo.ichi[storyX, 4];
@@ -564,7 +575,7 @@ namespace Cyvovex
                     W_Mo.ichi[8, 4] = W_Mo.ichi[8, 2] * W_Mo.ichi[8, 3];
                     W_Mo.ichi[9, 5] = 0.0;
                     int storyY = 6;
-                    while (storyY <= 9)
+                    while (storyY <= 8)
                     {
                         ref double total = ref W_Mo.ichi[9, 5];
                         total += W_Mo.ichi[storyY, 4];
@@ -692,7 +703,7 @@ namespace Cyvovex
                     W_Mo.ichi[2, 4] = W_Mo.ichi[2, 2] * W_Mo.ichi[2, 3];
                     W_Mo.ichi[4, 5] = 0.0;
                     int storyX = 1;
-                    while (storyX <= 4)
+                    while (storyX <= 2)
                     {
                         ref double total = ref W_Mo.ichi[4, 5];
                         total += W_Mo.ichi[storyX, 4];
@@ -709,7 +720,7 @@ namespace Cyvovex
                     W_Mo.ichi[7, 4] = W_Mo.ichi[7, 2] * W_Mo.ichi[7, 3];
                     W_Mo.ichi[9, 5] = 0.0;
                     int storyY = 6;
-                    while (storyY <= 9)
+                    while (storyY <= 7)
                     {
                         ref double total = ref W_Mo.ichi[9, 5];
                         total += W_Mo.ichi[storyY, 4];
@@ -799,7 +810,7 @@ namespace Cyvovex
                 W_Mo.ichi[1, 4] = W_Mo.ichi[1, 2] * W_Mo.ichi[1, 3];
                 W_Mo.ichi[4, 5] = 0.0;
                 int storyX1 = 1;
-                while (storyX1 <= 4)
+                while (storyX1 <= 1)
                 {
                     ref double total = ref W_Mo.ichi[4, 5];
                     total += W_Mo.ichi[storyX1, 4];
@@ -812,7 +823,7 @@ namespace Cyvovex
                 W_Mo.ichi[6, 4] = W_Mo.ichi[6, 2] * W_Mo.ichi[6, 3];
                 W_Mo.ichi[9, 5] = 0.0;
                 int storyY1 = 6;
-                while (storyY1 <= 9)
+                while (storyY1 <= 6)
                 {
                     ref double total = ref W_Mo.ichi[9, 5];
                     total += W_Mo.ichi[storyY1, 4];
