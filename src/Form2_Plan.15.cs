@@ -14,7 +14,7 @@ namespace Cyvovex
 		{
 			if (radioButton3.Checked)
 			{
-				for (int a = 1; a <= x1F_Kabe.coun; a++)
+				for (int a = x1F_Kabe.coun; a >= 1; a--)
 				{
 					if (x1 >= x1F_Kabe.ichi[a, 1] && x1 <= x1F_Kabe.ichi[a, 3] && y1 == x1F_Kabe.ichi[a, 4])
 					{
@@ -54,7 +54,7 @@ namespace Cyvovex
 						}
 					}
 				}
-				for (int a = 1; a <= y1F_Kabe.coun; a++)
+				for (int a = y1F_Kabe.coun; a >= 1; a--)
 				{
 					if (x1 == y1F_Kabe.ichi[a, 1] && y1 <= y1F_Kabe.ichi[a, 2] && y1 >= y1F_Kabe.ichi[a, 4])
 					{
@@ -106,7 +106,7 @@ namespace Cyvovex
 		{
 			if (radioButton3.Checked)
 			{
-				for (int a = 1; a <= x2F_Kabe.coun; a++)
+				for (int a = x2F_Kabe.coun; a >= 1; a--)
 				{
 					if (x1 >= x2F_Kabe.ichi[a, 1] && x1 <= x2F_Kabe.ichi[a, 3] && y1 == x2F_Kabe.ichi[a, 4])
 					{
@@ -146,7 +146,7 @@ namespace Cyvovex
 						}
 					}
 				}
-				for (int a = 1; a <= y2F_Kabe.coun; a++)
+				for (int a = y2F_Kabe.coun; a >= 1; a--)
 				{
 					if (x1 == y2F_Kabe.ichi[a, 1] && y1 <= y2F_Kabe.ichi[a, 2] && y1 >= y2F_Kabe.ichi[a, 4])
 					{
@@ -198,7 +198,7 @@ namespace Cyvovex
 		{
 			if (radioButton3.Checked)
 			{
-				for (int a = 1; a <= x3F_Kabe.coun; a++)
+				for (int a = x3F_Kabe.coun; a >= 1; a--)
 				{
 					if (x1 >= x3F_Kabe.ichi[a, 1] && x1 <= x3F_Kabe.ichi[a, 3] && y1 == x3F_Kabe.ichi[a, 4])
 					{
@@ -238,7 +238,7 @@ namespace Cyvovex
 						}
 					}
 				}
-				for (int a = 1; a <= y3F_Kabe.coun; a++)
+				for (int a = y3F_Kabe.coun; a >= 1; a--)
 				{
 					if (x1 == y3F_Kabe.ichi[a, 1] && y1 <= y3F_Kabe.ichi[a, 2] && y1 >= y3F_Kabe.ichi[a, 4])
 					{
@@ -290,7 +290,7 @@ namespace Cyvovex
 		{
 			if (radioButton3.Checked)
 			{
-				for (int a = 1; a <= x4F_Kabe.coun; a++)
+				for (int a = x4F_Kabe.coun; a >= 1; a--)
 				{
 					if (x1 >= x4F_Kabe.ichi[a, 1] && x1 <= x4F_Kabe.ichi[a, 3] && y1 == x4F_Kabe.ichi[a, 4])
 					{
@@ -330,7 +330,7 @@ namespace Cyvovex
 						}
 					}
 				}
-				for (int a = 1; a <= y4F_Kabe.coun; a++)
+				for (int a = y4F_Kabe.coun; a >= 1; a--)
 				{
 					if (x1 == y4F_Kabe.ichi[a, 1] && y1 <= y4F_Kabe.ichi[a, 2] && y1 >= y4F_Kabe.ichi[a, 4])
 					{
@@ -382,7 +382,7 @@ namespace Cyvovex
 		{
 			if (radioButton2.Checked)
 			{
-				for (int a = 1; a <= x1F_Kaiko.coun; a++)
+				for (int a = x1F_Kaiko.coun; a >= 1; a--)
 				{
 					if (x1 >= x1F_Kaiko.ichi[a, 1] && x1 <= x1F_Kaiko.ichi[a, 3] && y1 == x1F_Kaiko.ichi[a, 4])
 					{
@@ -422,7 +422,7 @@ namespace Cyvovex
 						}
 					}
 				}
-				for (int a = 1; a <= y1F_Kaiko.coun; a++)
+				for (int a = y1F_Kaiko.coun; a >= 1; a--)
 				{
 					if (x1 == y1F_Kaiko.ichi[a, 1] && y1 <= y1F_Kaiko.ichi[a, 2] && y1 >= y1F_Kaiko.ichi[a, 4])
 					{
@@ -474,7 +474,7 @@ namespace Cyvovex
 		{
 			if (radioButton2.Checked)
 			{
-				for (int a = 1; a <= x2F_Kaiko.coun; a++)
+				for (int a = x2F_Kaiko.coun; a >= 1; a--)
 				{
 					if (x1 >= x2F_Kaiko.ichi[a, 1] && x1 <= x2F_Kaiko.ichi[a, 3] && y1 == x2F_Kaiko.ichi[a, 4])
 					{
@@ -514,7 +514,7 @@ namespace Cyvovex
 						}
 					}
 				}
-				for (int a = 1; a <= y2F_Kaiko.coun; a++)
+				for (int a = y2F_Kaiko.coun; a >= 1; a--)
 				{
 					if (x1 == y2F_Kaiko.ichi[a, 1] && y1 <= y2F_Kaiko.ichi[a, 2] && y1 >= y2F_Kaiko.ichi[a, 4])
 					{
@@ -566,7 +566,7 @@ namespace Cyvovex
 		{
 			if (radioButton2.Checked)
 			{
-				for (int a = 1; a <= x3F_Kaiko.coun; a++)
+				for (int a = x3F_Kaiko.coun; a >= 1; a--)
 				{
 					if (x1 >= x3F_Kaiko.ichi[a, 1] && x1 <= x3F_Kaiko.ichi[a, 3] && y1 == x3F_Kaiko.ichi[a, 4])
 					{
@@ -606,7 +606,7 @@ namespace Cyvovex
 						}
 					}
 				}
-				for (int a = 1; a <= y3F_Kaiko.coun; a++)
+				for (int a = y3F_Kaiko.coun; a >= 1; a--)
 				{
 					if (x1 == y3F_Kaiko.ichi[a, 1] && y1 <= y3F_Kaiko.ichi[a, 2] && y1 >= y3F_Kaiko.ichi[a, 4])
 					{
@@ -658,7 +658,7 @@ namespace Cyvovex
 		{
 			if (radioButton2.Checked)
 			{
-				for (int a = 1; a <= x4F_Kaiko.coun; a++)
+				for (int a = x4F_Kaiko.coun; a >= 1; a--)
 				{
 					if (x1 >= x4F_Kaiko.ichi[a, 1] && x1 <= x4F_Kaiko.ichi[a, 3] && y1 == x4F_Kaiko.ichi[a, 4])
 					{
@@ -698,7 +698,7 @@ namespace Cyvovex
 						}
 					}
 				}
-				for (int a = 1; a <= y4F_Kaiko.coun; a++)
+				for (int a = y4F_Kaiko.coun; a >= 1; a--)
 				{
 					if (x1 == y4F_Kaiko.ichi[a, 1] && y1 <= y4F_Kaiko.ichi[a, 2] && y1 >= y4F_Kaiko.ichi[a, 4])
 					{

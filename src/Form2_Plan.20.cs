@@ -180,7 +180,7 @@ namespace Cyvovex
             x01 = 0;y01 = 0;x02 = 0;y02 = 0;Shubetsu = 0;//初期化
             if (radioButton5.Checked == true)
             {
-                for (int f4 = 1; f4 <= FB_Yane_1.coun; f4++)
+                for (int f4 = FB_Yane_1.coun; f4 >= 1; f4--)
                 {
                     x01 = FB_Yane_1.ichi[f4, 1];
                     y01 = FB_Yane_1.ichi[f4, 2];
@@ -238,7 +238,7 @@ namespace Cyvovex
             x01 = 0;y01 = 0;x02 = 0;y02 = 0;Shubetsu = 0;//初期化
             if (radioButton4.Checked == true)
             {
-                for (int f4 = 1; f4 <= F1_Yane_1.coun; f4++)
+                for (int f4 = F1_Yane_1.coun; f4 >= 1; f4--)
                 {
                     x01 = F1_Yane_1.ichi[f4, 1];
                     y01 = F1_Yane_1.ichi[f4, 2];
@@ -296,7 +296,7 @@ namespace Cyvovex
             x01 = 0;y01 = 0;x02 = 0;y02 = 0;Shubetsu = 0;//初期化
             if (radioButton4.Checked == true)
             {
-                for (int f4 = 1; f4 <= F2_Yane_1.coun; f4++)
+                for (int f4 = F2_Yane_1.coun; f4 >= 1; f4--)
                 {
                     x01 = F2_Yane_1.ichi[f4, 1];
                     y01 = F2_Yane_1.ichi[f4, 2];
@@ -354,7 +354,7 @@ namespace Cyvovex
             x01 = 0;y01 = 0;x02 = 0;y02 = 0;Shubetsu = 0;//初期化
             if (radioButton4.Checked == true)
             {
-                for (int f4 = 1; f4 <= F3_Yane_1.coun; f4++)
+                for (int f4 = F3_Yane_1.coun; f4 >= 1; f4--)
                 {
                     x01 = F3_Yane_1.ichi[f4, 1];
                     y01 = F3_Yane_1.ichi[f4, 2];
@@ -412,7 +412,7 @@ namespace Cyvovex
             x01 = 0;y01 = 0;x02 = 0;y02 = 0;Shubetsu = 0;//初期化
             if (radioButton4.Checked == true)
             {
-                for (int f4 = 1; f4 <= F4_Yane_1.coun; f4++)
+                for (int f4 = F4_Yane_1.coun; f4 >= 1; f4--)
                 {
                     x01 = F4_Yane_1.ichi[f4, 1];
                     y01 = F4_Yane_1.ichi[f4, 2];

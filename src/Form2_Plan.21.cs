@@ -71,7 +71,7 @@ namespace Cyvovex
             x01 = 0;y01 = 0;x02 = 0;y02 = 0;Shubetsu = 0;//初期化
             if (radioButton6.Checked == true)
             {
-                for (int f4 = 1; f4 <= FB_YaneBalco_1.coun; f4++)
+                for (int f4 = FB_YaneBalco_1.coun; f4 >= 1; f4--)
                 {
                     x01 = FB_YaneBalco_1.ichi[f4, 1];
                     y01 = FB_YaneBalco_1.ichi[f4, 2];
@@ -129,7 +129,7 @@ namespace Cyvovex
             x01 = 0;y01 = 0;x02 = 0;y02 = 0;Shubetsu = 0;//初期化
             if (radioButton6.Checked == true)
             {
-                for (int f4 = 1; f4 <= F1_YaneBalco_1.coun; f4++)
+                for (int f4 = F1_YaneBalco_1.coun; f4 >= 1; f4--)
                 {
                     x01 = F1_YaneBalco_1.ichi[f4, 1];
                     y01 = F1_YaneBalco_1.ichi[f4, 2];
@@ -187,7 +187,7 @@ namespace Cyvovex
             x01 = 0;y01 = 0;x02 = 0;y02 = 0;Shubetsu = 0;//初期化
             if (radioButton6.Checked == true)
             {
-                for (int f4 = 1; f4 <= F2_YaneBalco_1.coun; f4++)
+                for (int f4 = F2_YaneBalco_1.coun; f4 >= 1; f4--)
                 {
                     x01 = F2_YaneBalco_1.ichi[f4, 1];
                     y01 = F2_YaneBalco_1.ichi[f4, 2];
@@ -245,7 +245,7 @@ namespace Cyvovex
             x01 = 0;y01 = 0;x02 = 0;y02 = 0;Shubetsu = 0;//初期化
             if (radioButton6.Checked == true)
             {
-                for (int f4 = 1; f4 <= F3_YaneBalco_1.coun; f4++)
+                for (int f4 = F3_YaneBalco_1.coun; f4 >= 1; f4--)
                 {
                     x01 = F3_YaneBalco_1.ichi[f4, 1];
                     y01 = F3_YaneBalco_1.ichi[f4, 2];
@@ -303,7 +303,7 @@ namespace Cyvovex
             x01 = 0;y01 = 0;x02 = 0;y02 = 0;Shubetsu = 0;//初期化
             if (radioButton6.Checked == true)
             {
-                for (int f4 = 1; f4 <= F4_YaneBalco_1.coun; f4++)
+                for (int f4 = F4_YaneBalco_1.coun; f4 >= 1; f4--)
                 {
                     x01 = F4_YaneBalco_1.ichi[f4, 1];
                     y01 = F4_YaneBalco_1.ichi[f4, 2];

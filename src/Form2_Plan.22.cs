@@ -174,7 +174,7 @@ namespace Cyvovex
             int b = 0;
             if (radioButton8.Checked)
             {
-                for (int a = 1; a <= x1F_Tsuma.coun; a++)
+                for (int a = x1F_Tsuma.coun; a >= 1; a--)
                 {
                     x01 = x1F_Tsuma.ichi[a, 1];
                     y01 = x1F_Tsuma.ichi[a, 2];
@@ -228,7 +228,7 @@ namespace Cyvovex
 
 
 
-                for (int a = 1; a <= y1F_Tsuma.coun; a++)
+                for (int a = y1F_Tsuma.coun; a >= 1; a--)
                 {
                     x01 = y1F_Tsuma.ichi[a, 1];
                     y01 = y1F_Tsuma.ichi[a, 2];
@@ -288,7 +288,7 @@ namespace Cyvovex
             int b = 0;
             if (radioButton8.Checked)
             {
-                for (int a = 1; a <= x2F_Tsuma.coun; a++)
+                for (int a = x2F_Tsuma.coun; a >= 1; a--)
                 {
                     x01 = x2F_Tsuma.ichi[a, 1];
                     y01 = x2F_Tsuma.ichi[a, 2];
@@ -342,7 +342,7 @@ namespace Cyvovex
 
 
 
-                for (int a = 1; a <= y2F_Tsuma.coun; a++)
+                for (int a = y2F_Tsuma.coun; a >= 1; a--)
                 {
                     x01 = y2F_Tsuma.ichi[a, 1];
                     y01 = y2F_Tsuma.ichi[a, 2];
@@ -402,7 +402,7 @@ namespace Cyvovex
             int b = 0;
             if (radioButton8.Checked)
             {
-                for (int a = 1; a <= x3F_Tsuma.coun; a++)
+                for (int a = x3F_Tsuma.coun; a >= 1; a--)
                 {
                     x01 = x3F_Tsuma.ichi[a, 1];
                     y01 = x3F_Tsuma.ichi[a, 2];
@@ -456,7 +456,7 @@ namespace Cyvovex
 
 
 
-                for (int a = 1; a <= y3F_Tsuma.coun; a++)
+                for (int a = y3F_Tsuma.coun; a >= 1; a--)
                 {
                     x01 = y3F_Tsuma.ichi[a, 1];
                     y01 = y3F_Tsuma.ichi[a, 2];
@@ -516,7 +516,7 @@ namespace Cyvovex
             int b = 0;
             if (radioButton8.Checked)
             {
-                for (int a = 1; a <= x4F_Tsuma.coun; a++)
+                for (int a = x4F_Tsuma.coun; a >= 1; a--)
                 {
                     x01 = x4F_Tsuma.ichi[a, 1];
                     y01 = x4F_Tsuma.ichi[a, 2];
@@ -570,7 +570,7 @@ namespace Cyvovex
 
 
 
-                for (int a = 1; a <= y4F_Tsuma.coun; a++)
+                for (int a = y4F_Tsuma.coun; a >= 1; a--)
                 {
                     x01 = y4F_Tsuma.ichi[a, 1];
                     y01 = y4F_Tsuma.ichi[a, 2];

@@ -42,7 +42,7 @@ namespace Cyvovex
             x01 = 0;y01 = 0;x02 = 0;y02 = 0;Shubetsu = 0;//初期化
             if (radioButton9.Checked == true)
             {
-                for (int f4 = 1; f4 <= Block_coun; f4++)
+                for (int f4 = Block_coun; f4 >= 1; f4--)
                 {
                     x01 = Block_ichi[f4, 1];
                     y01 = Block_ichi[f4, 2];

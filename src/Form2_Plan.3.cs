@@ -17,7 +17,7 @@ namespace Cyvovex
             x01 = 0;y01 = 0;x02 = 0;y02 = 0;Shubetsu = 0;//初期化
             if (radioButton9.Checked == true)
             {
-                for (int f4 = 1; f4 <= FB_Block_1.coun; f4++)
+                for (int f4 = FB_Block_1.coun; f4 >= 1; f4--)
                 {
                     x01 = FB_Block_1.ichi[f4, 1];
                     y01 = FB_Block_1.ichi[f4, 2];

@@ -64,7 +64,7 @@ namespace Cyvovex
                         Flag.D_check = true;
                     }
                 }
-                for (int i = 1; i <= x1F_Tsuchi.coun; i++)
+                for (int i = x1F_Tsuchi.coun; i >= 1; i--)
                 {
                     // The new clay wall covers this one entirely, so the row is zeroed. The zeros fall
                     // outside the valid range, so the packing pass below removes the row.
@@ -156,7 +156,7 @@ namespace Cyvovex
                         Flag.D_check = true;
                     }
                 }
-                for (int i = 1; i <= y1F_Tsuchi.coun; i++)
+                for (int i = y1F_Tsuchi.coun; i >= 1; i--)
                 {
                     // The new piece covers this vertical row completely, so the row is zeroed and
                     // later packed away.
@@ -243,7 +243,7 @@ namespace Cyvovex
                         Flag.D_check = true;
                     }
                 }
-                for (int i = 1; i <= x1F_Wall.coun; i++)
+                for (int i = x1F_Wall.coun; i >= 1; i--)
                 {
                     if (x1 <= x1F_Wall.ichi[i, 1] && y1 == x1F_Wall.ichi[i, 2] && x2 >= x1F_Wall.ichi[i, 3])
                     {
@@ -316,7 +316,7 @@ namespace Cyvovex
                         Flag.D_check = true;
                     }
                 }
-                for (int i = 1; i <= y1F_Wall.coun; i++)
+                for (int i = y1F_Wall.coun; i >= 1; i--)
                 {
                     if (x1 == y1F_Wall.ichi[i, 1] && y1 >= y1F_Wall.ichi[i, 2] && y2 <= y1F_Wall.ichi[i, 4])
                     {
@@ -369,7 +369,7 @@ namespace Cyvovex
 
             if (radioButton3.Checked)
             {
-                for (int i = 1; i <= x2F_Br.coun; i++)
+                for (int i = x2F_Br.coun; i >= 1; i--)
                 {
                     x01 = x2F_Br.ichi[i, 1];
                     y01 = x2F_Br.ichi[i, 2];
@@ -422,7 +422,7 @@ namespace Cyvovex
                     }
                 }
 
-                for (int i = 1; i <= y2F_Br.coun; i++)
+                for (int i = y2F_Br.coun; i >= 1; i--)
                 {
                     x01 = y2F_Br.ichi[i, 1];
                     y01 = y2F_Br.ichi[i, 2];
@@ -486,7 +486,7 @@ namespace Cyvovex
 
             if (radioButton4.Checked)
             {
-                for (int i = 1; i <= x2F_Tsuchi.coun; i++)
+                for (int i = x2F_Tsuchi.coun; i >= 1; i--)
                 {
                     x01 = x2F_Tsuchi.ichi[i, 1];
                     y01 = x2F_Tsuchi.ichi[i, 2];
@@ -536,7 +536,7 @@ namespace Cyvovex
                     }
                 }
 
-                for (int i = 1; i <= y2F_Tsuchi.coun; i++)
+                for (int i = y2F_Tsuchi.coun; i >= 1; i--)
                 {
                     x01 = y2F_Tsuchi.ichi[i, 1];
                     y01 = y2F_Tsuchi.ichi[i, 2];
