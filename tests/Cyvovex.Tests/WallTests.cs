@@ -94,6 +94,20 @@ namespace Cyvovex.Tests
 		}
 
 		[Fact]
+		public void WallDrawnOverTwoWallsReplacesBoth()
+		{
+			var form = Open();
+			Ui.Get<RadioButton>(form, "radioButton52").Checked = true;
+			Ui.Get<TextBox>(form, "textBox1").Text = "2.5";
+			Draw(form, 72, 1008, 216, 1008);
+			Draw(form, 216, 1008, 360, 1008);
+			Ui.Answer(() => Draw(form, 72, 1008, 360, 1008));   // covers both stored walls
+			Assert.Equal(1, x2F_Wall.coun);
+			Assert.Equal(new[] { 72, 1008, 360, 1008, 1 }, Row(x2F_Wall.ichi, 1));
+			form.Close();
+		}
+
+		[Fact]
 		public void ShortWallsAreRefused()
 		{
 			var form = Open();
