@@ -200,6 +200,28 @@ namespace Cyvovex.Tests
 		}
 
 		[Fact]
+		public void GableAreasAreSquareMetresAtTheirStoreysPitch()
+		{
+			var form = Open();
+			Plan();
+			F1.Ippan[12] = "4寸"; F1.Ippan[257] = "妻壁"; F1.Ippan[11] = F1.Ippan[256] = "4寸";
+			// an outer gable (1) on X0-X4 of each storey, an inner one (3) on the first storey's X0, Y0-Y3
+			foreach (var t in new[] { x1F_Tsuma.ichi, x2F_Tsuma.ichi, y1F_Tsuma.ichi })
+			{
+				t[1, 1] = 72; t[1, 2] = 1008; t[1, 3] = 216; t[1, 4] = 1008; t[1, 5] = 1;
+			}
+			y1F_Tsuma.ichi[1, 3] = 72; y1F_Tsuma.ichi[1, 4] = 900; y1F_Tsuma.ichi[1, 5] = 3;
+			x1F_Tsuma.coun = x2F_Tsuma.coun = y1F_Tsuma.coun = 1;
+			Ui.Call(form, "Bui_menseki_1F");
+			Ui.Call(form, "Bui_menseki_2F");
+
+			// 4 m at 4寸 rises 4 x 4 / 2 / 10 = 0.8 m: 0.8 x 4 / 2 = 1.6 m2; 3 m rises 0.6 m: 0.9 m2
+			var men = Ui.Get<double[,]>(form, "L_H_Menseki");
+			Assert.Equal(new[] { 1.6, 1.6, 0.9 }, new[] { men[4, 2], men[32, 2], men[33, 2] }.Select(a => System.Math.Round(a, 6)));
+			form.Close();
+		}
+
+		[Fact]
 		public void WallsAndStrengthsSurviveSaveAndOpen()
 		{
 			var main = new Form_Main();
