@@ -123,6 +123,21 @@ namespace Cyvovex.Tests
 		}
 
 		[Fact]
+		public void EmptyStrengthRefusesThePanelWallAndInputGoesOn()
+		{
+			var form = Open();
+			Ui.Get<RadioButton>(form, "radioButton51").Checked = true;
+			Ui.Get<TextBox>(form, "textBox1").Text = "";
+			Ui.Answer(() => Draw(form, 72, 1008, 216, 1008));
+			Ui.Answer(() => Draw(form, 72, 1008, 72, 900));
+			Assert.Equal(0, x1F_Wall.coun + y1F_Wall.coun);
+			Ui.Get<TextBox>(form, "textBox1").Text = "2.5";
+			Draw(form, 72, 900, 216, 900);
+			Assert.Equal(new[] { 72, 900, 216, 900, 1 }, Row(x1F_Wall.ichi, 1));
+			form.Close();
+		}
+
+		[Fact]
 		public void CheckPassesForWallsJoinedToColumns()
 		{
 			var form = Open();
