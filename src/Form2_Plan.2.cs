@@ -296,27 +296,21 @@ namespace Cyvovex
 			// A right click snaps the point and passes it to Teisei_FB_Block while block mode is
 			// on.
 			if(e.Button == MouseButtons.Right && this.tabControl30.SelectedIndex == 0 ) {
-				pc.x1 = 0 ;
-				pc.y1 = 0 ; 
-
 				x01   = 0 ;
 				y01   = 0 ;
 
 				if( Flag.Hyouji_B == 100 ) {
-				pc.x1 = s100.x( e.X );
-				pc.y1 = s100.y( e.Y );
+				x01 = s100.x( e.X );
+				y01 = s100.y( e.Y );
 				}
 				if( Flag.Hyouji_B == 200 ) {
-				pc.x1 = s200.x( e.X );
-				pc.y1 = s200.y( e.Y );
+				x01 = s200.x( e.X );
+				y01 = s200.y( e.Y );
 				// At 200 scale, screen coordinates are halved so stored values stay in 100-scale
 				// units. For example, a snapped 288 is stored as 144.
-				pc.x1 /= 2;
-				pc.y1 /= 2;
+				x01 /= 2;
+				y01 /= 2;
 				}
-
-				x01 = pc.x1;
-				y01 = pc.y1;
 
 				if( radioButton9.Checked ) {
 					Teisei_FB_Block( x01, y01 );
