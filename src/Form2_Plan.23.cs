@@ -172,7 +172,7 @@ namespace Cyvovex
 						MessageBox.Show( "入力が重複しています。\n取りやめます！" );
 						Flag.D_check = false ;
 					}
-					if ( x1 > Block_ichi[i,1] 
+					if ( x1 >= Block_ichi[i,1] 
 						&& y1 > Block_ichi[i,2] 
 						&& x2 > Block_ichi[i,3] 
 						&& y2 > Block_ichi[i,4] 
@@ -232,10 +232,10 @@ namespace Cyvovex
 						Flag.D_check = false ;
 					}
 
-					if ( x1 > Block_ichi[i,1] 
+					if ( x1 >= Block_ichi[i,1] 
 						&& y1 > Block_ichi[i,2] 
 						&& x2 > Block_ichi[i,3] 
-						&& y2 < Block_ichi[i,4] 
+						&& y2 <= Block_ichi[i,4] 
 						&& x1 < Block_ichi[i,3] 
 						&& y1 > Block_ichi[i,4] 
 						&& x2 > Block_ichi[i,1] 
