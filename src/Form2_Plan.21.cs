@@ -28,7 +28,7 @@ namespace Cyvovex
                     if (x1 >= F3_YaneBalco_1.ichi[c, 1] && y1 >= F3_YaneBalco_1.ichi[c, 2] && x2 < F3_YaneBalco_1.ichi[c, 3] && y2 <= F3_YaneBalco_1.ichi[c, 4] && x1 < F3_YaneBalco_1.ichi[c, 3] && y1 > F3_YaneBalco_1.ichi[c, 4] && x2 > F3_YaneBalco_1.ichi[c, 1] && y2 < F3_YaneBalco_1.ichi[c, 2]) { MessageBox.Show("入力が重複しています。\n取りやめます！"); Flag.D_check = false; }
                     if (x1 > F3_YaneBalco_1.ichi[c, 1] && y1 >= F3_YaneBalco_1.ichi[c, 2] && x2 <= F3_YaneBalco_1.ichi[c, 3] && y2 <= F3_YaneBalco_1.ichi[c, 4] && x1 < F3_YaneBalco_1.ichi[c, 3] && y1 > F3_YaneBalco_1.ichi[c, 4] && x2 > F3_YaneBalco_1.ichi[c, 1] && y2 < F3_YaneBalco_1.ichi[c, 2]) { MessageBox.Show("入力が重複しています。\n取りやめます！"); Flag.D_check = false; }
                     if (x1 >= F3_YaneBalco_1.ichi[c, 1] && y1 <= F3_YaneBalco_1.ichi[c, 2] && x2 <= F3_YaneBalco_1.ichi[c, 3] && y2 >= F3_YaneBalco_1.ichi[c, 4]) { MessageBox.Show("入力が重複しています。\n取りやめます！"); Flag.D_check = false; }
-                    if (x1 < F3_YaneBalco_1.ichi[c, 1] && y1 > F3_YaneBalco_1.ichi[c, 2] && x2 > F3_YaneBalco_1.ichi[c, 3] && y2 < F3_YaneBalco_1.ichi[c, 4]) { MessageBox.Show("入力が重複しています。\n取りやめます！"); Flag.D_check = false; }
+                    else if (x1 <= F3_YaneBalco_1.ichi[c, 1] && y1 >= F3_YaneBalco_1.ichi[c, 2] && x2 >= F3_YaneBalco_1.ichi[c, 3] && y2 <= F3_YaneBalco_1.ichi[c, 4]) { MessageBox.Show("入力が重複しています。\n取りやめます！"); Flag.D_check = false; }
 
                 }
             }
@@ -59,7 +59,7 @@ namespace Cyvovex
                     if (x1 >= F4_YaneBalco_1.ichi[c, 1] && y1 >= F4_YaneBalco_1.ichi[c, 2] && x2 < F4_YaneBalco_1.ichi[c, 3] && y2 <= F4_YaneBalco_1.ichi[c, 4] && x1 < F4_YaneBalco_1.ichi[c, 3] && y1 > F4_YaneBalco_1.ichi[c, 4] && x2 > F4_YaneBalco_1.ichi[c, 1] && y2 < F4_YaneBalco_1.ichi[c, 2]) { MessageBox.Show("入力が重複しています。\n取りやめます！"); Flag.D_check = false; }
                     if (x1 > F4_YaneBalco_1.ichi[c, 1] && y1 >= F4_YaneBalco_1.ichi[c, 2] && x2 <= F4_YaneBalco_1.ichi[c, 3] && y2 <= F4_YaneBalco_1.ichi[c, 4] && x1 < F4_YaneBalco_1.ichi[c, 3] && y1 > F4_YaneBalco_1.ichi[c, 4] && x2 > F4_YaneBalco_1.ichi[c, 1] && y2 < F4_YaneBalco_1.ichi[c, 2]) { MessageBox.Show("入力が重複しています。\n取りやめます！"); Flag.D_check = false; }
                     if (x1 >= F4_YaneBalco_1.ichi[c, 1] && y1 <= F4_YaneBalco_1.ichi[c, 2] && x2 <= F4_YaneBalco_1.ichi[c, 3] && y2 >= F4_YaneBalco_1.ichi[c, 4]) { MessageBox.Show("入力が重複しています。\n取りやめます！"); Flag.D_check = false; }
-                    if (x1 < F4_YaneBalco_1.ichi[c, 1] && y1 > F4_YaneBalco_1.ichi[c, 2] && x2 > F4_YaneBalco_1.ichi[c, 3] && y2 < F4_YaneBalco_1.ichi[c, 4]) { MessageBox.Show("入力が重複しています。\n取りやめます！"); Flag.D_check = false; }
+                    else if (x1 <= F4_YaneBalco_1.ichi[c, 1] && y1 >= F4_YaneBalco_1.ichi[c, 2] && x2 >= F4_YaneBalco_1.ichi[c, 3] && y2 <= F4_YaneBalco_1.ichi[c, 4]) { MessageBox.Show("入力が重複しています。\n取りやめます！"); Flag.D_check = false; }
 
                 }
             }
