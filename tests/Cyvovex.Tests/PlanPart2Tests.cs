@@ -130,6 +130,17 @@ namespace Cyvovex.Tests
 		}
 
 		[Fact]
+		public void RightClickBetweenTheCornersKeepsTheBlockStart()
+		{
+			var form = Open(2);
+			Tab(form, "tabControl30", 1);
+			Click(form, "pictureBox32", 108, 1008);
+			Right(form, "pictureBox32", 324, 900);
+			Click(form, "pictureBox32", 252, 864);
+			Assert.Equal(new[] { 108, 1008, 252, 864 }, Row(F1_Block_1.ichi, 1, 4));
+		}
+
+		[Fact]
 		public void SecondStoreyBlocksAreDrawnRefusedDeletedAndGiveTheCentreOfGravity()
 		{
 			var form = Open(2);

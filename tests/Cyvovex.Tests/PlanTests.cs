@@ -123,6 +123,18 @@ namespace Cyvovex.Tests
 		}
 
 		[Fact]
+		public void OverlappingSecondFloorWallIsRefusedAndNotStored()
+		{
+			var form = Open();
+			Mode(form, "radioButton12");
+			Mode(form, "radioButton3");
+			Click(form, 72, 1008, 216, 1008);
+			Assert.Contains(Click(form, 144, 1008, 288, 1008), b => b.Contains("入力が重複しています"));
+			Assert.Equal(1, x2F_Kabe.coun);
+			Assert.Equal(216, x2F_Kabe.ichi[1, 3]);
+		}
+
+		[Fact]
 		public void CheckPassesForAConsistentPlanAndReportsAWallOffColumns()
 		{
 			var form = Open();
