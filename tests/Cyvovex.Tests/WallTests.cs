@@ -237,6 +237,22 @@ namespace Cyvovex.Tests
 		}
 
 		[Fact]
+		public void ASecondRunKeepsTheLengthsOfWallsPastTheTenthRow()
+		{
+			var form = Open();
+			Plan();
+			Walls(form);
+			Ui.Get<RadioButton>(form, "radioButton51").Checked = true;
+			foreach (int y in new[] { 972, 954, 936 })
+				for (int x = 72; x < 216; x += 36) Draw(form, x, y, x + 36, y);
+			Ui.Click(form, "button2_Click");
+			Ui.Click(form, "button2_Click");
+			// 1F, X: 14 walls, two of 4 m and twelve of 1 m at rating 2.5, give 50 however often it runs
+			Assert.Equal(new[] { "計", "50" }, Cells(form, "dataGrid12", 14, 2));
+			form.Close();
+		}
+
+		[Fact]
 		public void WallsAndStrengthsSurviveSaveAndOpen()
 		{
 			var main = new Form_Main();
