@@ -791,6 +791,7 @@ namespace Cyvovex
                 p3.Dispose();
                 p4.Dispose();
                 b_Wall1.Dispose();
+                f_Wall1.Dispose();
                 b_Teko.Dispose();
             }
 
@@ -910,6 +911,7 @@ namespace Cyvovex
 
                 }
                 b_Room.Dispose();
+                f_Room.Dispose();
 
             }
 
@@ -1636,6 +1638,7 @@ namespace Cyvovex
                 p4.Dispose();
                 p5.Dispose();
                 p6.Dispose();
+                f_Wall1.Dispose();
             }
 
             // 2F columns and room names. Same rules as 1F: type 1 is a square, type 2 a square and
@@ -1721,6 +1724,7 @@ namespace Cyvovex
                     }
                 }
                 b_Room.Dispose();
+                f_Room.Dispose();
                 b_Room_Fill.Dispose();
                 b_Name.Dispose();
 
@@ -2419,6 +2423,7 @@ namespace Cyvovex
                 p4.Dispose();
                 p5.Dispose();
                 p6.Dispose();
+                f_Wall1.Dispose();
                 b_Wall1.Dispose();
                 b_Teko.Dispose();
             }
@@ -2505,6 +2510,7 @@ namespace Cyvovex
                     }
                 }
                 b_Room.Dispose();
+                f_Room.Dispose();
             }
                
             // 4F view. When Flag.Kaisuu is at least 4, the 3F layout is drawn first in grey
@@ -3199,6 +3205,7 @@ namespace Cyvovex
                 p4.Dispose();
                 p5.Dispose();
                 p6.Dispose();
+                f_Wall1.Dispose();
             }
 
             // 4F columns and room names. No floor above 4F is drawn, and no grey layer appears in
@@ -3284,6 +3291,7 @@ namespace Cyvovex
                     }
                 }
                 b_Room.Dispose();
+                f_Room.Dispose();
                 b_Room_Fill.Dispose();
                 b_Name.Dispose();
             }
