@@ -94,6 +94,20 @@ namespace Cyvovex.Tests
 		}
 
 		[Fact]
+		public void WallDrawnOverTwoWallsReplacesBoth()
+		{
+			var form = Open();
+			Ui.Get<RadioButton>(form, "radioButton52").Checked = true;
+			Ui.Get<TextBox>(form, "textBox1").Text = "2.5";
+			Draw(form, 72, 1008, 216, 1008);
+			Draw(form, 216, 1008, 360, 1008);
+			Ui.Answer(() => Draw(form, 72, 1008, 360, 1008));   // covers both stored walls
+			Assert.Equal(1, x2F_Wall.coun);
+			Assert.Equal(new[] { 72, 1008, 360, 1008, 1 }, Row(x2F_Wall.ichi, 1));
+			form.Close();
+		}
+
+		[Fact]
 		public void ShortWallsAreRefused()
 		{
 			var form = Open();
@@ -105,6 +119,21 @@ namespace Cyvovex.Tests
 			Assert.Contains(boxes, b => b.Contains("面材は600mm以上必要です。"));
 			Assert.Contains(boxes, b => b.Contains("筋交いは3尺以上必要とします。"));
 			Assert.Equal(0, x1F_Wall.coun + y1F_Br.coun);
+			form.Close();
+		}
+
+		[Fact]
+		public void EmptyStrengthRefusesThePanelWallAndInputGoesOn()
+		{
+			var form = Open();
+			Ui.Get<RadioButton>(form, "radioButton51").Checked = true;
+			Ui.Get<TextBox>(form, "textBox1").Text = "";
+			Ui.Answer(() => Draw(form, 72, 1008, 216, 1008));
+			Ui.Answer(() => Draw(form, 72, 1008, 72, 900));
+			Assert.Equal(0, x1F_Wall.coun + y1F_Wall.coun);
+			Ui.Get<TextBox>(form, "textBox1").Text = "2.5";
+			Draw(form, 72, 900, 216, 900);
+			Assert.Equal(new[] { 72, 900, 216, 900, 1 }, Row(x1F_Wall.ichi, 1));
 			form.Close();
 		}
 
@@ -182,6 +211,44 @@ namespace Cyvovex.Tests
 			Assert.Equal(Cells(form, "dataGrid9", 0, 8)[7], Cells(form, "dataGrid10", 0, 3)[2]);
 			Assert.Equal(Cells(form, "dataGrid9", 1, 8)[7], Cells(form, "dataGrid10", 1, 3)[2]);
 			Assert.Equal(1, Ui.Get<TabControl>(form, "tabControl3").SelectedIndex);
+			form.Close();
+		}
+
+		[Fact]
+		public void GableAreasAreSquareMetresAtTheirStoreysPitch()
+		{
+			var form = Open();
+			Plan();
+			F1.Ippan[12] = "4寸"; F1.Ippan[257] = "妻壁"; F1.Ippan[11] = F1.Ippan[256] = "4寸";
+			// an outer gable (1) on X0-X4 of each storey, an inner one (3) on the first storey's X0, Y0-Y3
+			foreach (var t in new[] { x1F_Tsuma.ichi, x2F_Tsuma.ichi, y1F_Tsuma.ichi })
+			{
+				t[1, 1] = 72; t[1, 2] = 1008; t[1, 3] = 216; t[1, 4] = 1008; t[1, 5] = 1;
+			}
+			y1F_Tsuma.ichi[1, 3] = 72; y1F_Tsuma.ichi[1, 4] = 900; y1F_Tsuma.ichi[1, 5] = 3;
+			x1F_Tsuma.coun = x2F_Tsuma.coun = y1F_Tsuma.coun = 1;
+			Ui.Call(form, "Bui_menseki_1F");
+			Ui.Call(form, "Bui_menseki_2F");
+
+			// 4 m at 4寸 rises 4 x 4 / 2 / 10 = 0.8 m: 0.8 x 4 / 2 = 1.6 m2; 3 m rises 0.6 m: 0.9 m2
+			var men = Ui.Get<double[,]>(form, "L_H_Menseki");
+			Assert.Equal(new[] { 1.6, 1.6, 0.9 }, new[] { men[4, 2], men[32, 2], men[33, 2] }.Select(a => System.Math.Round(a, 6)));
+			form.Close();
+		}
+
+		[Fact]
+		public void ASecondRunKeepsTheLengthsOfWallsPastTheTenthRow()
+		{
+			var form = Open();
+			Plan();
+			Walls(form);
+			Ui.Get<RadioButton>(form, "radioButton51").Checked = true;
+			foreach (int y in new[] { 972, 954, 936 })
+				for (int x = 72; x < 216; x += 36) Draw(form, x, y, x + 36, y);
+			Ui.Click(form, "button2_Click");
+			Ui.Click(form, "button2_Click");
+			// 1F, X: 14 walls, two of 4 m and twelve of 1 m at rating 2.5, give 50 however often it runs
+			Assert.Equal(new[] { "計", "50" }, Cells(form, "dataGrid12", 14, 2));
 			form.Close();
 		}
 
