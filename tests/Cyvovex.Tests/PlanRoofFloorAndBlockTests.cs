@@ -6,7 +6,7 @@ using Xunit;
 namespace Cyvovex.Tests
 {
 	/// <summary>Key plan, roof/floor tab and blocks tab: entry and delete by mouse, refusal, the check.</summary>
-	public class PlanPart2Tests
+	public class PlanRoofFloorAndBlockTests
 	{
 		static Form2_Plan Open(int tab)
 		{
