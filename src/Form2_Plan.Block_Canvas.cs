@@ -390,7 +390,7 @@ namespace Cyvovex
                 {
                     // Right-click deletes whichever blocks contain the clicked point, in stored
                     // scale-100 units.
-                    Teisei_F1_Block(x01, y01);
+                    Teisei_Block(x01, y01);
 			    }
 		    }
             //ブロック描画(Rubber Band)
@@ -484,7 +484,7 @@ namespace Cyvovex
                                 x01 = pc.x2; y01 = pc.y1; x02 = pc.x1; y02 = pc.y2;
                             }
                         //決め打ち認識チェックメソッドの起動
-                        D_inputcheck_F1_Block(x01, y01, x02, y02);
+                        D_inputcheck_Block(x01, y01, x02, y02);
                         // When the check fails, the flag is reset to true for the next attempt and
                         // nothing is placed.
                         if (Flag.D_check == false)

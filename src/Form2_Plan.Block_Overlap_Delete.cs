@@ -37,7 +37,7 @@ namespace Cyvovex
         }
 
         //1階～4階構造ブロックの削除
-        private void Teisei_F1_Block(int x1,int y1)
+        private void Teisei_Block(int x1,int y1)
         {
             x01 = 0;y01 = 0;x02 = 0;y02 = 0;Shubetsu = 0;//初期化
             if (radioButton9.Checked == true)
@@ -95,7 +95,7 @@ namespace Cyvovex
         }
 
         //1階～4階構造ブロックの重複チェック
-        private void D_inputcheck_F1_Block( int x1, int y1, int x2, int y2 )
+        private void D_inputcheck_Block( int x1, int y1, int x2, int y2 )
 		{
 			if ( radioButton9.Checked ) {
 				Flag.D_check = true;
