@@ -16,11 +16,11 @@ namespace Cyvovex
             int i = 0;
             int j = 0;
             int k = 0;
-            int[] wa = new int[37];
-            int[] x = new int[8];
-            int dgdg = 0;
-            int gdgd = 0;
-            int dgdgd = 0;
+            int[] ibuf1 = new int[37];
+            int[] ibuf2 = new int[8];
+            int hantei = 0;
+            int taikae = 0;
+            int haba = 0;
 
             // Clears the whole X table, including column 0, which the wall copy below also writes
             // to, so rows left over from an earlier run cannot survive into this one.
@@ -56,9 +56,9 @@ namespace Cyvovex
                             {
                                 for (k = 1; k <= 5; k++)
                                 {
-                                    x[k] = x1F_Wall.ichi[i, k];
+                                    ibuf2[k] = x1F_Wall.ichi[i, k];
                                     x1F_Wall.ichi[i, k] = x1F_Wall.ichi[i + 1, k];
-                                    x1F_Wall.ichi[i + 1, k] = x[k];
+                                    x1F_Wall.ichi[i + 1, k] = ibuf2[k];
                                 }
                             }
                         }
@@ -81,45 +81,45 @@ namespace Cyvovex
                 }
                 if (x1F_Wall.ichi[i, 1] > 0)
                 {
-                    dgdg = x1F_Wall.ichi[i, 5];
-                    switch (dgdg)
+                    hantei = x1F_Wall.ichi[i, 5];
+                    switch (hantei)
                     {
                         case 0:
-                            gdgd = 0;
+                            taikae = 0;
                             break;
 
                         case 1:
-                            gdgd = (int)(Flag.Menzai[1] * 10);
+                            taikae = (int)(Flag.Menzai[1] * 10);
                             break;
 
                         case 2:
-                            gdgd = (int)(Flag.Menzai[2] * 10);
+                            taikae = (int)(Flag.Menzai[2] * 10);
                             break;
 
                         case 3:
-                            gdgd = (int)(Flag.Menzai[3] * 10);
+                            taikae = (int)(Flag.Menzai[3] * 10);
                             break;
 
                         case 4:
-                            gdgd = (int)(Flag.Menzai[4] * 10);
+                            taikae = (int)(Flag.Menzai[4] * 10);
                             break;
 
                         case 5:
-                            gdgd = (int)(Flag.Menzai[5] * 10);
+                            taikae = (int)(Flag.Menzai[5] * 10);
                             break;
 
                         case 6:
-                            gdgd = (int)(Flag.Menzai[6] * 10);
+                            taikae = (int)(Flag.Menzai[6] * 10);
                             break;
                     }
-                    // gdgd is not reset between rows, so a type outside 0..6 carries the previous
+                    // taikae is not reset between rows, so a type outside 0..6 carries the previous
                     // row's rating into this row.
-                    x1F_Taiyoso.c[i, 5] = gdgd;
+                    x1F_Taiyoso.c[i, 5] = taikae;
                 }
             }
             for (k = 1; k <= 10; k++)
             {
-                wa[k] = 0;
+                ibuf1[k] = 0;
             }
             // Sorts by y. The check c[i+1,2] > 0 keeps empty rows from moving up past filled ones.
             // Rows move all ten columns wide, so column 9 travels with its wall.
@@ -131,9 +131,9 @@ namespace Cyvovex
                     {
                         for (k = 1; k <= 10; k++)
                         {
-                            wa[k] = x1F_Taiyoso.c[i, k];
+                            ibuf1[k] = x1F_Taiyoso.c[i, k];
                             x1F_Taiyoso.c[i, k] = x1F_Taiyoso.c[i + 1, k];
-                            x1F_Taiyoso.c[i + 1, k] = wa[k];
+                            x1F_Taiyoso.c[i + 1, k] = ibuf1[k];
                         }
                     }
                 }
@@ -148,9 +148,9 @@ namespace Cyvovex
                     {
                         for (k = 1; k <= 10; k++)
                         {
-                            wa[k] = x1F_Taiyoso.c[i, k];
+                            ibuf1[k] = x1F_Taiyoso.c[i, k];
                             x1F_Taiyoso.c[i, k] = x1F_Taiyoso.c[i + 1, k];
-                            x1F_Taiyoso.c[i + 1, k] = wa[k];
+                            x1F_Taiyoso.c[i + 1, k] = ibuf1[k];
                         }
                     }
                 }
@@ -172,9 +172,9 @@ namespace Cyvovex
                             {
                                 for (k = 1; k <= 5; k++)
                                 {
-                                    x[k] = x1F_Br.ichi[i, k];
+                                    ibuf2[k] = x1F_Br.ichi[i, k];
                                     x1F_Br.ichi[i, k] = x1F_Br.ichi[i + 1, k];
-                                    x1F_Br.ichi[i + 1, k] = x[k];
+                                    x1F_Br.ichi[i + 1, k] = ibuf2[k];
                                 }
                             }
                         }
@@ -192,33 +192,33 @@ namespace Cyvovex
             }
 
             // Brace angles become ratings: 90 gives 98, 45 gives 78, 30 gives 59 and 15 gives 39.
-            // Any other angle keeps the last gdgd value.
+            // Any other angle keeps the last taikae value.
             for (i = x1F_Taiyoso.coun + 1; i <= x1F_Taiyoso.coun + x1F_Br.coun; i++)
             {
-                dgdgd = x1F_Taiyoso.c[i, 5];
-                switch (dgdgd)
+                haba = x1F_Taiyoso.c[i, 5];
+                switch (haba)
                 {
                     case 0:
-                        gdgd = 0;
+                        taikae = 0;
                         break;
 
                     case 90:
-                        gdgd = 98;
+                        taikae = 98;
                         break;
 
                     case 45:
-                        gdgd = 78;
+                        taikae = 78;
                         break;
 
                     case 30:
-                        gdgd = 59;
+                        taikae = 59;
                         break;
 
                     case 15:
-                        gdgd = 39;
+                        taikae = 39;
                         break;
                 }
-                x1F_Taiyoso.c[i, 5] = gdgd;
+                x1F_Taiyoso.c[i, 5] = taikae;
             }
 
             // A brace whose x span is under 36 is blanked, keeping its slot. coun still counts
@@ -248,9 +248,9 @@ namespace Cyvovex
                             {
                                 for (k = 1; k <= 5; k++)
                                 {
-                                    x[k] = x1F_Tsuchi.ichi[i, k];
+                                    ibuf2[k] = x1F_Tsuchi.ichi[i, k];
                                     x1F_Tsuchi.ichi[i, k] = x1F_Tsuchi.ichi[i + 1, k];
-                                    x1F_Tsuchi.ichi[i + 1, k] = x[k];
+                                    x1F_Tsuchi.ichi[i + 1, k] = ibuf2[k];
                                 }
                             }
                         }
@@ -275,22 +275,22 @@ namespace Cyvovex
                 switch (Atsu)
                 {
                     case 0:
-                        gdgd = 0;
+                        taikae = 0;
                         break;
 
                     case 1:
-                        gdgd = 20;
+                        taikae = 20;
                         break;
 
                     case 2:
-                        gdgd = 20;
+                        taikae = 20;
                         break;
 
                     case 3:
-                        gdgd = 29;
+                        taikae = 29;
                         break;
                 }
-                x1F_Taiyoso.c[i, 5] = gdgd;
+                x1F_Taiyoso.c[i, 5] = taikae;
             }
 
             for (i = x1F_Taiyoso.coun + 1; i <= x1F_Taiyoso.coun + x1F_Tsuchi.coun; i++)
@@ -454,9 +454,9 @@ namespace Cyvovex
                             {
                                 for (k = 1; k <= 6; k++)
                                 {
-                                    x[k] = y1F_Wall.ichi[i, k];
+                                    ibuf2[k] = y1F_Wall.ichi[i, k];
                                     y1F_Wall.ichi[i, k] = y1F_Wall.ichi[i + 1, k];
-                                    y1F_Wall.ichi[i + 1, k] = x[k];
+                                    y1F_Wall.ichi[i + 1, k] = ibuf2[k];
                                 }
                             }
                         }
@@ -474,38 +474,38 @@ namespace Cyvovex
                 }
                 if (y1F_Wall.ichi[i, 1] > 0)
                 {
-                    dgdg = y1F_Wall.ichi[i, 5];
-                    switch (dgdg)
+                    hantei = y1F_Wall.ichi[i, 5];
+                    switch (hantei)
                     {
                         case 0:
-                            gdgd = 0;
+                            taikae = 0;
                             break;
 
                         case 1:
-                            gdgd = (int)(Flag.Menzai[1] * 10);
+                            taikae = (int)(Flag.Menzai[1] * 10);
                             break;
 
                         case 2:
-                            gdgd = (int)(Flag.Menzai[2] * 10);
+                            taikae = (int)(Flag.Menzai[2] * 10);
                             break;
 
                         case 3:
-                            gdgd = (int)(Flag.Menzai[3] * 10);
+                            taikae = (int)(Flag.Menzai[3] * 10);
                             break;
 
                         case 4:
-                            gdgd = (int)(Flag.Menzai[4] * 10);
+                            taikae = (int)(Flag.Menzai[4] * 10);
                             break;
 
                         case 5:
-                            gdgd = (int)(Flag.Menzai[5] * 10);
+                            taikae = (int)(Flag.Menzai[5] * 10);
                             break;
 
                         case 6:
-                            gdgd = (int)(Flag.Menzai[6] * 10);
+                            taikae = (int)(Flag.Menzai[6] * 10);
                             break;
                     }
-                    y1F_Taiyoso.c[i, 5] = gdgd;
+                    y1F_Taiyoso.c[i, 5] = taikae;
                 }
             }
             // The inner loop reuses k, so the outer k loop always ends after its first pass. The
@@ -520,9 +520,9 @@ namespace Cyvovex
                         {
                             for (k = 1; k <= 10; k++)
                             {
-                                wa[k] = y1F_Taiyoso.c[i, k];
+                                ibuf1[k] = y1F_Taiyoso.c[i, k];
                                 y1F_Taiyoso.c[i, k] = y1F_Taiyoso.c[i + 1, k];
-                                y1F_Taiyoso.c[i + 1, k] = wa[k];
+                                y1F_Taiyoso.c[i + 1, k] = ibuf1[k];
                             }
                         }
                     }
@@ -538,9 +538,9 @@ namespace Cyvovex
                     {
                         for (k = 1; k <= 10; k++)
                         {
-                            wa[k] = y1F_Taiyoso.c[i, k];
+                            ibuf1[k] = y1F_Taiyoso.c[i, k];
                             y1F_Taiyoso.c[i, k] = y1F_Taiyoso.c[i + 1, k];
-                            y1F_Taiyoso.c[i + 1, k] = wa[k];
+                            y1F_Taiyoso.c[i + 1, k] = ibuf1[k];
                         }
                     }
                 }
@@ -559,9 +559,9 @@ namespace Cyvovex
                             {
                                 for (k = 1; k <= 5; k++)
                                 {
-                                    x[k] = y1F_Br.ichi[i, k];
+                                    ibuf2[k] = y1F_Br.ichi[i, k];
                                     y1F_Br.ichi[i, k] = y1F_Br.ichi[i + 1, k];
-                                    y1F_Br.ichi[i + 1, k] = x[k];
+                                    y1F_Br.ichi[i + 1, k] = ibuf2[k];
                                 }
                             }
                         }
@@ -579,30 +579,30 @@ namespace Cyvovex
             }
             for (i = y1F_Taiyoso.coun + 1; i <= y1F_Taiyoso.coun + y1F_Br.coun; i++)
             {
-                dgdgd = y1F_Taiyoso.c[i, 5];
-                switch (dgdgd)
+                haba = y1F_Taiyoso.c[i, 5];
+                switch (haba)
                 {
                     case 0:
-                        gdgd = 0;
+                        taikae = 0;
                         break;
 
                     case 90:
-                        gdgd = 98;
+                        taikae = 98;
                         break;
 
                     case 45:
-                        gdgd = 78;
+                        taikae = 78;
                         break;
 
                     case 30:
-                        gdgd = 59;
+                        taikae = 59;
                         break;
 
                     case 15:
-                        gdgd = 39;
+                        taikae = 39;
                         break;
                 }
-                y1F_Taiyoso.c[i, 5] = gdgd;
+                y1F_Taiyoso.c[i, 5] = taikae;
             }
             for (i = y1F_Taiyoso.coun + 1; i <= y1F_Taiyoso.coun + y1F_Br.coun; i++)
             {
@@ -630,9 +630,9 @@ namespace Cyvovex
                             {
                                 for (k = 1; k <= 5; k++)
                                 {
-                                    x[k] = y1F_Tsuchi.ichi[i, k];
+                                    ibuf2[k] = y1F_Tsuchi.ichi[i, k];
                                     y1F_Tsuchi.ichi[i, k] = y1F_Tsuchi.ichi[i + 1, k];
-                                    y1F_Tsuchi.ichi[i + 1, k] = x[k];
+                                    y1F_Tsuchi.ichi[i + 1, k] = ibuf2[k];
                                 }
                             }
                         }
@@ -655,22 +655,22 @@ namespace Cyvovex
                 switch (Atsu)
                 {
                     case 0:
-                        gdgd = 0;
+                        taikae = 0;
                         break;
 
                     case 1:
-                        gdgd = 20;
+                        taikae = 20;
                         break;
 
                     case 2:
-                        gdgd = 20;
+                        taikae = 20;
                         break;
 
                     case 3:
-                        gdgd = 29;
+                        taikae = 29;
                         break;
                 }
-                y1F_Taiyoso.c[i, 5] = gdgd;
+                y1F_Taiyoso.c[i, 5] = taikae;
             }
             for (i = y1F_Taiyoso.coun + 1; i <= y1F_Taiyoso.coun + y1F_Tsuchi.coun; i++)
             {

@@ -15,12 +15,12 @@ namespace Cyvovex
 			int i;
 			int j;
 			int k;
-			int[] DUM1 = new int[37];
-			int[] DUMMY = new int[8];
+			int[] ibuf1 = new int[37];
+			int[] ibuf2 = new int[8];
 
-			int AA1;
-			int BB1;
-			int CC1 = 0;
+			int hantei;
+			int haba;
+			int taikae = 0;
 
 
 
@@ -46,9 +46,9 @@ namespace Cyvovex
 						if( x2F_Wall.ichi[i+1,1] >= 72 && x2F_Wall.ichi[i+1,1] <= 756 ){
 							if( x2F_Wall.ichi[i,2] > x2F_Wall.ichi[i+1,2] ){
 								for(k=1;k<=5;k++){
-									DUMMY[k] = x2F_Wall.ichi[i,k];
+									ibuf2[k] = x2F_Wall.ichi[i,k];
 									x2F_Wall.ichi[i,k] = x2F_Wall.ichi[i+1,k];
-									x2F_Wall.ichi[i+1,k] = DUMMY[k];
+									x2F_Wall.ichi[i+1,k] = ibuf2[k];
 								}
 							}
 						}
@@ -65,45 +65,45 @@ namespace Cyvovex
 					if(x2F_Wall.ichi[i,1] > 0) x2F_Taiyoso.c[i,j] = x2F_Wall.ichi[i,j];
 				}
 				// Panel type 1..6 maps to Flag.Menzai times 10, truncated: a factor of 2.5 becomes
-				// 25. An unlisted type keeps the CC1 of the previous row.
+				// 25. An unlisted type keeps the taikae of the previous row.
 				if(x2F_Wall.ichi[i,1] > 0){
-					AA1 = (int)(x2F_Wall.ichi[i, 5]);
-					switch(AA1){
+					hantei = (int)(x2F_Wall.ichi[i, 5]);
+					switch(hantei){
 						case 0:
-							CC1 = 0;
+							taikae = 0;
 							break;
 						case 1:
-							CC1 = (int)(Flag.Menzai[1] * 10);
+							taikae = (int)(Flag.Menzai[1] * 10);
 							break;
 						case 2:
-							CC1 = (int)(Flag.Menzai[2] * 10);
+							taikae = (int)(Flag.Menzai[2] * 10);
 							break;
 						case 3:
-							CC1 = (int)(Flag.Menzai[3] * 10);
+							taikae = (int)(Flag.Menzai[3] * 10);
 							break;
 						case 4:
-							CC1 = (int)(Flag.Menzai[4] * 10);
+							taikae = (int)(Flag.Menzai[4] * 10);
 							break;
 						case 5:
-						    CC1 = (int)(Flag.Menzai[5] * 10);
+						    taikae = (int)(Flag.Menzai[5] * 10);
 							break;
 						case 6:
-							CC1 = (int)(Flag.Menzai[6] * 10);
+							taikae = (int)(Flag.Menzai[6] * 10);
 							break;
 					}
-					x2F_Taiyoso.c[i,5] = CC1;
+					x2F_Taiyoso.c[i,5] = taikae;
 				}
 			}
-			for(k=1;k<=10;k++){DUM1[k] = 0;}
+			for(k=1;k<=10;k++){ibuf1[k] = 0;}
 			// Sorts by column 2 ascending; a zero in the next row blocks the swap so empty rows
 			// are not pulled forward.
 			for(j=1;j<=100;j++){
 				for(i=1;i<= 99;i++){
 					if(x2F_Taiyoso.c[i,2] > x2F_Taiyoso.c[i+1,2] && x2F_Taiyoso.c[i+1,2] >0){
 						for(k=1;k<=10;k++){
-							DUM1[k] = x2F_Taiyoso.c[i,k];
+							ibuf1[k] = x2F_Taiyoso.c[i,k];
 							x2F_Taiyoso.c[i,k] = x2F_Taiyoso.c[i+1,k];
-							x2F_Taiyoso.c[i+1,k] = DUM1[k];
+							x2F_Taiyoso.c[i+1,k] = ibuf1[k];
 						}
 					}
 				}
@@ -114,9 +114,9 @@ namespace Cyvovex
 				for(i=1;i<= 99;i++){
 					if(x2F_Taiyoso.c[i,2] == x2F_Taiyoso.c[i+1,2] && x2F_Taiyoso.c[i,1] > x2F_Taiyoso.c[i+1,1]){
 						for(k=1;k<=10;k++){
-							DUM1[k] = x2F_Taiyoso.c[i,k];
+							ibuf1[k] = x2F_Taiyoso.c[i,k];
 							x2F_Taiyoso.c[i,k] = x2F_Taiyoso.c[i+1,k];
-							x2F_Taiyoso.c[i+1,k] = DUM1[k];
+							x2F_Taiyoso.c[i+1,k] = ibuf1[k];
 						}
 					}
 				}
@@ -127,9 +127,9 @@ namespace Cyvovex
 						if( x2F_Br.ichi[i+1,1] >= 72 && x2F_Br.ichi[i+1,1] <= 756 ){
 							if( x2F_Br.ichi[i,2] > x2F_Br.ichi[i+1,2] ){
 								for(k=1;k<=5;k++){
-									DUMMY[k] = x2F_Br.ichi[i,k];
+									ibuf2[k] = x2F_Br.ichi[i,k];
 									x2F_Br.ichi[i,k] = x2F_Br.ichi[i+1,k];
-									x2F_Br.ichi[i+1,k] = DUMMY[k];
+									x2F_Br.ichi[i+1,k] = ibuf2[k];
 								}
 							}
 						}
@@ -145,27 +145,27 @@ namespace Cyvovex
 				}
 			}
 			// Brace angle codes become strengths: 90 gives 98, 45 gives 78, 30 gives 59, 15 gives
-			// 39. Other codes reuse the previous CC1.
+			// 39. Other codes reuse the previous taikae.
 			for(i=x2F_Taiyoso.coun+1;i<=x2F_Taiyoso.coun+x2F_Br.coun;i++){
-				BB1  = (int)(x2F_Taiyoso.c[i,5]);
-				switch(BB1){
+				haba  = (int)(x2F_Taiyoso.c[i,5]);
+				switch(haba){
 					case 0:
-						CC1 = 0;
+						taikae = 0;
 						break;
 					case 90:
-						CC1 = 98; // 100-20/8
+						taikae = 98; // 100-20/8
 						break;
 					case 45:
-						CC1 = 78; // 80-20/8
+						taikae = 78; // 80-20/8
 						break;
 					case 30:
-						CC1 = 59;
+						taikae = 59;
 						break;
 					case 15:
-						CC1 = 39;
+						taikae = 39;
 						break;
 				}
-				x2F_Taiyoso.c[i,5] = CC1;
+				x2F_Taiyoso.c[i,5] = taikae;
 			}
 			
 			// A brace whose ends are less than 36 apart along the line is dropped by zeroing its
@@ -190,9 +190,9 @@ namespace Cyvovex
 						if( x2F_Tsuchi.ichi[i+1,1] >= 72 && x2F_Tsuchi.ichi[i+1,1] <= 756 ){
 							if( x2F_Tsuchi.ichi[i,2] > x2F_Tsuchi.ichi[i+1,2] ){
 								for(k=1;k<=6;k++){
-									DUMMY[k] = x2F_Tsuchi.ichi[i,k];
+									ibuf2[k] = x2F_Tsuchi.ichi[i,k];
 									x2F_Tsuchi.ichi[i,k] = x2F_Tsuchi.ichi[i+1,k];
-									x2F_Tsuchi.ichi[i+1,k] = DUMMY[k];
+									x2F_Tsuchi.ichi[i+1,k] = ibuf2[k];
 								}
 							}
 						}
@@ -211,19 +211,19 @@ namespace Cyvovex
 				Atsu = (int)(x2F_Taiyoso.c[i,5]);
 				switch(Atsu){
 					case 0:
-						CC1 = 0;
+						taikae = 0;
 						break;
 					case 1:
-						CC1 = 20; // 20.0
+						taikae = 20; // 20.0
 						break;
 					case 2:
-						CC1 = 20; // 20.0
+						taikae = 20; // 20.0
 						break;
 					case 3:
-						CC1 = 29;
+						taikae = 29;
 						break;
 				}
-				x2F_Taiyoso.c[i,5] = CC1;
+				x2F_Taiyoso.c[i,5] = taikae;
 			}
 			for(i=x2F_Taiyoso.coun+1;i<=x2F_Taiyoso.coun+x2F_Tsuchi.coun;i++){
 				if(System.Math.Abs(x2F_Taiyoso.c[i,1]-x2F_Taiyoso.c[i,3]) < 36){
@@ -352,9 +352,9 @@ namespace Cyvovex
 						if( y2F_Wall.ichi[i+1,2] >= 36 && y2F_Wall.ichi[i+1,2] <= 1008 ){
 							if( y2F_Wall.ichi[i,1] > y2F_Wall.ichi[i+1,1] ){
 								for(k=1;k<=6;k++){
-									DUMMY[k] = y2F_Wall.ichi[i,k];
+									ibuf2[k] = y2F_Wall.ichi[i,k];
 									y2F_Wall.ichi[i,k] = y2F_Wall.ichi[i+1,k];
-									y2F_Wall.ichi[i+1,k] = DUMMY[k];
+									y2F_Wall.ichi[i+1,k] = ibuf2[k];
 								}
 							}
 						}
@@ -370,42 +370,42 @@ namespace Cyvovex
 					if(y2F_Wall.ichi[i,1] > 0) y2F_Taiyoso.c[i,j] = y2F_Wall.ichi[i,j];
 				}
 				if(y2F_Wall.ichi[i,1] > 0){
-					AA1 = (int)(y2F_Wall.ichi[i, 5]);
-					switch(AA1){
+					hantei = (int)(y2F_Wall.ichi[i, 5]);
+					switch(hantei){
 						case 0:
-							CC1 = 0;
+							taikae = 0;
 							break;
 						case 1:
-							CC1 = (int)(Flag.Menzai[1] * 10);
+							taikae = (int)(Flag.Menzai[1] * 10);
 							break;
 						case 2:
-							CC1 = (int)(Flag.Menzai[2] * 10);
+							taikae = (int)(Flag.Menzai[2] * 10);
 							break;
 						case 3:
-							CC1 = (int)(Flag.Menzai[3] * 10);
+							taikae = (int)(Flag.Menzai[3] * 10);
 							break;
 						case 4:
-							CC1 = (int)(Flag.Menzai[4] * 10);
+							taikae = (int)(Flag.Menzai[4] * 10);
 							break;
 						case 5:
-						    CC1 = (int)(Flag.Menzai[5] * 10);
+						    taikae = (int)(Flag.Menzai[5] * 10);
 							break;
 						case 6:
-							CC1 = (int)(Flag.Menzai[6] * 10);
+							taikae = (int)(Flag.Menzai[6] * 10);
 							break;
 					}
-					y2F_Taiyoso.c[i,5] = CC1;
+					y2F_Taiyoso.c[i,5] = taikae;
 				}
 			}
-			for(k=1;k<=10;k++){DUM1[k] = 0;}
+			for(k=1;k<=10;k++){ibuf1[k] = 0;}
 			// Sorts by column 1, but the zero guard tests column 2 of the next row.
 			for(j=1;j<=76;j++){
 				for(i=1;i<= 75;i++){
 					if(y2F_Taiyoso.c[i,1] > y2F_Taiyoso.c[i+1,1] && y2F_Taiyoso.c[i+1,2] >0){
 						for(k=1;k<=10;k++){
-							DUM1[k] = y2F_Taiyoso.c[i,k];
+							ibuf1[k] = y2F_Taiyoso.c[i,k];
 							y2F_Taiyoso.c[i,k] = y2F_Taiyoso.c[i+1,k];
-							y2F_Taiyoso.c[i+1,k] = DUM1[k];
+							y2F_Taiyoso.c[i+1,k] = ibuf1[k];
 						}
 					}
 				}
@@ -416,9 +416,9 @@ namespace Cyvovex
 				for(i=1;i<= 75;i++){
 					if(y2F_Taiyoso.c[i,1] == y2F_Taiyoso.c[i+1,1] && y2F_Taiyoso.c[i,2] < y2F_Taiyoso.c[i+1,2]){
 						for(k=1;k<=10;k++){
-							DUM1[k] = y2F_Taiyoso.c[i,k];
+							ibuf1[k] = y2F_Taiyoso.c[i,k];
 							y2F_Taiyoso.c[i,k] = y2F_Taiyoso.c[i+1,k];
-							y2F_Taiyoso.c[i+1,k] = DUM1[k];
+							y2F_Taiyoso.c[i+1,k] = ibuf1[k];
 						}
 					}
 				}
@@ -431,9 +431,9 @@ namespace Cyvovex
 						if( y2F_Br.ichi[i+1,1] >= 36 && y2F_Br.ichi[i+1,1] <= 1008 ){
 							if( y2F_Br.ichi[i,2] > y2F_Br.ichi[i+1,2] ){
 								for(k=1;k<=5;k++){
-									DUMMY[k] = y2F_Br.ichi[i,k];
+									ibuf2[k] = y2F_Br.ichi[i,k];
 									y2F_Br.ichi[i,k] = y2F_Br.ichi[i+1,k];
-									y2F_Br.ichi[i+1,k] = DUMMY[k];
+									y2F_Br.ichi[i+1,k] = ibuf2[k];
 								}
 							}
 						}
@@ -448,25 +448,25 @@ namespace Cyvovex
 			}
 
 			for(i=y2F_Taiyoso.coun+1;i<=y2F_Taiyoso.coun+y2F_Br.coun;i++){
-				BB1  = (int)(y2F_Taiyoso.c[i,5]);
-				switch(BB1){
+				haba  = (int)(y2F_Taiyoso.c[i,5]);
+				switch(haba){
 					case 0:
-						CC1 = 0;
+						taikae = 0;
 						break;
 					case 90:
-						CC1 = 98; // 100-20/8
+						taikae = 98; // 100-20/8
 						break;
 					case 45:
-						CC1 = 78; // 80-20/8
+						taikae = 78; // 80-20/8
 						break;
 					case 30:
-						CC1 = 59;
+						taikae = 59;
 						break;
 					case 15:
-						CC1 = 39;
+						taikae = 39;
 						break;
 				}
-				y2F_Taiyoso.c[i,5] = CC1;
+				y2F_Taiyoso.c[i,5] = taikae;
 			}
 			// Braces and clay walls in y are dropped when the column 2 and 4 ends lie under 36
 			// apart.
@@ -486,9 +486,9 @@ namespace Cyvovex
 						if( y2F_Tsuchi.ichi[i+1,1] >= 36 && y2F_Tsuchi.ichi[i+1,1] <= 1088 ){
 							if( y2F_Tsuchi.ichi[i,2] > y2F_Tsuchi.ichi[i+1,2] ){
 								for(k=1;k<=6;k++){
-									DUMMY[k] = y2F_Tsuchi.ichi[i,k];
+									ibuf2[k] = y2F_Tsuchi.ichi[i,k];
 									y2F_Tsuchi.ichi[i,k] = y2F_Tsuchi.ichi[i+1,k];
-									y2F_Tsuchi.ichi[i+1,k] = DUMMY[k];
+									y2F_Tsuchi.ichi[i+1,k] = ibuf2[k];
 								}
 							}
 						}
@@ -505,19 +505,19 @@ namespace Cyvovex
 				Atsu = (int)(y2F_Taiyoso.c[i,5]);
 				switch(Atsu){
 					case 0:
-						CC1 = 0;
+						taikae = 0;
 						break;
 					case 1:
-						CC1 = 20; // 20.0
+						taikae = 20; // 20.0
 						break;
 					case 2:
-						CC1 = 20; // 20.0
+						taikae = 20; // 20.0
 						break;
 					case 3:
-						CC1 = 29;
+						taikae = 29;
 						break;
 				}
-				y2F_Taiyoso.c[i,5] = CC1;
+				y2F_Taiyoso.c[i,5] = taikae;
 			}
 			for(i=y2F_Taiyoso.coun+1;i<=y2F_Taiyoso.coun+y2F_Tsuchi.coun;i++){
 				if(System.Math.Abs(y2F_Taiyoso.c[i,2]-y2F_Taiyoso.c[i,4]) < 36){

@@ -16,13 +16,13 @@ namespace Cyvovex
       int i = 0;
       int j = 0;
       int k = 0;
-      // w_Id_Tmp holds one 10-column row during swaps, so it needs at least 11 elements. Kou holds
+      // ibuf1 holds one 10-column row during swaps, so it needs at least 11 elements. ibuf2 holds
       // 5 columns for the input-list swaps.
-      int[] w_Id_Tmp = new int[37];
-      int[] Kou = new int[8];
-			int I_Tmp = 0;
-			int G_Tmp = 0;
-			int K_Tmp = 0;
+      int[] ibuf1 = new int[37];
+      int[] ibuf2 = new int[8];
+			int hantei = 0;
+			int taikae = 0;
+			int haba = 0;
 
       //4F//
 
@@ -62,9 +62,9 @@ namespace Cyvovex
 							{
 								for(k = 1; 5 >= k; k++)
 								{
-									Kou[k] = x4F_Wall.ichi[i, k];
+									ibuf2[k] = x4F_Wall.ichi[i, k];
 									x4F_Wall.ichi[i, k] = x4F_Wall.ichi[i + 1, k];
-									x4F_Wall.ichi[i + 1, k] = Kou[k];
+									x4F_Wall.ichi[i + 1, k] = ibuf2[k];
 								}	
 							}
 						}
@@ -87,35 +87,35 @@ namespace Cyvovex
         }
 				if(x4F_Wall.ichi[i,1] > 0)
 				{
-					I_Tmp = x4F_Wall.ichi[i,5];
+					hantei = x4F_Wall.ichi[i,5];
 					// A wall type outside 0 to 6 has no case, so the row takes the previous row's
-					// G_Tmp. Menzai values are scaled by 10 and truncated to int; for example 1.96
+					// taikae. Menzai values are scaled by 10 and truncated to int; for example 1.96
 					// becomes 19.
-					switch(I_Tmp)
+					switch(hantei)
 					{
 						case 0:
-							G_Tmp = 0;
+							taikae = 0;
 							break;
 						case 1:
-							G_Tmp = (int)(Flag.Menzai[1]*10);
+							taikae = (int)(Flag.Menzai[1]*10);
 							break;
 						case 2:
-							G_Tmp = (int)(Flag.Menzai[2]*10);
+							taikae = (int)(Flag.Menzai[2]*10);
 							break;
 						case 3:
-							G_Tmp = (int)(Flag.Menzai[3]*10);
+							taikae = (int)(Flag.Menzai[3]*10);
 							break;
 						case 4:
-							G_Tmp = (int)(Flag.Menzai[4]*10);
+							taikae = (int)(Flag.Menzai[4]*10);
 							break;
 						case 5:
-							G_Tmp = (int)(Flag.Menzai[5]*10);
+							taikae = (int)(Flag.Menzai[5]*10);
 							break;
 						case 6:
-							G_Tmp = (int)(Flag.Menzai[6]*10);
+							taikae = (int)(Flag.Menzai[6]*10);
 							break;
 					}
-					x4F_Taiyoso.c[i,5] = G_Tmp;
+					x4F_Taiyoso.c[i,5] = taikae;
 				}
       }
 
@@ -123,7 +123,7 @@ namespace Cyvovex
 
 			for(k = 1; 10 >= k; k++)
 			{
-				w_Id_Tmp[k] = 0;
+				ibuf1[k] = 0;
 			}
 
 			//記入
@@ -138,9 +138,9 @@ namespace Cyvovex
 					{
 						for(k = 1; 10 >= k; k++)
 						{
-							w_Id_Tmp[k] = x4F_Taiyoso.c[i, k];
+							ibuf1[k] = x4F_Taiyoso.c[i, k];
 							x4F_Taiyoso.c[i, k] = x4F_Taiyoso.c[i + 1, k];
-							x4F_Taiyoso.c[i + 1, k] = w_Id_Tmp[k];
+							x4F_Taiyoso.c[i + 1, k] = ibuf1[k];
 						}
 					}
 				}
@@ -157,9 +157,9 @@ namespace Cyvovex
 					{
 						for(k = 1; 10 >= k; k++)
 						{
-							w_Id_Tmp[k] = x4F_Taiyoso.c[i, k];
+							ibuf1[k] = x4F_Taiyoso.c[i, k];
 							x4F_Taiyoso.c[i, k] = x4F_Taiyoso.c[i + 1, k];
-							x4F_Taiyoso.c[i + 1, k] = w_Id_Tmp[k];
+							x4F_Taiyoso.c[i + 1, k] = ibuf1[k];
 						}
 					}
 				}
@@ -179,9 +179,9 @@ namespace Cyvovex
 							{
 								for(k = 1; 5 >= k; k++)
 								{
-									Kou[k] = x4F_Br.ichi[i, k];
+									ibuf2[k] = x4F_Br.ichi[i, k];
 									x4F_Br.ichi[i, k] = x4F_Br.ichi[i + 1, k];
-									x4F_Br.ichi[i + 1, k] = Kou[k];
+									x4F_Br.ichi[i + 1, k] = ibuf2[k];
 								}	
 							}
 						}
@@ -208,28 +208,28 @@ namespace Cyvovex
 				  i <= x4F_Taiyoso.coun + x4F_Br.coun; 
 				  i++)
 			{
-				// A brace angle other than 0, 15, 30, 45 or 90 has no case, so G_Tmp keeps
+				// A brace angle other than 0, 15, 30, 45 or 90 has no case, so taikae keeps
 				// whatever the last row set.
-				K_Tmp = x4F_Taiyoso.c[i, 5];
-				switch(K_Tmp)
+				haba = x4F_Taiyoso.c[i, 5];
+				switch(haba)
 				{
 					case 0:
-						G_Tmp = 0;
+						taikae = 0;
 						break;
 					case 90:
-						G_Tmp = 98;
+						taikae = 98;
 						break;
 					case 45:
-						G_Tmp = 78;
+						taikae = 78;
 						break;
 					case 30:
-						G_Tmp = 59;
+						taikae = 59;
 						break;
 					case 15:
-						G_Tmp = 39;
+						taikae = 39;
 						break;
 				}
-				x4F_Taiyoso.c[i, 5] = G_Tmp;
+				x4F_Taiyoso.c[i, 5] = taikae;
 			}
 			
 
@@ -267,9 +267,9 @@ namespace Cyvovex
 							{
 								for(k = 1; 5 >= k; k++)
 								{
-									Kou[k] = x4F_Tsuchi.ichi[i, k];
+									ibuf2[k] = x4F_Tsuchi.ichi[i, k];
 									x4F_Tsuchi.ichi[i, k] = x4F_Tsuchi.ichi[i + 1, k];
-									x4F_Tsuchi.ichi[i + 1, k] = Kou[k];
+									x4F_Tsuchi.ichi[i + 1, k] = ibuf2[k];
 								}		
 							}
 						}		
@@ -296,24 +296,24 @@ namespace Cyvovex
 				  i++)
 			{
 				// The tie strength is read through the field Atsu, not a local. A code other than
-				// 0 to 3 falls through the switch and G_Tmp keeps the previous row's value.
+				// 0 to 3 falls through the switch and taikae keeps the previous row's value.
 				Atsu = x4F_Taiyoso.c[i, 5];
 				switch(Atsu)
 				{
 					case 0:
-						G_Tmp = 0;
+						taikae = 0;
 						break;
 					case 1:
-						G_Tmp = 20;
+						taikae = 20;
 						break;
 					case 2:
-						G_Tmp = 20;
+						taikae = 20;
 						break;
 					case 3:
-						G_Tmp = 29;
+						taikae = 29;
 						break;
 				}
-				x4F_Taiyoso.c[i, 5] = G_Tmp;
+				x4F_Taiyoso.c[i, 5] = taikae;
 			}
 
 			//小さなＴ取り除く
@@ -526,9 +526,9 @@ namespace Cyvovex
 							{
 								for(k = 1; 5 >= k; k++)
 								{
-									Kou[k] = y4F_Wall.ichi[i, k];
+									ibuf2[k] = y4F_Wall.ichi[i, k];
 									y4F_Wall.ichi[i, k] = y4F_Wall.ichi[i + 1, k];
-									y4F_Wall.ichi[i + 1, k] = Kou[k];
+									y4F_Wall.ichi[i + 1, k] = ibuf2[k];
 								}	
 							}
 						}					
@@ -551,32 +551,32 @@ namespace Cyvovex
 				}
 				if(y4F_Wall.ichi[i,1] > 0)
 				{
-					I_Tmp = y4F_Wall.ichi[i,5];
-					switch(I_Tmp)
+					hantei = y4F_Wall.ichi[i,5];
+					switch(hantei)
 					{
 						case 0:
-							G_Tmp = 0;
+							taikae = 0;
 							break;
 						case 1:
-							G_Tmp = (int)(Flag.Menzai[1]*10);
+							taikae = (int)(Flag.Menzai[1]*10);
 							break;
 						case 2:
-							G_Tmp = (int)(Flag.Menzai[2]*10);
+							taikae = (int)(Flag.Menzai[2]*10);
 							break;
 						case 3:
-							G_Tmp = (int)(Flag.Menzai[3]*10);
+							taikae = (int)(Flag.Menzai[3]*10);
 							break;
 						case 4:
-							G_Tmp = (int)(Flag.Menzai[4]*10);
+							taikae = (int)(Flag.Menzai[4]*10);
 							break;
 						case 5:
-							G_Tmp = (int)(Flag.Menzai[5]*10);
+							taikae = (int)(Flag.Menzai[5]*10);
 							break;
 						case 6:
-							G_Tmp = (int)(Flag.Menzai[6]*10);
+							taikae = (int)(Flag.Menzai[6]*10);
 							break;
 					}
-					y4F_Taiyoso.c[i,5] = G_Tmp;
+					y4F_Taiyoso.c[i,5] = taikae;
 				}
       }
 
@@ -584,7 +584,7 @@ namespace Cyvovex
 
 			for(k = 1; 10 >= k; k++)
 			{
-				w_Id_Tmp[k] = 0;
+				ibuf1[k] = 0;
 			}
 
 			//（高い順）記入
@@ -600,9 +600,9 @@ namespace Cyvovex
 					{
 						for(k = 1; 10 >= k; k++)
 						{
-							w_Id_Tmp[k] = y4F_Taiyoso.c[i, k];
+							ibuf1[k] = y4F_Taiyoso.c[i, k];
 							y4F_Taiyoso.c[i, k] = y4F_Taiyoso.c[i + 1, k];
-							y4F_Taiyoso.c[i + 1, k] = w_Id_Tmp[k];
+							y4F_Taiyoso.c[i + 1, k] = ibuf1[k];
 						}
 					}
 				}
@@ -617,9 +617,9 @@ namespace Cyvovex
 					{
 						for(k = 1; 10 >= k; k++)
 						{
-							w_Id_Tmp[k] = y4F_Taiyoso.c[i, k];
+							ibuf1[k] = y4F_Taiyoso.c[i, k];
 							y4F_Taiyoso.c[i, k] = y4F_Taiyoso.c[i + 1, k];
-							y4F_Taiyoso.c[i + 1, k] = w_Id_Tmp[k];
+							y4F_Taiyoso.c[i + 1, k] = ibuf1[k];
 						}
 					}
 				}
@@ -640,9 +640,9 @@ namespace Cyvovex
 							{
 								for(k = 1; 5 >= k; k++)
 								{
-									Kou[k] = y4F_Br.ichi[i, k];
+									ibuf2[k] = y4F_Br.ichi[i, k];
 									y4F_Br.ichi[i, k] = y4F_Br.ichi[i + 1, k];
-									y4F_Br.ichi[i + 1, k] = Kou[k];
+									y4F_Br.ichi[i + 1, k] = ibuf2[k];
 								}	
 							}
 						}					
@@ -667,26 +667,26 @@ namespace Cyvovex
 				  i <= y4F_Taiyoso.coun + y4F_Br.coun; 
 				  i++)
 			{
-				K_Tmp = y4F_Taiyoso.c[i, 5];
-				switch(K_Tmp)
+				haba = y4F_Taiyoso.c[i, 5];
+				switch(haba)
 				{
 					case 0:
-						G_Tmp = 0;
+						taikae = 0;
 						break;
 					case 90:
-						G_Tmp = 98;
+						taikae = 98;
 						break;
 					case 45:
-						G_Tmp = 78;
+						taikae = 78;
 						break;
 					case 30:
-						G_Tmp = 59;
+						taikae = 59;
 						break;
 					case 15:
-						G_Tmp = 39;
+						taikae = 39;
 						break;
 				}
-				y4F_Taiyoso.c[i, 5] = G_Tmp;
+				y4F_Taiyoso.c[i, 5] = taikae;
 			}
 
 			//電材を取り除く
@@ -723,9 +723,9 @@ namespace Cyvovex
 							{
 								for(k = 1; 5 >= k; k++)
 								{
-									Kou[k] = y4F_Tsuchi.ichi[i, k];
+									ibuf2[k] = y4F_Tsuchi.ichi[i, k];
 									y4F_Tsuchi.ichi[i, k] = y4F_Tsuchi.ichi[i + 1, k];
-									y4F_Tsuchi.ichi[i + 1, k] = Kou[k];
+									y4F_Tsuchi.ichi[i + 1, k] = ibuf2[k];
 								}	
 							}
 						}					
@@ -754,19 +754,19 @@ namespace Cyvovex
 				switch(Atsu)
 				{
 					case 0:
-						G_Tmp = 0;
+						taikae = 0;
 						break;
 					case 1:
-						G_Tmp = 20;
+						taikae = 20;
 						break;
 					case 2:
-						G_Tmp = 20;
+						taikae = 20;
 						break;
 					case 3:
-						G_Tmp = 29;
+						taikae = 29;
 						break;
 				}
-				y4F_Taiyoso.c[i, 5] = G_Tmp;
+				y4F_Taiyoso.c[i, 5] = taikae;
 			}
 
 			//小さなＴ取り除く
