@@ -249,7 +249,7 @@ namespace Cyvovex
 					y001 = x1F_Kaiko.ichi[m, 2];
 					x002 = x1F_Kaiko.ichi[m, 3];
 					y002 = x1F_Kaiko.ichi[m, 4];
-					int num = x1F_Kaiko.ichi[m, 5];
+					int openingType = x1F_Kaiko.ichi[m, 5];
 					// Plan-to-page mapping at 0.667 scale, rounded half up with Floor(v + 0.5),
 					// with page Y flipped about 1008. Plan (72, 1008) lands on (96, 744). Plan
 					// (1008, 72) gives 936 × 0.667 = 624.3, so it lands on (720, 120).
@@ -257,7 +257,7 @@ namespace Cyvovex
 					y01 = 744 - (int)Math.Floor((1008 - y001) * 0.667 + 0.5);
 					x02 = (int)Math.Floor((x002 - 72) * 0.667 + 0.5) + 96;
 					y02 = 744 - (int)Math.Floor((1008 - y002) * 0.667 + 0.5);
-					if (num == 1)
+					if (openingType == 1)
 					{
 						e.Graphics.DrawLine(pen2, x01 + 3, y01, x02 - 3, y02);
 						if (x02 > x01)
@@ -274,7 +274,7 @@ namespace Cyvovex
 						e.Graphics.DrawLine(pen2, x03 - 2, y01 + 4, x03 - 2, y02 - 4);
 						e.Graphics.DrawLine(pen2, x03 + 3, y01 + 4, x03 + 3, y02 - 4);
 					}
-					if (num == 2)
+					if (openingType == 2)
 					{
 						e.Graphics.DrawLine(pen2, x01 + 3, y01, x02 - 3, y02);
 						if (x02 > x01)
@@ -287,7 +287,7 @@ namespace Cyvovex
 						}
 						e.Graphics.DrawLine(pen2, x03, y01 + 4, x03, y02 - 4);
 					}
-					if (num == 3)
+					if (openingType == 3)
 					{
 						e.Graphics.DrawLine(pen3, x01 + 3, y01, x02 - 3, y02);
 						if (x02 > x01)
@@ -301,7 +301,7 @@ namespace Cyvovex
 						e.Graphics.DrawLine(pen3, x03 - 2, y01 + 4, x03 - 2, y02 - 4);
 						e.Graphics.DrawLine(pen3, x03 + 3, y01 + 4, x03 + 3, y02 - 4);
 					}
-					if (num == 4)
+					if (openingType == 4)
 					{
 						e.Graphics.DrawLine(pen3, x01 + 3, y01, x02 - 3, y02);
 						if (x02 > x01)
@@ -314,11 +314,11 @@ namespace Cyvovex
 						}
 						e.Graphics.DrawLine(pen3, x03, y01 + 4, x03, y02 - 4);
 					}
-					if (num == 5)
+					if (openingType == 5)
 					{
 						e.Graphics.DrawLine(pen2, x01 + 3, y01, x02 - 3, y02);
 					}
-					if (num == 6)
+					if (openingType == 6)
 					{
 						e.Graphics.DrawLine(pen3, x01 + 3, y01, x02 - 3, y02);
 					}
@@ -329,12 +329,12 @@ namespace Cyvovex
 					y001 = y1F_Kaiko.ichi[n, 2];
 					x002 = y1F_Kaiko.ichi[n, 3];
 					y002 = y1F_Kaiko.ichi[n, 4];
-					int num = y1F_Kaiko.ichi[n, 5];
+					int openingType = y1F_Kaiko.ichi[n, 5];
 					x01 = (int)Math.Floor((x001 - 72) * 0.667 + 0.5) + 96;
 					y01 = 744 - (int)Math.Floor((1008 - y001) * 0.667 + 0.5);
 					x02 = (int)Math.Floor((x002 - 72) * 0.667 + 0.5) + 96;
 					y02 = 744 - (int)Math.Floor((1008 - y002) * 0.667 + 0.5);
-					if (num == 1)
+					if (openingType == 1)
 					{
 						// Y runs are vertical, so the ends are pulled in along page Y and the
 						// ticks are horizontal, 8 px wide (x01 ± 4).
@@ -350,7 +350,7 @@ namespace Cyvovex
 						e.Graphics.DrawLine(pen2, x01 - 4, y03 - 2, x01 + 4, y03 - 2);
 						e.Graphics.DrawLine(pen2, x01 - 4, y03 + 3, x01 + 4, y03 + 3);
 					}
-					if (num == 2)
+					if (openingType == 2)
 					{
 						e.Graphics.DrawLine(pen2, x01, y01 - 3, x02, y02 + 3);
 						if (x02 > x01)
@@ -363,7 +363,7 @@ namespace Cyvovex
 						}
 						e.Graphics.DrawLine(pen2, x01 - 4, y03, x01 + 4, y03);
 					}
-					if (num == 3)
+					if (openingType == 3)
 					{
 						e.Graphics.DrawLine(pen3, x01, y01 - 3, x02, y02 + 3);
 						if (x02 > x01)
@@ -377,7 +377,7 @@ namespace Cyvovex
 						e.Graphics.DrawLine(pen3, x01 - 4, y03 - 2, x01 + 4, y03 - 2);
 						e.Graphics.DrawLine(pen3, x01 - 4, y03 + 3, x01 + 4, y03 + 3);
 					}
-					if (num == 4)
+					if (openingType == 4)
 					{
 						e.Graphics.DrawLine(pen3, x01, y01 - 3, x02, y02 + 3);
 						if (x02 > x01)
@@ -390,11 +390,11 @@ namespace Cyvovex
 						}
 						e.Graphics.DrawLine(pen3, x01 - 4, y03, x01 + 4, y03);
 					}
-					if (num == 5)
+					if (openingType == 5)
 					{
 						e.Graphics.DrawLine(pen2, x01, y01 - 3, x02, y02 + 3);
 					}
-					if (num == 6)
+					if (openingType == 6)
 					{
 						e.Graphics.DrawLine(pen3, x01, y01 - 3, x02, y02 + 3);
 					}
@@ -402,76 +402,76 @@ namespace Cyvovex
 				// Walls are drawn after openings, so a wall that overlaps an opening paints over
 				// it. Types 1 and 2 use the navy pen and 3 and 4 the purple one, both 5 px wide.
 				// Other types draw nothing.
-				for (int num2 = 1; num2 <= x1F_Kabe.coun; num2++)
+				for (int xWall = 1; xWall <= x1F_Kabe.coun; xWall++)
 				{
-					x001 = x1F_Kabe.ichi[num2, 1];
-					y001 = x1F_Kabe.ichi[num2, 2];
-					x002 = x1F_Kabe.ichi[num2, 3];
-					y002 = x1F_Kabe.ichi[num2, 4];
-					int num3 = x1F_Kabe.ichi[num2, 5];
+					x001 = x1F_Kabe.ichi[xWall, 1];
+					y001 = x1F_Kabe.ichi[xWall, 2];
+					x002 = x1F_Kabe.ichi[xWall, 3];
+					y002 = x1F_Kabe.ichi[xWall, 4];
+					int wallType = x1F_Kabe.ichi[xWall, 5];
 					x01 = (int)Math.Floor((x001 - 72) * 0.667 + 0.5) + 96;
 					y01 = 744 - (int)Math.Floor((1008 - y001) * 0.667 + 0.5);
 					x02 = (int)Math.Floor((x002 - 72) * 0.667 + 0.5) + 96;
 					y02 = 744 - (int)Math.Floor((1008 - y002) * 0.667 + 0.5);
-					if (num3 == 1 || num3 == 2)
+					if (wallType == 1 || wallType == 2)
 					{
 						e.Graphics.DrawLine(pen4, x01 + 3, y01, x02 - 3, y02);
 						// The white box is filled before the spec number is written, so the label
 						// stays readable over the wall line.
 						e.Graphics.FillRectangle(solidBrush3, x01 + 8, y01 + 4, 12, 12);
-						e.Graphics.DrawString("(" + num3.ToString() + ")", font4, solidBrush1, (float)(x01 + 6), (float)(y01 + 2));
+						e.Graphics.DrawString("(" + wallType.ToString() + ")", font4, solidBrush1, (float)(x01 + 6), (float)(y01 + 2));
 					}
-					if (num3 == 3 || num3 == 4)
+					if (wallType == 3 || wallType == 4)
 					{
 						e.Graphics.DrawLine(pen5, x01 + 3, y01, x02 - 3, y02);
 						e.Graphics.FillRectangle(solidBrush3, x01 + 8, y01 + 4, 12, 12);
-						e.Graphics.DrawString("(" + num3.ToString() + ")", font4, solidBrush1, (float)(x01 + 6), (float)(y01 + 2));
+						e.Graphics.DrawString("(" + wallType.ToString() + ")", font4, solidBrush1, (float)(x01 + 6), (float)(y01 + 2));
 					}
 				}
-				for (int num4 = 1; num4 <= y1F_Kabe.coun; num4++)
+				for (int yWall = 1; yWall <= y1F_Kabe.coun; yWall++)
 				{
-					x001 = y1F_Kabe.ichi[num4, 1];
-					y001 = y1F_Kabe.ichi[num4, 2];
-					x002 = y1F_Kabe.ichi[num4, 3];
-					y002 = y1F_Kabe.ichi[num4, 4];
-					int num3 = y1F_Kabe.ichi[num4, 5];
+					x001 = y1F_Kabe.ichi[yWall, 1];
+					y001 = y1F_Kabe.ichi[yWall, 2];
+					x002 = y1F_Kabe.ichi[yWall, 3];
+					y002 = y1F_Kabe.ichi[yWall, 4];
+					int wallType = y1F_Kabe.ichi[yWall, 5];
 					x01 = (int)Math.Floor((x001 - 72) * 0.667 + 0.5) + 96;
 					y01 = 744 - (int)Math.Floor((1008 - y001) * 0.667 + 0.5);
 					x02 = (int)Math.Floor((x002 - 72) * 0.667 + 0.5) + 96;
 					y02 = 744 - (int)Math.Floor((1008 - y002) * 0.667 + 0.5);
-					if (num3 == 1 || num3 == 2)
+					if (wallType == 1 || wallType == 2)
 					{
 						e.Graphics.DrawLine(pen4, x01, y01 - 3, x02, y02 + 3);
 						e.Graphics.FillRectangle(solidBrush3, x01 + 2, y01 - 18, 12, 12);
-						e.Graphics.DrawString("(" + num3.ToString() + ")", font4, solidBrush1, (float)(x01 + 2), (float)(y01 - 18));
+						e.Graphics.DrawString("(" + wallType.ToString() + ")", font4, solidBrush1, (float)(x01 + 2), (float)(y01 - 18));
 					}
-					if (num3 == 3 || num3 == 4)
+					if (wallType == 3 || wallType == 4)
 					{
 						e.Graphics.DrawLine(pen5, x01, y01 - 3, x02, y02 + 3);
 						e.Graphics.FillRectangle(solidBrush3, x01 + 2, y01 - 18, 12, 12);
-						e.Graphics.DrawString("(" + num3.ToString() + ")", font4, solidBrush1, (float)(x01 + 2), (float)(y01 - 16));
+						e.Graphics.DrawString("(" + wallType.ToString() + ")", font4, solidBrush1, (float)(x01 + 2), (float)(y01 - 16));
 					}
 				}
-				int num5 = 0;
+				int columnType = 0;
 				Pen pen6 = new Pen(Color.Magenta, 2f);
 				// Column 3 is the post type: 1 draws a 7 px square, and 2 adds an 18 px circle
 				// around it. Other types draw nothing.
 				if (F1_Hashira.coun > 0)
 				{
-					for (int num6 = 1; num6 <= F1_Hashira.coun; num6++)
+					for (int column = 1; column <= F1_Hashira.coun; column++)
 					{
-						x001 = F1_Hashira.ichi[num6, 1];
-						y001 = F1_Hashira.ichi[num6, 2];
-						num5 = F1_Hashira.ichi[num6, 3];
+						x001 = F1_Hashira.ichi[column, 1];
+						y001 = F1_Hashira.ichi[column, 2];
+						columnType = F1_Hashira.ichi[column, 3];
 						x01 = (int)Math.Floor((x001 - 72) * 0.667 + 0.5) + 96;
 						y01 = 744 - (int)Math.Floor((1008 - y001) * 0.667 + 0.5);
 						x02 = (int)Math.Floor((x002 - 72) * 0.667 + 0.5) + 96;
 						y02 = 744 - (int)Math.Floor((1008 - y002) * 0.667 + 0.5);
-						if (num5 == 1)
+						if (columnType == 1)
 						{
 							e.Graphics.DrawRectangle(pen6, x01 - 3, y01 - 3, 7, 7);
 						}
-						if (num5 == 2)
+						if (columnType == 2)
 						{
 							e.Graphics.DrawRectangle(pen6, x01 - 3, y01 - 3, 7, 7);
 							e.Graphics.DrawEllipse(pen6, x01 - 9, y01 - 9, 18, 18);
@@ -479,13 +479,13 @@ namespace Cyvovex
 					}
 				}
 				string text = "";
-				for (int num7 = 1; num7 <= F1_Room.coun; num7++)
+				for (int room = 1; room <= F1_Room.coun; room++)
 				{
 					// Room positions are stored as text. int.Parse throws FormatException on
 					// anything that is not an integer, and the exception escapes Print.
-					x001 = int.Parse(F1_Room.ichi[num7, 1]);
-					y001 = int.Parse(F1_Room.ichi[num7, 2]);
-					text = F1_Room.ichi[num7, 3];
+					x001 = int.Parse(F1_Room.ichi[room, 1]);
+					y001 = int.Parse(F1_Room.ichi[room, 2]);
+					text = F1_Room.ichi[room, 3];
 					x01 = (int)Math.Floor((x001 - 72) * 0.667 + 0.5) + 96;
 					y01 = 744 - (int)Math.Floor((1008 - y001) * 0.667 + 0.5);
 					x02 = (int)Math.Floor((x002 - 72) * 0.667 + 0.5) + 96;
