@@ -16,7 +16,7 @@ namespace Cyvovex
 			double Haba = 0; //最高高さと軒高の平均による建物高さ[m]
 			double Rt = 0; //設計用一次固有周期T[s]
 			double Tc = 0; //地盤種別による周期Tc[s]
-			int Tiprop1d = 0; //地盤種別の判定数値
+			int Jibanshu = 0; //地盤種別の判定数値
 			int i = 0;	// forループのインデックス
 			int j = 0;	// forループのインデックス
 
@@ -45,16 +45,16 @@ namespace Cyvovex
 			Rt_Tc.c[1, 0] = Rt;
 			// int.Parse throws on a blank or non-numeric Ippan[87]. Any value other than 1, 2 or 3
 			// leaves Tc at 0, and then only the last branch below can apply.
-			Tiprop1d = int.Parse(F1.Ippan[87]);
-			if (Tiprop1d == 1)
+			Jibanshu = int.Parse(F1.Ippan[87]);
+			if (Jibanshu == 1)
 			{ //Ａ型Ｔｃ＝0.4
 				Tc = 0.4d;
 			}
-			if (Tiprop1d == 2)
+			if (Jibanshu == 2)
 			{ //Ｂ型Ｔｃ＝0.6
 				Tc = 0.6d;
 			}
-			if (Tiprop1d == 3)
+			if (Jibanshu == 3)
 			{ //Ｃ型Ｔｃ＝0.8
 				Tc = 0.8d;
 			}
