@@ -32,18 +32,18 @@ namespace Cyvovex
 				SolidBrush brush2 = new SolidBrush(Color.Black);
 				SolidBrush brush3 = new SolidBrush(Color.Silver);
 				SolidBrush brush4 = new SolidBrush(Color.White);
-				int num = 18;
-				int num2 = 40;
+				int rowHeight = 18;
+				int columnWidth = 40;
 				int num3 = 0;
 				int num4 = 0;
-				e.Graphics.DrawString("杢基礎3.0", font2, brush, (float)num2, 0f);
+				e.Graphics.DrawString("杢基礎3.0", font2, brush, (float)columnWidth, 0f);
 				e.Graphics.DrawString("計画名:" + F1.Ippan[3], font2, brush, 100f, 0f);
 				DateTime now = DateTime.Now;
 				e.Graphics.DrawString(now.ToString(), font2, brush, 240f, 0f);
 				// The header row is at y = 2×18 = 36. The page tag is at x = 17×40 = 680.
-				e.Graphics.DrawString("1階屋根・2階床", font, brush, 100f, 2 * num);
-				e.Graphics.DrawString("（計画名\u3000\u3000" + F1.Ippan[3] + "\u3000\u3000\u3000）", font, brush, 230f, 2 * num);
-				e.Graphics.DrawString("（ \u30005-2\u3000 )", font, brush, 17 * num2, 2 * num);
+				e.Graphics.DrawString("1階屋根・2階床", font, brush, 100f, 2 * rowHeight);
+				e.Graphics.DrawString("（計画名\u3000\u3000" + F1.Ippan[3] + "\u3000\u3000\u3000）", font, brush, 230f, 2 * rowHeight);
+				e.Graphics.DrawString("（ \u30005-2\u3000 )", font, brush, 17 * columnWidth, 2 * rowHeight);
 				// Draws 28 dotted lines each way, 24 units apart, covering 96 to 744 (96+24×27).
 				// Horizontal lines start at 92 so they reach past the first vertical line.
 				for (int i = 0; i <= 27; i++)

@@ -48,9 +48,9 @@ namespace Cyvovex
 
                 // Ht is the row step for the title line (2 × Ht = 36), and HP places the page
                 // label at x 17 × HP = 680.
-                int Ht = 18;
+                int rowHeight = 18;
 
-                int HP = 40;
+                int columnWidth = 40;
                 int i = 0;
 
                 e.Graphics.DrawString("杢基礎3.0", fn2, brush1, (float)40, (float)0);
@@ -59,9 +59,9 @@ namespace Cyvovex
                 // This stamps the print time in the current culture's default format.
                 e.Graphics.DrawString(dt.ToString(), fn2, brush1, (float)240, (float)0);
 
-                e.Graphics.DrawString("3階屋根・4階床", fn1, brush1, (float)100, (float)(2 * Ht));
-                e.Graphics.DrawString("（計画名　　" + F1.Ippan[3] + "　　　）", fn1, brush1, (float)(230), (float)(2 * Ht));
-                e.Graphics.DrawString("（ 　5-4　 )", fn1, brush1, (float)(17 * HP), (float)(2 * Ht));
+                e.Graphics.DrawString("3階屋根・4階床", fn1, brush1, (float)100, (float)(2 * rowHeight));
+                e.Graphics.DrawString("（計画名　　" + F1.Ippan[3] + "　　　）", fn1, brush1, (float)(230), (float)(2 * rowHeight));
+                e.Graphics.DrawString("（ 　5-4　 )", fn1, brush1, (float)(17 * columnWidth), (float)(2 * rowHeight));
 
 
                 //グリッド線と数字の描画

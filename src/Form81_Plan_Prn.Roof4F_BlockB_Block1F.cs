@@ -42,8 +42,8 @@ namespace Cyvovex
                 SolidBrush m_2 = new SolidBrush(Color.Silver);
                 SolidBrush m_4 = new SolidBrush(Color.White);
 
-                int k = 18;
-                int k2 = 40;
+                int rowHeight = 18;
+                int columnWidth = 40;
                 int BA = 0;
                 int DA0 = 0;
 
@@ -56,9 +56,9 @@ namespace Cyvovex
                 DateTime dt = System.DateTime.Now;
                 e.Graphics.DrawString(dt.ToString(), S350, m_3, 240, 0);
 
-                e.Graphics.DrawString("4階屋根・R階床", S500, m_3, 100, 2 * k);
-                e.Graphics.DrawString("（計画名　　" + F1.Ippan[3] + "　　　）", S500, m_3, 230, 2 * k);
-                e.Graphics.DrawString("（ 　5-5　 )", S500, m_3, 17 * k2, 2 * k);
+                e.Graphics.DrawString("4階屋根・R階床", S500, m_3, 100, 2 * rowHeight);
+                e.Graphics.DrawString("（計画名　　" + F1.Ippan[3] + "　　　）", S500, m_3, 230, 2 * rowHeight);
+                e.Graphics.DrawString("（ 　5-5　 )", S500, m_3, 17 * columnWidth, 2 * rowHeight);
 
                 //枠
                 for (int i1 = 0; i1 <= 27; i1++)
@@ -470,17 +470,17 @@ namespace Cyvovex
                 SolidBrush m_2 = new SolidBrush(Color.Silver);
                 SolidBrush m_4 = new SolidBrush(Color.White);
 
-                int k = 18;
-                int k2 = 40;
+                int rowHeight = 18;
+                int columnWidth = 40;
 
                 e.Graphics.DrawString("杢基礎3.0", S350, m_3, 40, 0);
                 e.Graphics.DrawString("計画名:" + F1.Ippan[3], S350, m_3, 100, 0);
                 DateTime dt = System.DateTime.Now;
                 e.Graphics.DrawString(dt.ToString(), S350, m_3, 240, 0);
 
-                e.Graphics.DrawString("基礎の構造ブロック", S500, m_3, 100, 2 * k);
-                e.Graphics.DrawString("（計画名　　" + F1.Ippan[3] + "　　　）", S500, m_3, 230, 2 * k);
-                e.Graphics.DrawString("（ 　6-1　 )", S500, m_3, 17 * k2, 2 * k);
+                e.Graphics.DrawString("基礎の構造ブロック", S500, m_3, 100, 2 * rowHeight);
+                e.Graphics.DrawString("（計画名　　" + F1.Ippan[3] + "　　　）", S500, m_3, 230, 2 * rowHeight);
+                e.Graphics.DrawString("（ 　6-1　 )", S500, m_3, 17 * columnWidth, 2 * rowHeight);
 
                 //枠
                 for (int i1 = 0; i1 <= 27; i1++)
@@ -616,17 +616,17 @@ namespace Cyvovex
                 SolidBrush m_2 = new SolidBrush(Color.Silver);
                 SolidBrush m_4 = new SolidBrush(Color.White);
 
-                int k = 18;
-                int k2 = 40;
+                int rowHeight = 18;
+                int columnWidth = 40;
 
                 e.Graphics.DrawString("杢基礎3.0", S350, m_3, 40, 0);
                 e.Graphics.DrawString("計画名:" + F1.Ippan[3], S350, m_3, 100, 0);
                 DateTime dt = System.DateTime.Now;
                 e.Graphics.DrawString(dt.ToString(), S350, m_3, 240, 0);
 
-                e.Graphics.DrawString("1階の構造ブロック", S500, m_3, 100, 2 * k);
-                e.Graphics.DrawString("（計画名　　" + F1.Ippan[3] + "　　　）", S500, m_3, 230, 2 * k);
-                e.Graphics.DrawString("（ 　6-2　 )", S500, m_3, 17 * k2, 2 * k);
+                e.Graphics.DrawString("1階の構造ブロック", S500, m_3, 100, 2 * rowHeight);
+                e.Graphics.DrawString("（計画名　　" + F1.Ippan[3] + "　　　）", S500, m_3, 230, 2 * rowHeight);
+                e.Graphics.DrawString("（ 　6-2　 )", S500, m_3, 17 * columnWidth, 2 * rowHeight);
 
                 //枠
                 for (int i1 = 0; i1 <= 27; i1++)

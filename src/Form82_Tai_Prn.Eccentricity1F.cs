@@ -40,21 +40,21 @@ namespace Cyvovex
             SolidBrush Bbr3 = new SolidBrush(Color.Silver);  //グレー背景色
 
             int y1 = 0;
-            int y2 = 0 + 18;
-            int X1 = 0 + 40;
+            int rowHeight = 18;
+            int columnWidth = 40;
             
             
             if (this.P_1 == 8 && this.P_2 == 0)
             {
-            e.Graphics.DrawString("杢基礎3.0", Gothic7, Bbr1, 0 + 40,0);
-            e.Graphics.DrawString("計画名:" + Cyvovex.F1.Ippan[3], Gothic7, Bbr1, 0 + 100, 0);
+            e.Graphics.DrawString("杢基礎3.0", Gothic7, Bbr1, columnWidth, 0);
+            e.Graphics.DrawString("計画名:" + Cyvovex.F1.Ippan[3], Gothic7, Bbr1, 100, 0);
             System.DateTime st = System.DateTime.Now;
  
-            e.Graphics.DrawString(st.ToString(), Gothic7, Bbr1, 0 + 240, 0);
+            e.Graphics.DrawString(st.ToString(), Gothic7, Bbr1, 240, 0);
 
-            e.Graphics.DrawString("偏心余裕率(1F)", Gothic11, Bbr1, 100, 2 * y2);
-            e.Graphics.DrawString("（計画名　　" + Cyvovex.F1.Ippan[3] + "　　　）", Gothic9, Bbr1, 230, 2 * y2);
-            e.Graphics.DrawString("（ 　12-1-1　 )", Gothic9, Bbr1, (float)(17 * X1), 2 * y2);
+            e.Graphics.DrawString("偏心余裕率(1F)", Gothic11, Bbr1, 100, 2 * rowHeight);
+            e.Graphics.DrawString("（計画名　　" + Cyvovex.F1.Ippan[3] + "　　　）", Gothic9, Bbr1, 230, 2 * rowHeight);
+            e.Graphics.DrawString("（ 　12-1-1　 )", Gothic9, Bbr1, (float)(17 * columnWidth), 2 * rowHeight);
 
             y001 = 24;
             // Converts a layout y measured from a 1008 base into the printed y, at two-thirds
@@ -159,15 +159,15 @@ namespace Cyvovex
 
             if (this.P_1 == 8 && this.P_2 == 2)
             {
-                e.Graphics.DrawString("杢基礎3.0", Gothic7, Bbr1, 0 + 40, 0);
-                e.Graphics.DrawString("計画名:" + Cyvovex.F1.Ippan[3], Gothic7, Bbr1, 0 + 100, 0);
+                e.Graphics.DrawString("杢基礎3.0", Gothic7, Bbr1, columnWidth, 0);
+                e.Graphics.DrawString("計画名:" + Cyvovex.F1.Ippan[3], Gothic7, Bbr1, 100, 0);
                 System.DateTime st = System.DateTime.Now;
 
-                e.Graphics.DrawString(st.ToString(), Gothic7, Bbr1, 0 + 240, 0);
+                e.Graphics.DrawString(st.ToString(), Gothic7, Bbr1, 240, 0);
 
-                e.Graphics.DrawString("偏心余裕率(1F)", Gothic11, Bbr1, 100, 2 * y2);
-                e.Graphics.DrawString("（計画名　　" + Cyvovex.F1.Ippan[3] + "　　　）", Gothic9, Bbr1, 230, 2 * y2);
-                e.Graphics.DrawString("（ 　12-1-2　 )", Gothic9, Bbr1, (float)(17 * X1), 2 * y2);
+                e.Graphics.DrawString("偏心余裕率(1F)", Gothic11, Bbr1, 100, 2 * rowHeight);
+                e.Graphics.DrawString("（計画名　　" + Cyvovex.F1.Ippan[3] + "　　　）", Gothic9, Bbr1, 230, 2 * rowHeight);
+                e.Graphics.DrawString("（ 　12-1-2　 )", Gothic9, Bbr1, (float)(17 * columnWidth), 2 * rowHeight);
 
                 y001 = 24;
                 y01 = 744 - (int)Math.Floor(((float)(1008 - y001) * 0.667 + 0.5));
@@ -258,15 +258,15 @@ namespace Cyvovex
 
             if (this.P_1 == 8 && this.P_2 == 3)
             {
-                e.Graphics.DrawString("杢基礎3.0", Gothic7, Bbr1, 0 + 40, 0);
-                e.Graphics.DrawString("計画名:" + Cyvovex.F1.Ippan[3], Gothic7, Bbr1, 0 + 100, 0);
+                e.Graphics.DrawString("杢基礎3.0", Gothic7, Bbr1, columnWidth, 0);
+                e.Graphics.DrawString("計画名:" + Cyvovex.F1.Ippan[3], Gothic7, Bbr1, 100, 0);
                 System.DateTime st = System.DateTime.Now;
 
-                e.Graphics.DrawString(st.ToString(), Gothic7, Bbr1, 0 + 240, 0);
+                e.Graphics.DrawString(st.ToString(), Gothic7, Bbr1, 240, 0);
 
-                e.Graphics.DrawString("偏心余裕率(1F)", Gothic11, Bbr1, 100, 2 * y2);
-                e.Graphics.DrawString("（計画名　　" + Cyvovex.F1.Ippan[3] + "　　　）", Gothic9, Bbr1, 230, 2 * y2);
-                e.Graphics.DrawString("（ 　12-1-3　 )", Gothic9, Bbr1, (float)(17 * X1), 2 * y2);
+                e.Graphics.DrawString("偏心余裕率(1F)", Gothic11, Bbr1, 100, 2 * rowHeight);
+                e.Graphics.DrawString("（計画名　　" + Cyvovex.F1.Ippan[3] + "　　　）", Gothic9, Bbr1, 230, 2 * rowHeight);
+                e.Graphics.DrawString("（ 　12-1-3　 )", Gothic9, Bbr1, (float)(17 * columnWidth), 2 * rowHeight);
 
                 y001 = 24;
                 y01 = 744 - (int)Math.Floor(((float)(1008 - y001) * 0.667 + 0.5));

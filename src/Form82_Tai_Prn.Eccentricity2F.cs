@@ -39,7 +39,7 @@ namespace Cyvovex
             SolidBrush fillBrush6 = new SolidBrush(Color.Silver);
 
             int kk = 0;
-            int HA = 18, HB = 40;
+            int rowHeight = 18, columnWidth = 40;
 
 //....TYPE0001_偏心余裕率...........................................................
 //-----------------------------------------------------------------------------
@@ -50,9 +50,9 @@ if(P_1==9 && P_2==0){
             DateTime dt1 = DateTime.Now;
             e.Graphics.DrawString(dt1.ToString(), printFont1, fillBrush1, 240, 0);
 
-            e.Graphics.DrawString("偏心余裕率(2F)", printFont3, fillBrush1, 100, 2 * HA); 
-            e.Graphics.DrawString("（計画名\u3000\u3000" + F1.Ippan[3] + "\u3000\u3000\u3000）", printFont5, fillBrush1, 230, 2 * HA);
-			e.Graphics.DrawString("（ \u300012-2-1\u3000 )", printFont5, fillBrush1, 17 * HB, 2 * HA);
+            e.Graphics.DrawString("偏心余裕率(2F)", printFont3, fillBrush1, 100, 2 * rowHeight); 
+            e.Graphics.DrawString("（計画名\u3000\u3000" + F1.Ippan[3] + "\u3000\u3000\u3000）", printFont5, fillBrush1, 230, 2 * rowHeight);
+			e.Graphics.DrawString("（ \u300012-2-1\u3000 )", printFont5, fillBrush1, 17 * columnWidth, 2 * rowHeight);
 
             // The vertical position is mapped with y01 = 744 - round((1008 - y001) * 0.667). For
             // example, y001 = 24 gives 744 - round(656.33) = 88, and y001 = 32 gives 744 - 651 =
@@ -139,9 +139,9 @@ if(P_1==9 && P_2==0){
             DateTime dt2 = DateTime.Now;
             e.Graphics.DrawString(dt2.ToString(), printFont1, fillBrush1, 240, 0);
 
-            e.Graphics.DrawString("偏心余裕率(2F)", printFont3, fillBrush1, 100, 2 * HA); 
-            e.Graphics.DrawString("（計画名\u3000\u3000" + F1.Ippan[3] + "\u3000\u3000\u3000）", printFont5, fillBrush1, 230, 2 * HA);
-			e.Graphics.DrawString("（ \u300012-2-2\u3000 )", printFont5, fillBrush1, 17 * HB, 2 * HA);
+            e.Graphics.DrawString("偏心余裕率(2F)", printFont3, fillBrush1, 100, 2 * rowHeight); 
+            e.Graphics.DrawString("（計画名\u3000\u3000" + F1.Ippan[3] + "\u3000\u3000\u3000）", printFont5, fillBrush1, 230, 2 * rowHeight);
+			e.Graphics.DrawString("（ \u300012-2-2\u3000 )", printFont5, fillBrush1, 17 * columnWidth, 2 * rowHeight);
 
             y001 = 24; y01 = 744 - (int)Math.Floor((1008 - y001) * 0.667 + 0.5);
             e.Graphics.DrawString("■2階ねじり剛性（Jx)", printFont5, fillBrush1, 77, y01);
@@ -212,9 +212,9 @@ if(P_1==9 && P_2==3){
             DateTime dt3 = DateTime.Now;
             e.Graphics.DrawString(dt3.ToString(), printFont1, fillBrush1, 240, 0);
 
-            e.Graphics.DrawString("偏心余裕率(2F)", printFont3, fillBrush1, 100, 2 * HA); 
-            e.Graphics.DrawString("（計画名\u3000\u3000" + F1.Ippan[3] + "\u3000\u3000\u3000）", printFont5, fillBrush1, 230, 2 * HA);
-			e.Graphics.DrawString("（ \u300012-2-3\u3000 )", printFont5, fillBrush1, 17 * HB, 2 * HA);
+            e.Graphics.DrawString("偏心余裕率(2F)", printFont3, fillBrush1, 100, 2 * rowHeight); 
+            e.Graphics.DrawString("（計画名\u3000\u3000" + F1.Ippan[3] + "\u3000\u3000\u3000）", printFont5, fillBrush1, 230, 2 * rowHeight);
+			e.Graphics.DrawString("（ \u300012-2-3\u3000 )", printFont5, fillBrush1, 17 * columnWidth, 2 * rowHeight);
 
             y001 = 24; y01 = 744 - (int)Math.Floor((1008 - y001) * 0.667 + 0.5);
             e.Graphics.DrawString("■2階重心（Gx)", printFont5, fillBrush1, 77, y01);

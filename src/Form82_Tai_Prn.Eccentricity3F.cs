@@ -42,11 +42,11 @@ namespace Cyvovex
 			Font myFont11  = new Font("MS Pゴシック", 6);
 			Font myFont1_a = new Font("MS Pゴシック", 9);
 
-			SolidBrush redBrush = new SolidBrush(Color.Black);
-			SolidBrush blueBrush = new SolidBrush(Color.Silver);
-			SolidBrush orangeBrush = new SolidBrush(Color.DimGray);
+			SolidBrush blackBrush = new SolidBrush(Color.Black);
+			SolidBrush silverBrush = new SolidBrush(Color.Silver);
+			SolidBrush dimGrayBrush = new SolidBrush(Color.DimGray);
 			SolidBrush pinkBrush = new SolidBrush(Color.MistyRose);
-			SolidBrush blueBrush1 = new SolidBrush(Color.Silver);
+			SolidBrush silverBrush1 = new SolidBrush(Color.Silver);
 			
 			//-------------------------------------------
 
@@ -57,18 +57,18 @@ namespace Cyvovex
 			//*************************************************************
 			//--２．偏心余裕率
 			if (P_1 == 10 && P_2 == 0) {
-				e.Graphics.DrawString("杢基礎3.0", myFont, redBrush, senWidth, 0);
-				e.Graphics.DrawString("計画名:" + F1.Ippan[3], myFont, redBrush, (senWidth*100)/40, 0);
+				e.Graphics.DrawString("杢基礎3.0", myFont, blackBrush, senWidth, 0);
+				e.Graphics.DrawString("計画名:" + F1.Ippan[3], myFont, blackBrush, (senWidth*100)/40, 0);
 				DateTime now = DateTime.Now;
 				// The time is read again on every page, so the pages can show different times.
-				e.Graphics.DrawString(now.ToString(), myFont, redBrush, (senWidth * 240) / 40, 0);
+				e.Graphics.DrawString(now.ToString(), myFont, blackBrush, (senWidth * 240) / 40, 0);
 
-				e.Graphics.DrawString("偏心余裕率(3F)", myFont1, redBrush, (senWidth*100)/40, (senWidth*2*toshin_kei)/40, new StringFormat());//2		
+				e.Graphics.DrawString("偏心余裕率(3F)", myFont1, blackBrush, (senWidth*100)/40, (senWidth*2*toshin_kei)/40, new StringFormat());//2		
 
-				e.Graphics.DrawString("（計画名　　" + F1.Ippan[3] + "　　　）", myFont1_a, redBrush, (senWidth * 230) / 40, (senWidth * 2 * toshin_kei) / 40, new StringFormat());//2
+				e.Graphics.DrawString("（計画名　　" + F1.Ippan[3] + "　　　）", myFont1_a, blackBrush, (senWidth * 230) / 40, (senWidth * 2 * toshin_kei) / 40, new StringFormat());//2
 
 				// senWidth * 17 is 680, the same x as on page 12-3-3.
-				e.Graphics.DrawString("（ 　12-3-1　 )", myFont1_a, redBrush, (senWidth * 17) / 1, (senWidth * 2 * toshin_kei) / 40, new StringFormat());//2
+				e.Graphics.DrawString("（ 　12-3-1　 )", myFont1_a, blackBrush, (senWidth * 17) / 1, (senWidth * 2 * toshin_kei) / 40, new StringFormat());//2
 
 				//--3F--------------
 				y001 = 24;
@@ -77,16 +77,16 @@ namespace Cyvovex
 				// 88. For y001 = 32, y01 = 93. The "(40 * v) / 40" form is plain integer v.
 				y01 = 744 - (int)Math.Floor(((1008 - y001) * 0.667 + 0.5));
 
-				e.Graphics.DrawString("■3階剛心（Sx)", myFont1_a, redBrush, (40 * 77) / 40, (40 * y01) / 40, new StringFormat());
+				e.Graphics.DrawString("■3階剛心（Sx)", myFont1_a, blackBrush, (40 * 77) / 40, (40 * y01) / 40, new StringFormat());
 
 
 				y001 = 32;
 				y01 = 744 - (int)Math.Floor(((1008 - (y001)) * 0.667 + 0.5));
-				e.Graphics.DrawString("通り", myFont1p, redBrush, (40 * 77) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
-				e.Graphics.DrawString("Ly", myFont1p, redBrush, (40 * 143) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
-				e.Graphics.DrawString("X", myFont1p, redBrush, (40 * 198) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
-				e.Graphics.DrawString("Ly･X", myFont1p, redBrush, (40 * 253) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
-				e.Graphics.DrawString("剛心X", myFont1p, redBrush, (40 * 308) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("通り", myFont1p, blackBrush, (40 * 77) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("Ly", myFont1p, blackBrush, (40 * 143) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("X", myFont1p, blackBrush, (40 * 198) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("Ly･X", myFont1p, blackBrush, (40 * 253) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("剛心X", myFont1p, blackBrush, (40 * 308) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
 
 				//---x方向通り名
 				int n;//softのSuとできるだけ同じ内容にする。1:通り有りの個数
@@ -108,12 +108,12 @@ namespace Cyvovex
 					// Converts the stored coordinate to a grid number. For example, 144 gives (144
 					// - 72) / 36 = 2, which prints "X2".
 					double dd = (Sx_3F.c[0, i] - 72) / 36;
-					e.Graphics.DrawString("X" + dd.ToString(), myFont1p, redBrush, (40 * 88) / 40, (40 * (y01 + (i + 1) * 16)) / 40, new StringFormat());
+					e.Graphics.DrawString("X" + dd.ToString(), myFont1p, blackBrush, (40 * 88) / 40, (40 * (y01 + (i + 1) * 16)) / 40, new StringFormat());
 				}
 				// With no counted entries there is no "計" row. The value loop below also draws
 				// nothing.
 				if (n >= 1) {
-					e.Graphics.DrawString("計", myFont1p, redBrush, (40 * 88) / 40, (40 * (y01 + (n + 1) * 16)) / 40, new StringFormat());
+					e.Graphics.DrawString("計", myFont1p, blackBrush, (40 * 88) / 40, (40 * (y01 + (n + 1) * 16)) / 40, new StringFormat());
 				}
 
 				//---単位剛性-Mx・cy Ｙ方向の数値
@@ -121,7 +121,7 @@ namespace Cyvovex
 					for (i1 = 1; i1 <= n; i1++) {
 						// Column x is 33 + (j + 1) * 55, so j = 1 to 4 gives 143, 198, 253 and
 						// 308. These must match the header positions above.
-						e.Graphics.DrawString(Sx_3F.c[j, i1].ToString(), myFont1p, redBrush, (40 * (33 + (j + 1) * 55)) / 40, (40 * (y01 + (i1 + 1) * 16)) / 40, new StringFormat());
+						e.Graphics.DrawString(Sx_3F.c[j, i1].ToString(), myFont1p, blackBrush, (40 * (33 + (j + 1) * 55)) / 40, (40 * (y01 + (i1 + 1) * 16)) / 40, new StringFormat());
 					}
 				}
 
@@ -130,16 +130,16 @@ namespace Cyvovex
 				y001 = 24;
 				y01 = 744 - (int)Math.Floor(((1008 - y001) * 0.667 + 0.5));
 
-				e.Graphics.DrawString("■3階剛心（Sy)", myFont1_a, redBrush, (40 * 414) / 40, (40 * y01) / 40, new StringFormat());
+				e.Graphics.DrawString("■3階剛心（Sy)", myFont1_a, blackBrush, (40 * 414) / 40, (40 * y01) / 40, new StringFormat());
 
 
 				y001 = 32;
 				y01 = 744 - (int)Math.Floor(((1008 - (y001)) * 0.667 + 0.5));
-				e.Graphics.DrawString("通り", myFont1p, redBrush, (40 * 414) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
-				e.Graphics.DrawString("Lx", myFont1p, redBrush, (40 * 480) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
-				e.Graphics.DrawString("Y", myFont1p, redBrush, (40 * 535) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
-				e.Graphics.DrawString("Lx･Y", myFont1p, redBrush, (40 * 590) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
-				e.Graphics.DrawString("剛心Y", myFont1p, redBrush, (40 * 645) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("通り", myFont1p, blackBrush, (40 * 414) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("Lx", myFont1p, blackBrush, (40 * 480) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("Y", myFont1p, blackBrush, (40 * 535) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("Lx･Y", myFont1p, blackBrush, (40 * 590) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("剛心Y", myFont1p, blackBrush, (40 * 645) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
 				//---y方向通り名
 
 				//　No　個数
@@ -154,10 +154,10 @@ namespace Cyvovex
 					// Y grid numbers count down from 1008. For example, 936 gives (1008 - 936) /
 					// 36 = 2, which prints "Y2".
 					double dd = (1008 - Sy_3F.c[0, i]) / 36;
-					e.Graphics.DrawString("Y" + dd.ToString(), myFont1p, redBrush, (40 * 425) / 40, (40 * (y01 + (i + 1) * 16)) / 40, new StringFormat());
+					e.Graphics.DrawString("Y" + dd.ToString(), myFont1p, blackBrush, (40 * 425) / 40, (40 * (y01 + (i + 1) * 16)) / 40, new StringFormat());
 				}
 				if (n >= 1) {
-					e.Graphics.DrawString("計", myFont1p, redBrush, (40 * 425) / 40, (40 * (y01 + (n + 1) * 16)) / 40, new StringFormat());
+					e.Graphics.DrawString("計", myFont1p, blackBrush, (40 * 425) / 40, (40 * (y01 + (n + 1) * 16)) / 40, new StringFormat());
 				}
 
 				//---単位剛性-My・cx　X方向の数値
@@ -165,23 +165,23 @@ namespace Cyvovex
 					for (i1 = 1; i1 <= n; i1++) {
 						// Right-hand table columns sit at 370 + (j + 1) * 55: 480, 535, 590 and
 						// 645.
-						e.Graphics.DrawString(Sy_3F.c[j, i1].ToString(), myFont1p, redBrush, (40 * (370 + (j + 1) * 55)) / 40, (40 * (y01 + (i1 + 1) * 16)) / 40, new StringFormat());
+						e.Graphics.DrawString(Sy_3F.c[j, i1].ToString(), myFont1p, blackBrush, (40 * (370 + (j + 1) * 55)) / 40, (40 * (y01 + (i1 + 1) * 16)) / 40, new StringFormat());
 					}
 				}
 			}
 			//*************************************************************
 			//--２．偏心余裕率-------------------------------------------
 			if (P_1 == 10 && P_2 == 2) {
-				e.Graphics.DrawString("杢基礎3.0", myFont, redBrush, senWidth, 0);
-				e.Graphics.DrawString("計画名:" + F1.Ippan[3], myFont, redBrush, (senWidth*100)/40, 0);
+				e.Graphics.DrawString("杢基礎3.0", myFont, blackBrush, senWidth, 0);
+				e.Graphics.DrawString("計画名:" + F1.Ippan[3], myFont, blackBrush, (senWidth*100)/40, 0);
 				DateTime now = DateTime.Now;
-				e.Graphics.DrawString(now.ToString(), myFont, redBrush, (senWidth * 240) / 40, 0);
+				e.Graphics.DrawString(now.ToString(), myFont, blackBrush, (senWidth * 240) / 40, 0);
 
-				e.Graphics.DrawString("偏心余裕率(3F)", myFont1, redBrush, (senWidth*100)/40, (senWidth*2*toshin_kei)/40, new StringFormat());//2
+				e.Graphics.DrawString("偏心余裕率(3F)", myFont1, blackBrush, (senWidth*100)/40, (senWidth*2*toshin_kei)/40, new StringFormat());//2
 
-				e.Graphics.DrawString("（計画名　　" + F1.Ippan[3] + "　　　）", myFont1_a, redBrush, (senWidth * 230) / 40, (senWidth * 2 * toshin_kei) / 40, new StringFormat());//2
+				e.Graphics.DrawString("（計画名　　" + F1.Ippan[3] + "　　　）", myFont1_a, blackBrush, (senWidth * 230) / 40, (senWidth * 2 * toshin_kei) / 40, new StringFormat());//2
 
-				e.Graphics.DrawString("（ 　12-3-2　 )", myFont1_a, redBrush, (senWidth * 17) / 1, (senWidth * 2 * toshin_kei) / 40, new StringFormat());//2
+				e.Graphics.DrawString("（ 　12-3-2　 )", myFont1_a, blackBrush, (senWidth * 17) / 1, (senWidth * 2 * toshin_kei) / 40, new StringFormat());//2
 
 
 				//*********************************************************
@@ -191,15 +191,15 @@ namespace Cyvovex
 				y001 = 24;
 				y01 = 744 - (int)Math.Floor(((1008 - y001) * 0.667 + 0.5));
 
-				e.Graphics.DrawString("■3階ねじり剛性（Jx)", myFont1_a, redBrush, (40 * 77) / 40, (40 * y01) / 40, new StringFormat());
+				e.Graphics.DrawString("■3階ねじり剛性（Jx)", myFont1_a, blackBrush, (40 * 77) / 40, (40 * y01) / 40, new StringFormat());
 
 
 				y001 = 32;
 				y01 = 744 - (int)Math.Floor(((1008 - (y001)) * 0.667 + 0.5));
-				e.Graphics.DrawString("通り", myFont1p, redBrush, (40 * 77) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
-				e.Graphics.DrawString("Lx", myFont1p, redBrush, (40 * 143) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
-				e.Graphics.DrawString("Yb", myFont1p, redBrush, (40 * 198) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
-				e.Graphics.DrawString("Lx･Yb^2", myFont1p, redBrush, (40 * 253) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("通り", myFont1p, blackBrush, (40 * 77) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("Lx", myFont1p, blackBrush, (40 * 143) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("Yb", myFont1p, blackBrush, (40 * 198) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("Lx･Yb^2", myFont1p, blackBrush, (40 * 253) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
 				//---ｙ方向通り名
 				int n;
 				int i1;
@@ -214,10 +214,10 @@ namespace Cyvovex
 
 				for (i = 1; i <= n - 1; i++) {
 					double dd = (1008 - Jx_3F.c[0, i]) / 36;
-					e.Graphics.DrawString("Y" + dd.ToString(), myFont1p, redBrush, (40 * 77) / 40, (40 * (y01 + (i + 1) * 16)) / 40, new StringFormat());
+					e.Graphics.DrawString("Y" + dd.ToString(), myFont1p, blackBrush, (40 * 77) / 40, (40 * (y01 + (i + 1) * 16)) / 40, new StringFormat());
 				}
 				if (n >= 1) {
-					e.Graphics.DrawString("計", myFont1p, redBrush, (40 * 77) / 40, (40 * (y01 + (n + 1) * 16)) / 40, new StringFormat());
+					e.Graphics.DrawString("計", myFont1p, blackBrush, (40 * 77) / 40, (40 * (y01 + (n + 1) * 16)) / 40, new StringFormat());
 				}
 
 				//---Ｙ方向の数値
@@ -225,7 +225,7 @@ namespace Cyvovex
 					for (i1 = 1; i1 <= n; i1++) {
 						// Same column spacing as the rigidity table, so j = 1 to 3 falls under
 						// 143, 198 and 253.
-						e.Graphics.DrawString(Jx_3F.c[j, i1].ToString(), myFont1p, redBrush, (40 * (33 + (j + 1) * 55)) / 40, (40 * (y01 + (i1 + 1) * 16)) / 40, new StringFormat());
+						e.Graphics.DrawString(Jx_3F.c[j, i1].ToString(), myFont1p, blackBrush, (40 * (33 + (j + 1) * 55)) / 40, (40 * (y01 + (i1 + 1) * 16)) / 40, new StringFormat());
 					}
 				}
 
@@ -233,15 +233,15 @@ namespace Cyvovex
 				y001 = 24;
 				y01 = 744 - (int)Math.Floor(((1008 - y001) * 0.667 + 0.5));
 
-				e.Graphics.DrawString("■3階ねじり剛性（Jy)", myFont1_a, redBrush, (40 * 414) / 40, (40 * y01) / 40, new StringFormat());
+				e.Graphics.DrawString("■3階ねじり剛性（Jy)", myFont1_a, blackBrush, (40 * 414) / 40, (40 * y01) / 40, new StringFormat());
 
 
 				y001 = 32;
 				y01 = 744 - (int)Math.Floor(((1008 - (y001)) * 0.667 + 0.5));
-				e.Graphics.DrawString("通り", myFont1p, redBrush, (40 * 414) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
-				e.Graphics.DrawString("Ly", myFont1p, redBrush, (40 * 480) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
-				e.Graphics.DrawString("Xb", myFont1p, redBrush, (40 * 535) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
-				e.Graphics.DrawString("Ly･Xb^2", myFont1p, redBrush, (40 * 590) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("通り", myFont1p, blackBrush, (40 * 414) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("Ly", myFont1p, blackBrush, (40 * 480) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("Xb", myFont1p, blackBrush, (40 * 535) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("Ly･Xb^2", myFont1p, blackBrush, (40 * 590) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
 				//---x方向通り名
 
 				//　No　個数
@@ -254,49 +254,49 @@ namespace Cyvovex
 
 				for (i = 1; i <= n - 1; i++) {
 					double dd = (Jy_3F.c[0, i] - 72) / 36;
-					e.Graphics.DrawString("X" + dd.ToString(), myFont1p, redBrush, (40 * 414) / 40, (40 * (y01 + (i + 1) * 16)) / 40, new StringFormat());
+					e.Graphics.DrawString("X" + dd.ToString(), myFont1p, blackBrush, (40 * 414) / 40, (40 * (y01 + (i + 1) * 16)) / 40, new StringFormat());
 				}
 				if (n >= 1) {
-					e.Graphics.DrawString("計", myFont1p, redBrush, (40 * 414) / 40, (40 * (y01 + (n + 1) * 16)) / 40, new StringFormat());
+					e.Graphics.DrawString("計", myFont1p, blackBrush, (40 * 414) / 40, (40 * (y01 + (n + 1) * 16)) / 40, new StringFormat());
 				}
 
 				//---X方向の数値
 				for (j = 1; j <= 3; j++) {
 					for (i1 = 1; i1 <= n; i1++) {
-						e.Graphics.DrawString(Jy_3F.c[j, i1].ToString(), myFont1p, redBrush, (40 * (370 + (j + 1) * 55)) / 40, (40 * (y01 + (i1 + 1) * 16)) / 40, new StringFormat());
+						e.Graphics.DrawString(Jy_3F.c[j, i1].ToString(), myFont1p, blackBrush, (40 * (370 + (j + 1) * 55)) / 40, (40 * (y01 + (i1 + 1) * 16)) / 40, new StringFormat());
 					}
 				}
 			}
 			//*********************************************************
 			//--３．偏心余裕率-------------------------------------------
 			if (P_1 == 10 && P_2 == 3) {
-				e.Graphics.DrawString("杢基礎3.0", myFont, redBrush, senWidth, 0);
-				e.Graphics.DrawString("計画名:" + F1.Ippan[3], myFont, redBrush, (senWidth*100)/40, 0);
+				e.Graphics.DrawString("杢基礎3.0", myFont, blackBrush, senWidth, 0);
+				e.Graphics.DrawString("計画名:" + F1.Ippan[3], myFont, blackBrush, (senWidth*100)/40, 0);
 				DateTime now = DateTime.Now;
-				e.Graphics.DrawString(now.ToString(), myFont, redBrush, (senWidth * 240) / 40, 0);
+				e.Graphics.DrawString(now.ToString(), myFont, blackBrush, (senWidth * 240) / 40, 0);
 
-				e.Graphics.DrawString("偏心余裕率(3F)", myFont1, redBrush, (senWidth*100)/40, (senWidth*2*toshin_kei)/40, new StringFormat());//2
+				e.Graphics.DrawString("偏心余裕率(3F)", myFont1, blackBrush, (senWidth*100)/40, (senWidth*2*toshin_kei)/40, new StringFormat());//2
 
-				e.Graphics.DrawString("（計画名　　" + F1.Ippan[3] + "　　　）", myFont1_a, redBrush, (senWidth * 230) / 40, (senWidth * 2 * toshin_kei) / 40, new StringFormat());//2
+				e.Graphics.DrawString("（計画名　　" + F1.Ippan[3] + "　　　）", myFont1_a, blackBrush, (senWidth * 230) / 40, (senWidth * 2 * toshin_kei) / 40, new StringFormat());//2
 
-				e.Graphics.DrawString("（ 　12-3-3　 )", myFont1_a, redBrush, (17 * senWidth), (senWidth * 2 * toshin_kei) / 40, new StringFormat());//2
+				e.Graphics.DrawString("（ 　12-3-3　 )", myFont1_a, blackBrush, (17 * senWidth), (senWidth * 2 * toshin_kei) / 40, new StringFormat());//2
 
 
 				y001 = 24;
 				y01 = 744 - (int)Math.Floor(((1008 - y001) * 0.667 + 0.5));
 
-				e.Graphics.DrawString("■3階重心（Gx)", myFont1_a, redBrush, (40 * 77) / 40, (40 * y01) / 40, new StringFormat());
+				e.Graphics.DrawString("■3階重心（Gx)", myFont1_a, blackBrush, (40 * 77) / 40, (40 * y01) / 40, new StringFormat());
 
 
 				y001 = 32;
 				y01 = 744 - (int)Math.Floor(((1008 - (y001)) * 0.667 + 0.5));
-				e.Graphics.DrawString("No", myFont1p, redBrush, (40 * 77) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
-				e.Graphics.DrawString("重係", myFont1p, redBrush, (40 * 121) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
-				e.Graphics.DrawString("面積", myFont1p, redBrush, (40 * 165) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
-				e.Graphics.DrawString("面･係", myFont1p, redBrush, (40 * 209) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
-				e.Graphics.DrawString("図心", myFont1p, redBrush, (40 * 253) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
-				e.Graphics.DrawString("面係X", myFont1p, redBrush, (40 * 297) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
-				e.Graphics.DrawString("重心(Gx)", myFont1p, redBrush, (40 * 341) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("No", myFont1p, blackBrush, (40 * 77) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("重係", myFont1p, blackBrush, (40 * 121) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("面積", myFont1p, blackBrush, (40 * 165) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("面･係", myFont1p, blackBrush, (40 * 209) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("図心", myFont1p, blackBrush, (40 * 253) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("面係X", myFont1p, blackBrush, (40 * 297) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("重心(Gx)", myFont1p, blackBrush, (40 * 341) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
 
 				//----データー数
 				//　No　個数
@@ -314,7 +314,7 @@ namespace Cyvovex
 						// Columns sit at 33 + (i + 1) * 44, so i = 1 to 6 gives 121 up to 341,
 						// under the headings 重係 to 重心(Gx). Column 0 holds the floor code instead
 						// of a value.
-						e.Graphics.DrawString(Gx_3F.c[i, j].ToString(), myFont1p, redBrush, (40 * (33 + (i + 1) * 44)) / 40, (40 * (y01 + (j + 1) * 16)) / 40, new StringFormat());
+						e.Graphics.DrawString(Gx_3F.c[i, j].ToString(), myFont1p, blackBrush, (40 * (33 + (i + 1) * 44)) / 40, (40 * (y01 + (j + 1) * 16)) / 40, new StringFormat());
 					}
 				}
 
@@ -328,43 +328,43 @@ namespace Cyvovex
 				for (i = 1; i <= n; i++) {
 					if (Gx_3F.c[0, i] == 1) {
 						j1 = j1 + 1;
-						e.Graphics.DrawString("1F-" + j1.ToString(), myFont1p, redBrush, (40 * (77)) / 40, (40 * (y01 + (i + 1) * 16)) / 40, new StringFormat());
+						e.Graphics.DrawString("1F-" + j1.ToString(), myFont1p, blackBrush, (40 * (77)) / 40, (40 * (y01 + (i + 1) * 16)) / 40, new StringFormat());
 
 					}
 					if (Gx_3F.c[0, i] == 2) {
 						j2 = j2 + 1;
-						e.Graphics.DrawString("2F-" + j2.ToString(), myFont1p, redBrush, (40 * 77) / 40, (40 * (y01 + (i + 1) * 16)) / 40, new StringFormat());
+						e.Graphics.DrawString("2F-" + j2.ToString(), myFont1p, blackBrush, (40 * 77) / 40, (40 * (y01 + (i + 1) * 16)) / 40, new StringFormat());
 					}
 					if (Gx_3F.c[0, i] == 3) {
 						j3 = j3 + 1;
-						e.Graphics.DrawString("3F-" + j3.ToString(), myFont1p, redBrush, (40 * 77) / 40, (40 * (y01 + (i + 1) * 16)) / 40, new StringFormat());
+						e.Graphics.DrawString("3F-" + j3.ToString(), myFont1p, blackBrush, (40 * 77) / 40, (40 * (y01 + (i + 1) * 16)) / 40, new StringFormat());
 					}
 					if (Gx_3F.c[0, i] == 4) {
 						j4 = j4 + 1;
-						e.Graphics.DrawString("4F-" + j4.ToString(), myFont1p, redBrush, (40 * 77) / 40, (40 * (y01 + (i + 1) * 16)) / 40, new StringFormat());
+						e.Graphics.DrawString("4F-" + j4.ToString(), myFont1p, blackBrush, (40 * 77) / 40, (40 * (y01 + (i + 1) * 16)) / 40, new StringFormat());
 					}
 				}
 
 				// Unlike the rigidity tables, "計" is drawn even when n is 0, in the
 				// header-adjacent row.
-				e.Graphics.DrawString("計", myFont1p, redBrush, (40 * 77) / 40, (40 * (y01 + (n + 1) * 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("計", myFont1p, blackBrush, (40 * 77) / 40, (40 * (y01 + (n + 1) * 16)) / 40, new StringFormat());
 
 				//---3FGy
 				y001 = 24;
 				y01 = 744 - (int)Math.Floor(((1008 - y001) * 0.667 + 0.5));
 
-				e.Graphics.DrawString("■3階重心（Gy)", myFont1_a, redBrush, (40 * 414) / 40, (40 * y01) / 40, new StringFormat());
+				e.Graphics.DrawString("■3階重心（Gy)", myFont1_a, blackBrush, (40 * 414) / 40, (40 * y01) / 40, new StringFormat());
 
 
 				y001 = 32;
 				y01 = 744 - (int)Math.Floor(((1008 - (y001)) * 0.667 + 0.5));
-				e.Graphics.DrawString("No", myFont1p, redBrush, (40 * 414) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
-				e.Graphics.DrawString("重係", myFont1p, redBrush, (40 * 458) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
-				e.Graphics.DrawString("面積", myFont1p, redBrush, (40 * 502) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
-				e.Graphics.DrawString("面･係", myFont1p, redBrush, (40 * 546) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
-				e.Graphics.DrawString("図心", myFont1p, redBrush, (40 * 590) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
-				e.Graphics.DrawString("面係Y", myFont1p, redBrush, (40 * 634) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
-				e.Graphics.DrawString("重心(Gy)", myFont1p, redBrush, (40 * 678) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("No", myFont1p, blackBrush, (40 * 414) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("重係", myFont1p, blackBrush, (40 * 458) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("面積", myFont1p, blackBrush, (40 * 502) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("面･係", myFont1p, blackBrush, (40 * 546) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("図心", myFont1p, blackBrush, (40 * 590) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("面係Y", myFont1p, blackBrush, (40 * 634) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("重心(Gy)", myFont1p, blackBrush, (40 * 678) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
 
 				//----データー数
 				//　No　個数
@@ -379,7 +379,7 @@ namespace Cyvovex
 					for (j = 1; j <= n1; j++) {
 						// The Gy columns are shifted to 370 + (i + 1) * 44, which gives 458 up to
 						// 678.
-						e.Graphics.DrawString(Gy_3F.c[i, j].ToString(), myFont1p, redBrush, (40 * (370 + (i + 1) * 44)) / 40, (40 * (y01 + (j + 1) * 16)) / 40, new StringFormat());
+						e.Graphics.DrawString(Gy_3F.c[i, j].ToString(), myFont1p, blackBrush, (40 * (370 + (i + 1) * 44)) / 40, (40 * (y01 + (j + 1) * 16)) / 40, new StringFormat());
 					}
 				}
 				//---1F-N,2F-N,3F-N,4F-Nの入力
@@ -390,24 +390,24 @@ namespace Cyvovex
 				for (i = 1; i <= n1; i++) {
 					if (Gy_3F.c[0, i] == 1) {
 						j1 = j1 + 1;
-						e.Graphics.DrawString("1F-" + j1.ToString(), myFont1p, redBrush, (40 * (414)) / 40, (40 * (y01 + (i + 1) * 16)) / 40, new StringFormat());
+						e.Graphics.DrawString("1F-" + j1.ToString(), myFont1p, blackBrush, (40 * (414)) / 40, (40 * (y01 + (i + 1) * 16)) / 40, new StringFormat());
 
 					}
 					if (Gy_3F.c[0, i] == 2) {
 						j2 = j2 + 1;
-						e.Graphics.DrawString("2F-" + j2.ToString(), myFont1p, redBrush, (40 * 414) / 40, (40 * (y01 + (i + 1) * 16)) / 40, new StringFormat());
+						e.Graphics.DrawString("2F-" + j2.ToString(), myFont1p, blackBrush, (40 * 414) / 40, (40 * (y01 + (i + 1) * 16)) / 40, new StringFormat());
 					}
 					if (Gy_3F.c[0, i] == 3) {
 						j3 = j3 + 1;
-						e.Graphics.DrawString("3F-" + j3.ToString(), myFont1p, redBrush, (40 * 414) / 40, (40 * (y01 + (i + 1) * 16)) / 40, new StringFormat());
+						e.Graphics.DrawString("3F-" + j3.ToString(), myFont1p, blackBrush, (40 * 414) / 40, (40 * (y01 + (i + 1) * 16)) / 40, new StringFormat());
 					}
 					if (Gy_3F.c[0, i] == 4) {
 						j4 = j4 + 1;
-						e.Graphics.DrawString("4F-" + j4.ToString(), myFont1p, redBrush, (40 * 414) / 40, (40 * (y01 + (i + 1) * 16)) / 40, new StringFormat());
+						e.Graphics.DrawString("4F-" + j4.ToString(), myFont1p, blackBrush, (40 * 414) / 40, (40 * (y01 + (i + 1) * 16)) / 40, new StringFormat());
 					}
 				}
 
-				e.Graphics.DrawString("計", myFont1p, redBrush, (40 * 414) / 40, (40 * (y01 + (n1 + 1) * 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("計", myFont1p, blackBrush, (40 * 414) / 40, (40 * (y01 + (n1 + 1) * 16)) / 40, new StringFormat());
 
 				//---Gx,Gyで個数が異なるので,多い方の行数で位置を決める。
 
@@ -428,18 +428,18 @@ namespace Cyvovex
 				y001 = sy;
 				y01 = 744 - (int)Math.Floor((1008 - y001) * 0.667 + 0.5);
 
-				e.Graphics.DrawString("■3階偏心率（Rex)", myFont1_a, redBrush, (40 * 77) / 40, (40 * y01) / 40, new StringFormat());
+				e.Graphics.DrawString("■3階偏心率（Rex)", myFont1_a, blackBrush, (40 * 77) / 40, (40 * y01) / 40, new StringFormat());
 				// Moving sy down by 8 puts the header at y01 + 16 and the values at y01 + 32. With
 				// sy = 360, y01 = 312.
 				sy = sy + 8;
 				y001 = sy;
 				y01 = 744 - (int)Math.Floor(((1008 - y001) * 0.667 + 0.5));
 
-				e.Graphics.DrawString("ex", myFont1p, redBrush, (40 * 77) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
-				e.Graphics.DrawString("Jx+Jy", myFont1p, redBrush, (40 * 121) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
-				e.Graphics.DrawString("rex", myFont1p, redBrush, (40 * 165) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
-				e.Graphics.DrawString("Rex", myFont1p, redBrush, (40 * 209) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
-				e.Graphics.DrawString("0.15以下か", myFont1p, redBrush, (40 * 253) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("ex", myFont1p, blackBrush, (40 * 77) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("Jx+Jy", myFont1p, blackBrush, (40 * 121) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("rex", myFont1p, blackBrush, (40 * 165) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("Rex", myFont1p, blackBrush, (40 * 209) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("0.15以下か", myFont1p, blackBrush, (40 * 253) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
 
 				// Cuts ex to four decimals, rounding toward zero, and writes the result back into
 				// pp.ex_3F, so the shared value changes as well as the print. For example,
@@ -450,18 +450,18 @@ namespace Cyvovex
 				int ss1 = (int)aa;
 				pp.ex_3F = ss1 / 10000.0;
 
-				e.Graphics.DrawString((pp.ex_3F).ToString(), myFont1p, redBrush, (40 * 77) / 40, (40 * (y01 + 32)) / 40, new StringFormat());
-				e.Graphics.DrawString((pp.jx_3F + pp.jy_3F).ToString(), myFont1p, redBrush, (40 * 121) / 40, (40 * (y01 + 32)) / 40, new StringFormat());
-				e.Graphics.DrawString((pp.rex_3F).ToString(), myFont1p, redBrush, (40 * 165) / 40, (40 * (y01 + 32)) / 40, new StringFormat());
-				e.Graphics.DrawString((pp.RRex_3F).ToString(), myFont1p, redBrush, (40 * 209) / 40, (40 * (y01 + 32)) / 40, new StringFormat());
+				e.Graphics.DrawString((pp.ex_3F).ToString(), myFont1p, blackBrush, (40 * 77) / 40, (40 * (y01 + 32)) / 40, new StringFormat());
+				e.Graphics.DrawString((pp.jx_3F + pp.jy_3F).ToString(), myFont1p, blackBrush, (40 * 121) / 40, (40 * (y01 + 32)) / 40, new StringFormat());
+				e.Graphics.DrawString((pp.rex_3F).ToString(), myFont1p, blackBrush, (40 * 165) / 40, (40 * (y01 + 32)) / 40, new StringFormat());
+				e.Graphics.DrawString((pp.RRex_3F).ToString(), myFont1p, blackBrush, (40 * 209) / 40, (40 * (y01 + 32)) / 40, new StringFormat());
 
 				// The OK/NG verdict comes from pp.Yoyu_x3F >= 1, not from the printed Rex, even
 				// though the column heading is "0.15以下か".
 				if (pp.Yoyu_x3F >= 1) {
-					e.Graphics.DrawString("OK", myFont1p, redBrush, (40 * 253) / 40, (40 * (y01 + 32)) / 40, new StringFormat());
+					e.Graphics.DrawString("OK", myFont1p, blackBrush, (40 * 253) / 40, (40 * (y01 + 32)) / 40, new StringFormat());
 				}
 				else {
-					e.Graphics.DrawString("NG", myFont1p, redBrush, (40 * 253) / 40, (40 * (y01 + 32)) / 40, new StringFormat());
+					e.Graphics.DrawString("NG", myFont1p, blackBrush, (40 * 253) / 40, (40 * (y01 + 32)) / 40, new StringFormat());
 				}
 
 
@@ -479,16 +479,16 @@ namespace Cyvovex
 				y001 = sy;
 				y01 = 744 - (int)Math.Floor((1008 - y001) * 0.667 + 0.5);
 
-				e.Graphics.DrawString("■3階偏心率（Rey)", myFont1_a, redBrush, (40 * 414) / 40, (40 * y01) / 40, new StringFormat());
+				e.Graphics.DrawString("■3階偏心率（Rey)", myFont1_a, blackBrush, (40 * 414) / 40, (40 * y01) / 40, new StringFormat());
 				sy = sy + 8;
 				y001 = sy;
 				y01 = 744 - (int)Math.Floor(((1008 - y001) * 0.667 + 0.5));
 
-				e.Graphics.DrawString("ey", myFont1p, redBrush, (40 * 414) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
-				e.Graphics.DrawString("Jx+Jy", myFont1p, redBrush, (40 * 458) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
-				e.Graphics.DrawString("rey", myFont1p, redBrush, (40 * 502) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
-				e.Graphics.DrawString("Rey", myFont1p, redBrush, (40 * 546) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
-				e.Graphics.DrawString("0.15以下か", myFont1p, redBrush, (40 * 590) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("ey", myFont1p, blackBrush, (40 * 414) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("Jx+Jy", myFont1p, blackBrush, (40 * 458) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("rey", myFont1p, blackBrush, (40 * 502) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("Rey", myFont1p, blackBrush, (40 * 546) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
+				e.Graphics.DrawString("0.15以下か", myFont1p, blackBrush, (40 * 590) / 40, (40 * (y01 + 16)) / 40, new StringFormat());
 
 				// Same four-decimal cut as for ex, again written back into pp.ey_3F.
 				double s1 = pp.ey_3F;
@@ -496,17 +496,17 @@ namespace Cyvovex
 				int s2 = (int)aa1;
 				pp.ey_3F = s2 / 10000.0;
 
-				e.Graphics.DrawString((pp.ey_3F).ToString(), myFont1p, redBrush, (40 * 414) / 40, (40 * (y01 + 32)) / 40, new StringFormat());
-				e.Graphics.DrawString((pp.jx_3F + pp.jy_3F).ToString(), myFont1p, redBrush, (40 * 458) / 40, (40 * (y01 + 32)) / 40, new StringFormat());
-				e.Graphics.DrawString((pp.rey_3F).ToString(), myFont1p, redBrush, (40 * 502) / 40, (40 * (y01 + 32)) / 40, new StringFormat());
-				e.Graphics.DrawString((pp.RRey_3F).ToString(), myFont1p, redBrush, (40 * 546) / 40, (40 * (y01 + 32)) / 40, new StringFormat());
+				e.Graphics.DrawString((pp.ey_3F).ToString(), myFont1p, blackBrush, (40 * 414) / 40, (40 * (y01 + 32)) / 40, new StringFormat());
+				e.Graphics.DrawString((pp.jx_3F + pp.jy_3F).ToString(), myFont1p, blackBrush, (40 * 458) / 40, (40 * (y01 + 32)) / 40, new StringFormat());
+				e.Graphics.DrawString((pp.rey_3F).ToString(), myFont1p, blackBrush, (40 * 502) / 40, (40 * (y01 + 32)) / 40, new StringFormat());
+				e.Graphics.DrawString((pp.RRey_3F).ToString(), myFont1p, blackBrush, (40 * 546) / 40, (40 * (y01 + 32)) / 40, new StringFormat());
 
 				// The verdict comes from pp.Yoyu_y3F >= 1, not from the printed Rey.
 				if (pp.Yoyu_y3F >= 1) {
-					e.Graphics.DrawString("OK", myFont1p, redBrush, (40 * 590) / 40, (40 * (y01 + 32)) / 40, new StringFormat());
+					e.Graphics.DrawString("OK", myFont1p, blackBrush, (40 * 590) / 40, (40 * (y01 + 32)) / 40, new StringFormat());
 				}
 				else {
-					e.Graphics.DrawString("NG", myFont1p, redBrush, (40 * 590) / 40, (40 * (y01 + 32)) / 40, new StringFormat());
+					e.Graphics.DrawString("NG", myFont1p, blackBrush, (40 * 590) / 40, (40 * (y01 + 32)) / 40, new StringFormat());
 				}
 			}
 			//*************************************************************

@@ -41,39 +41,39 @@ namespace Cyvovex
                 #endregion
 
                 #region Brush
-                SolidBrush browm = new SolidBrush(Color.Black);
+                SolidBrush blackBrush = new SolidBrush(Color.Black);
                 SolidBrush kasumi = new SolidBrush(Color.Silver);
-                SolidBrush browm_1 = new SolidBrush(Color.DimGray);
+                SolidBrush dimGrayBrush = new SolidBrush(Color.DimGray);
                 SolidBrush pink = new SolidBrush(Color.MistyRose);
 
                 SolidBrush silver = new SolidBrush(Color.Silver);
                 #endregion
 
                 int kai = 0;
-                int Span_hb = 0; int hh_ = 18; int span_ = 40;
+                int Span_hb = 0; int rowHeight = 18; int columnWidth = 40;
 
                 if (P_2 == 0)
                 {
-                    e.Graphics.DrawString("杢基礎3.0", font, browm, 40, 0);
-                    e.Graphics.DrawString("計画名:" + F1.Ippan[3], font, browm, 100, 0);
+                    e.Graphics.DrawString("杢基礎3.0", font, blackBrush, 40, 0);
+                    e.Graphics.DrawString("計画名:" + F1.Ippan[3], font, blackBrush, 100, 0);
                     DateTime now = DateTime.Now;
-                    e.Graphics.DrawString(now.ToString(), font, browm, 240, 0);
+                    e.Graphics.DrawString(now.ToString(), font, blackBrush, 240, 0);
 
-                    e.Graphics.DrawString("耐震余裕率_1", F14ft_3, browm, 100, hh_ * 2);
-                    e.Graphics.DrawString("（計画名　　" + F1.Ippan[3] + "　　　）", F12ft, browm, 230, hh_ * 2);
-                    e.Graphics.DrawString("（ 　10-1　 )", F12ft, browm, 17 * span_, hh_ * 2);
+                    e.Graphics.DrawString("耐震余裕率_1", F14ft_3, blackBrush, 100, rowHeight * 2);
+                    e.Graphics.DrawString("（計画名　　" + F1.Ippan[3] + "　　　）", F12ft, blackBrush, 230, rowHeight * 2);
+                    e.Graphics.DrawString("（ 　10-1　 )", F12ft, blackBrush, 17 * columnWidth, rowHeight * 2);
 
                     // Vertical position: y01 = 744 - round((1008 - y001) * 0.667). For y001 = 18
                     // this is 744 - round(660.33) = 84; for y001 = 54 it is 744 - round(636.32) =
                     // 108.
                     y001 = 18; y01 = 744 - (int)Math.Floor((1008 - y001) * 0.667 + 0.5);
-                    e.Graphics.DrawString("■自重集計（地震用）", F12ft, browm, 112, y01);
+                    e.Graphics.DrawString("■自重集計（地震用）", F12ft, blackBrush, 112, y01);
                     y001 = 54; y01 = 744 - (int)Math.Floor((1008 - y001) * 0.667 + 0.5);
-                    e.Graphics.DrawString("部位", F10ft, browm, 112, y01);
-                    e.Graphics.DrawString("単位荷重", F10ft, browm, 112 + 136, y01);
-                    e.Graphics.DrawString("面積(㎡)", F10ft, browm, 112 + 68 * 3, y01);
-                    e.Graphics.DrawString("部位自重", F10ft, browm, 112 + 68 * 4, y01);
-                    e.Graphics.DrawString("計(Wi)", F10ft, browm, 112 + 68 * 5, y01);
+                    e.Graphics.DrawString("部位", F10ft, blackBrush, 112, y01);
+                    e.Graphics.DrawString("単位荷重", F10ft, blackBrush, 112 + 136, y01);
+                    e.Graphics.DrawString("面積(㎡)", F10ft, blackBrush, 112 + 68 * 3, y01);
+                    e.Graphics.DrawString("部位自重", F10ft, blackBrush, 112 + 68 * 4, y01);
+                    e.Graphics.DrawString("計(Wi)", F10ft, blackBrush, 112 + 68 * 5, y01);
 
                     Span_hb = 0;
                     // Counts the rows of jiju_str with a positive area in row 3, scanning all 108
@@ -89,7 +89,7 @@ namespace Cyvovex
                     // to come first; a zero among them would hide later rows.
                     for (int i = 0; i <= Span_hb - 1; i++)
                     {
-                        e.Graphics.DrawString(jiju_str.c[0, i], F10ft, browm, 112, y01 + ((i + 1) * 16));
+                        e.Graphics.DrawString(jiju_str.c[0, i], F10ft, blackBrush, 112, y01 + ((i + 1) * 16));
                     }
                     for (int j = 1; j <= 4; j++)
                     {
@@ -97,29 +97,29 @@ namespace Cyvovex
                         {
                             // Data columns sit at 44 + (j + 2) * 68, so j = 1 lines up with the
                             // 単位荷重 heading at 112 + 136 and j = 4 with 計(Wi) at 112 + 68 * 5.
-                            e.Graphics.DrawString(jiju_str.c[j, i], F10ft, browm, 44 + (j + 2) * 68, y01 + ((i + 1) * 16));
+                            e.Graphics.DrawString(jiju_str.c[j, i], F10ft, blackBrush, 44 + (j + 2) * 68, y01 + ((i + 1) * 16));
                         }
                     }
                 }
 
                 if (P_2 == 2)
                 {
-                    e.Graphics.DrawString("杢基礎3.0", font, browm, 40, 0);
-                    e.Graphics.DrawString("計画名:" + F1.Ippan[3], font, browm, 100, 0);
+                    e.Graphics.DrawString("杢基礎3.0", font, blackBrush, 40, 0);
+                    e.Graphics.DrawString("計画名:" + F1.Ippan[3], font, blackBrush, 100, 0);
                     DateTime now = DateTime.Now;
-                    e.Graphics.DrawString(now.ToString(), font, browm, 240, 0);
+                    e.Graphics.DrawString(now.ToString(), font, blackBrush, 240, 0);
 
-                    e.Graphics.DrawString("耐震余裕率_2", F14ft_3, browm, 100, hh_ * 2);
-                    e.Graphics.DrawString("（計画名　　" + F1.Ippan[3] + "　　　）", F12ft, browm, 230, hh_ * 2);
-                    e.Graphics.DrawString("（ 　10-2　 )", F12ft, browm, 17 * span_, hh_ * 2);
+                    e.Graphics.DrawString("耐震余裕率_2", F14ft_3, blackBrush, 100, rowHeight * 2);
+                    e.Graphics.DrawString("（計画名　　" + F1.Ippan[3] + "　　　）", F12ft, blackBrush, 230, rowHeight * 2);
+                    e.Graphics.DrawString("（ 　10-2　 )", F12ft, blackBrush, 17 * columnWidth, rowHeight * 2);
 
                     y001 = 18; y01 = 744 - (int)Math.Floor((1008 - y001) * 0.667 + 0.5);
-                    e.Graphics.DrawString("■Rt(振動特定係数)", F12ft, browm, 112, y01);
+                    e.Graphics.DrawString("■Rt(振動特定係数)", F12ft, blackBrush, 112, y01);
                     y001 = 54; y01 = 744 - (int)Math.Floor((1008 - y001) * 0.667 + 0.5);
-                    e.Graphics.DrawString("h(最高+軒高)/2", F10ft, browm, 112, y01);
-                    e.Graphics.DrawString("T(建物の固有周期)", F10ft, browm, 112 + 136, y01);
-                    e.Graphics.DrawString("Tc(地盤卓越周期)", F10ft, browm, 112 + 68 * 2 * 2, y01);
-                    e.Graphics.DrawString("Rt(振動特定係数)", F10ft, browm, 112 + 68 * 2 * 3, y01);
+                    e.Graphics.DrawString("h(最高+軒高)/2", F10ft, blackBrush, 112, y01);
+                    e.Graphics.DrawString("T(建物の固有周期)", F10ft, blackBrush, 112 + 136, y01);
+                    e.Graphics.DrawString("Tc(地盤卓越周期)", F10ft, blackBrush, 112 + 68 * 2 * 2, y01);
+                    e.Graphics.DrawString("Rt(振動特定係数)", F10ft, blackBrush, 112 + 68 * 2 * 3, y01);
 
                     // Four values in one row; column i sits at 112 + i * 136, under the four
                     // headings above.
@@ -127,21 +127,21 @@ namespace Cyvovex
                     {
                         int tui_ = 0;
 
-                        e.Graphics.DrawString(Rt_Tc.c[i, tui_].ToString("F2"), F10ft, browm, 112 + i * 2 * 68, y01 + 16);
+                        e.Graphics.DrawString(Rt_Tc.c[i, tui_].ToString("F2"), F10ft, blackBrush, 112 + i * 2 * 68, y01 + 16);
                     }
 
                     y001 = 162; y01 = 744 - (int)Math.Floor((1008 - y001) * 0.667 + 0.5);
-                    e.Graphics.DrawString("■地震荷重", F12ft, browm, 112, y01);
+                    e.Graphics.DrawString("■地震荷重", F12ft, blackBrush, 112, y01);
                     y001 = 198; y01 = 744 - (int)Math.Floor((1008 - y001) * 0.667 + 0.5);
-                    e.Graphics.DrawString("階", F10ft, browm, 112, y01);
-                    e.Graphics.DrawString("Wi(kN)", F10ft, browm, 112 + 68, y01);
-                    e.Graphics.DrawString("ΣWi", F10ft, browm, 112 + 68 * 2, y01);
-                    e.Graphics.DrawString("αi", F10ft, browm, 112 + 68 * 3, y01);
-                    e.Graphics.DrawString("Ai", F10ft, browm, 112 + 68 * 4, y01);
-                    e.Graphics.DrawString("Z", F10ft, browm, 112 + 68 * 5, y01);
-                    e.Graphics.DrawString("Rt", F10ft, browm, 112 + 68 * 6, y01);
-                    e.Graphics.DrawString("Ci", F10ft, browm, 112 + 68 * 7, y01);
-                    e.Graphics.DrawString("Qi(kN)", F10ft, browm, 112 + 68 * 8, y01);
+                    e.Graphics.DrawString("階", F10ft, blackBrush, 112, y01);
+                    e.Graphics.DrawString("Wi(kN)", F10ft, blackBrush, 112 + 68, y01);
+                    e.Graphics.DrawString("ΣWi", F10ft, blackBrush, 112 + 68 * 2, y01);
+                    e.Graphics.DrawString("αi", F10ft, blackBrush, 112 + 68 * 3, y01);
+                    e.Graphics.DrawString("Ai", F10ft, blackBrush, 112 + 68 * 4, y01);
+                    e.Graphics.DrawString("Z", F10ft, blackBrush, 112 + 68 * 5, y01);
+                    e.Graphics.DrawString("Rt", F10ft, blackBrush, 112 + 68 * 6, y01);
+                    e.Graphics.DrawString("Ci", F10ft, blackBrush, 112 + 68 * 7, y01);
+                    e.Graphics.DrawString("Qi(kN)", F10ft, blackBrush, 112 + 68 * 8, y01);
 
                     int tui = 0;
                     for (int i = 0; i <= 3; i++)
@@ -161,13 +161,13 @@ namespace Cyvovex
                                 if (j == 0)
                                 {
                                     // At j = 0 the x position is 44 + 68 = 112, the 階 column.
-                                    e.Graphics.DrawString(Qi.c[kai, j].ToString("F0"), F10ft, browm, 44 + (j + 1) * 68, y01 + tui * 16);
+                                    e.Graphics.DrawString(Qi.c[kai, j].ToString("F0"), F10ft, blackBrush, 44 + (j + 1) * 68, y01 + tui * 16);
                                 }
                                 if (j > 0)
                                 {
                                     if (Qi.c[kai, j] > 0)
                                     {
-                                        e.Graphics.DrawString(Qi.c[kai, j].ToString("F2"), F10ft, browm, 44 + (j + 1) * 68, y01 + tui * 16);
+                                        e.Graphics.DrawString(Qi.c[kai, j].ToString("F2"), F10ft, blackBrush, 44 + (j + 1) * 68, y01 + tui * 16);
                                     }
                                 }
                             }
@@ -175,14 +175,14 @@ namespace Cyvovex
                     }
 
                     y001 = 378; y01 = 744 - (int)Math.Floor((1008 - y001) * 0.667 + 0.5);
-                    e.Graphics.DrawString("■耐震余裕率", F12ft, browm, 112, y01);
+                    e.Graphics.DrawString("■耐震余裕率", F12ft, blackBrush, 112, y01);
                     y001 = 414; y01 = 744 - (int)Math.Floor((1008 - y001) * 0.667 + 0.5);
-                    e.Graphics.DrawString("方向", F10ft, browm, 112, y01);
-                    e.Graphics.DrawString("階", F10ft, browm, 112 + 68, y01);
-                    e.Graphics.DrawString("Qi", F10ft, browm, 112 + 68 * 2, y01);
-                    e.Graphics.DrawString("耐力", F10ft, browm, 112 + 68 * 3, y01);
-                    e.Graphics.DrawString("余裕率", F10ft, browm, 112 + 68 * 4, y01);
-                    e.Graphics.DrawString("判定", F10ft, browm, 112 + 68 * 5, y01);
+                    e.Graphics.DrawString("方向", F10ft, blackBrush, 112, y01);
+                    e.Graphics.DrawString("階", F10ft, blackBrush, 112 + 68, y01);
+                    e.Graphics.DrawString("Qi", F10ft, blackBrush, 112 + 68 * 2, y01);
+                    e.Graphics.DrawString("耐力", F10ft, blackBrush, 112 + 68 * 3, y01);
+                    e.Graphics.DrawString("余裕率", F10ft, blackBrush, 112 + 68 * 4, y01);
+                    e.Graphics.DrawString("判定", F10ft, blackBrush, 112 + 68 * 5, y01);
 
                     // E_Yoyu has eight rows; a row is shown only when its row-1 value is positive.
                     // Its rows are printed at the same index, so empty rows leave gaps.
@@ -190,7 +190,7 @@ namespace Cyvovex
                     {
                         if (E_Yoyu.c[1, i] > 0)
                         {
-                            e.Graphics.DrawString(E_Yoyu.c[1, i].ToString("F0"), F10ft, browm, 112 + 68, y01 + ((i + 1) * 16));
+                            e.Graphics.DrawString(E_Yoyu.c[1, i].ToString("F0"), F10ft, blackBrush, 112 + 68, y01 + ((i + 1) * 16));
                         }
                     }
 
@@ -202,30 +202,30 @@ namespace Cyvovex
                             {
                                 // Columns 2 to 4 land at 44 + (j + 1) * 68, i.e. under Qi, 耐力 and
                                 // 余裕率 for j = 2, 3, 4.
-                                e.Graphics.DrawString(E_Yoyu.c[j, i].ToString("F2"), F10ft, browm, 44 + (j + 1) * 68, y01 + ((i + 1) * 16));
+                                e.Graphics.DrawString(E_Yoyu.c[j, i].ToString("F2"), F10ft, blackBrush, 44 + (j + 1) * 68, y01 + ((i + 1) * 16));
                             }
                         }
                     }
 
                     // The X label marks the first row; the Y label below goes one row past
                     // Flag.Kaisuu, e.g. row 3 when Kaisuu is 2.
-                    e.Graphics.DrawString("X", F10ft, browm, 112, y01 + 16);
+                    e.Graphics.DrawString("X", F10ft, blackBrush, 112, y01 + 16);
 
                     if (Flag.Kaisuu == 4)
                     {
-                        e.Graphics.DrawString("Y", F10ft, browm, 112, y01+ 16 * 5);
+                        e.Graphics.DrawString("Y", F10ft, blackBrush, 112, y01+ 16 * 5);
                     }
                     if (Flag.Kaisuu == 3)
                     {
-                        e.Graphics.DrawString("Y", F10ft, browm, 112, y01 + 16 * 4);
+                        e.Graphics.DrawString("Y", F10ft, blackBrush, 112, y01 + 16 * 4);
                     }
                     if (Flag.Kaisuu == 2)
                     {
-                        e.Graphics.DrawString("Y", F10ft, browm, 112, y01 + 16 * 3);
+                        e.Graphics.DrawString("Y", F10ft, blackBrush, 112, y01 + 16 * 3);
                     }
                     if (Flag.Kaisuu == 1)
                     {
-                        e.Graphics.DrawString("Y", F10ft, browm, 112, y01 + 16 * 2);
+                        e.Graphics.DrawString("Y", F10ft, blackBrush, 112, y01 + 16 * 2);
                     }
 
                     for (int i = 0; i <= 7; i++)
@@ -234,11 +234,11 @@ namespace Cyvovex
                         // rows with a positive row-1 value.
                         if ((E_Yoyu.c[1, i] > 0) && (E_Yoyu.c[4, i] >= 1))
                         {
-                            e.Graphics.DrawString("OK", F10ft, browm, 112 + 68 * 5, y01 + ((i + 1) * 16));
+                            e.Graphics.DrawString("OK", F10ft, blackBrush, 112 + 68 * 5, y01 + ((i + 1) * 16));
                         }
                         if ((E_Yoyu.c[1, i] > 0) && (E_Yoyu.c[4, i] < 1))
                         {
-                            e.Graphics.DrawString("NG", F10ft, browm, 112 + 68 * 5, y01 + ((i + 1) * 16));
+                            e.Graphics.DrawString("NG", F10ft, blackBrush, 112 + 68 * 5, y01 + ((i + 1) * 16));
                         }
                     }
 

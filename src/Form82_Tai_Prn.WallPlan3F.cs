@@ -60,7 +60,7 @@ namespace Cyvovex {
 
 				// Mag and Kijyun only place header text. The title sits at y = 2 * 18 = 36, and
 				// the page mark at x = 17 * 40 = 680.
-				const int Mag = 18;
+				const int rowHeight = 18;
 
 				const int Kijyun = 40;
 				int Shurui = 0;
@@ -68,9 +68,9 @@ namespace Cyvovex {
 				e.Graphics.DrawString("計画名:" + F1.Ippan[3], font5, brush2, 100, 0);
 				System.DateTime dt = DateTime.Now;
 				e.Graphics.DrawString( dt.ToString(), font5, brush2, 240, 0);
-				e.Graphics.DrawString("3階耐力壁伏図", font6, brush2, 100, 2 * Mag);
-				e.Graphics.DrawString("（計画名" + "　　" + F1.Ippan[3] + "　　　" + "）", font1, brush2, 230, 2 * Mag);
-				e.Graphics.DrawString("（ " + "　8-3" + "　" + " )", font1, brush2, 17 * Kijyun, 2 * Mag);
+				e.Graphics.DrawString("3階耐力壁伏図", font6, brush2, 100, 2 * rowHeight);
+				e.Graphics.DrawString("（計画名" + "　　" + F1.Ippan[3] + "　　　" + "）", font1, brush2, 230, 2 * rowHeight);
+				e.Graphics.DrawString("（ " + "　8-3" + "　" + " )", font1, brush2, 17 * Kijyun, 2 * rowHeight);
 
 
 				// 28 dotted lines at 24-px spacing from 96 to 96 + 24 * 27 = 744. Each runs 4 px

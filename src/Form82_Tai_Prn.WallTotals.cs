@@ -50,8 +50,8 @@ namespace Cyvovex
                 int count = 0;
                 int count2 = 0;
 
-                int dx = 18;
-                int dx2 = 40;
+                int rowHeight = 18;
+                int columnWidth = 40;
 
                 String[,] Tai_wl_S = new String[9, 101];
                 String[,] Tai_wl_S2 = new String[9, 101];
@@ -118,22 +118,22 @@ namespace Cyvovex
                     count = count + y4F_Taiyoso.coun;
 
                     e.Graphics.DrawString(
-                    "杢基礎3.0", font007, myBrush2, dx2 + 0, 0);
+                    "杢基礎3.0", font007, myBrush2, columnWidth, 0);
                     e.Graphics.DrawString(
-                    "計画名:" + F1.Ippan[3], font007, myBrush2, dx2 + 60, 0);
+                    "計画名:" + F1.Ippan[3], font007, myBrush2, columnWidth + 60, 0);
 
-                    DateTime sysTime23 = System.DateTime.Now;
+                    DateTime now = System.DateTime.Now;
                     e.Graphics.DrawString(
-                    sysTime23.ToString(), font007, myBrush2, dx2 + 200, 0);
-
-                    e.Graphics.DrawString(
-                      "耐力集計", font011, myBrush2, dx2 + 60, dx * 2);
+                    now.ToString(), font007, myBrush2, columnWidth + 200, 0);
 
                     e.Graphics.DrawString(
-                      "（計画名　　" + F1.Ippan[3] + "　　　）", font009, myBrush2, dx2 + 190, dx * 2);
+                      "耐力集計", font011, myBrush2, columnWidth + 60, rowHeight * 2);
 
                     e.Graphics.DrawString(
-                        "（ 　9　 )", font009, myBrush2, 17 * dx2, dx * 2);
+                      "（計画名　　" + F1.Ippan[3] + "　　　）", font009, myBrush2, columnWidth + 190, rowHeight * 2);
+
+                    e.Graphics.DrawString(
+                        "（ 　9　 )", font009, myBrush2, 17 * columnWidth, rowHeight * 2);
 
                     // Header row position. 744 - round((1008 - 36) * 0.667) = 744 - 648 = 96, so
                     // the header sits at y = 96 and each data row is 16 units further down.
@@ -162,7 +162,7 @@ namespace Cyvovex
                                       "計", font008, myBrush2, 656, y01);
 
                     // The header columns start at 112 and step by 68. Data column i is drawn at
-                    // dx2 + 4 + (i + 1) * 68, which is 112 for i = 0, so each cell lines up under
+                    // columnWidth + 4 + (i + 1) * 68, which is 112 for i = 0, so each cell lines up under
                     // its heading.
                     if (Flag.Kaisuu >= 4)
                     {
@@ -287,7 +287,7 @@ namespace Cyvovex
                             for (int i = 0; i <= 8; i++)
                             {
                                 e.Graphics.DrawString(
-                           Tai_wl_S4[i, j], font008, myBrush2, dx2 + 4 + ((i + 1) * 68), y01 + ((j + count2) * 16));
+                           Tai_wl_S4[i, j], font008, myBrush2, columnWidth + 4 + ((i + 1) * 68), y01 + ((j + count2) * 16));
 
                             }
                         }
@@ -299,7 +299,7 @@ namespace Cyvovex
                             for (int i = 0; i <= 8; i++)
                             {
                                 e.Graphics.DrawString(
-                           Tai_wl_S8[i, j], font008, myBrush2, dx2 + 4 + ((i + 1) * 68), y01 + ((j + count2) * 16));
+                           Tai_wl_S8[i, j], font008, myBrush2, columnWidth + 4 + ((i + 1) * 68), y01 + ((j + count2) * 16));
 
                             }
                         }
@@ -409,7 +409,7 @@ namespace Cyvovex
                             for (int i = 0; i <= 8; i++)
                             {
                                 e.Graphics.DrawString(
-                           Tai_wl_S2[i, j], font008, myBrush2, dx2 + 4 + ((i + 1) * 68), y01 + ((j + count2) * 16));
+                           Tai_wl_S2[i, j], font008, myBrush2, columnWidth + 4 + ((i + 1) * 68), y01 + ((j + count2) * 16));
 
                             }
                         }
@@ -421,7 +421,7 @@ namespace Cyvovex
                             for (int i = 0; i <= 8; i++)
                             {
                                 e.Graphics.DrawString(
-                           Tai_wl_S6[i, j], font008, myBrush2, dx2 + 4 + ((i + 1) * 68), y01 + ((j + count2) * 16));
+                           Tai_wl_S6[i, j], font008, myBrush2, columnWidth + 4 + ((i + 1) * 68), y01 + ((j + count2) * 16));
 
                             }
                         }
@@ -530,7 +530,7 @@ namespace Cyvovex
                             for (int i = 0; i <= 8; i++)
                             {
                                 e.Graphics.DrawString(
-                           Tai_wl_S3[i, j], font008, myBrush2, dx2 + 4 + ((i + 1) * 68), y01 + ((j + count2) * 16));
+                           Tai_wl_S3[i, j], font008, myBrush2, columnWidth + 4 + ((i + 1) * 68), y01 + ((j + count2) * 16));
 
                             }
                         }
@@ -542,7 +542,7 @@ namespace Cyvovex
                             for (int i = 0; i <= 8; i++)
                             {
                                 e.Graphics.DrawString(
-                           Tai_wl_S7[i, j], font008, myBrush2, dx2 + 4 + ((i + 1) * 68), y01 + ((j + count2) * 16));
+                           Tai_wl_S7[i, j], font008, myBrush2, columnWidth + 4 + ((i + 1) * 68), y01 + ((j + count2) * 16));
 
                             }
                         }
@@ -656,7 +656,7 @@ namespace Cyvovex
                                 for (int i = 0; i <= 8; i++)
                                 {
                                     e.Graphics.DrawString(
-                               Tai_wl_S[i, j], font008, myBrush2, dx2 + 4 + ((i + 1) * 68), y01 + ((j + count2) * 16));
+                               Tai_wl_S[i, j], font008, myBrush2, columnWidth + 4 + ((i + 1) * 68), y01 + ((j + count2) * 16));
 
                                 }
                             }
@@ -668,7 +668,7 @@ namespace Cyvovex
                                 for (int i = 0; i <= 8; i++)
                                 {
                                     e.Graphics.DrawString(
-                               Tai_wl_S5[i, j], font008, myBrush2, dx2 + 4 + ((i + 1) * 68), y01 + ((j + count2) * 16));
+                               Tai_wl_S5[i, j], font008, myBrush2, columnWidth + 4 + ((i + 1) * 68), y01 + ((j + count2) * 16));
 
                                 }
                             }
@@ -682,21 +682,21 @@ namespace Cyvovex
                 if (P_2 == 2)
                 {
                     e.Graphics.DrawString(
-                    "杢基礎3.0", font007, myBrush2, dx2 + 0, 0);
+                    "杢基礎3.0", font007, myBrush2, columnWidth, 0);
                     e.Graphics.DrawString(
-                    "計画名:" + F1.Ippan[3], font007, myBrush2, dx2 + 60, 0);
+                    "計画名:" + F1.Ippan[3], font007, myBrush2, columnWidth + 60, 0);
 
-                    DateTime sysTime23 = System.DateTime.Now;
+                    DateTime now = System.DateTime.Now;
                     e.Graphics.DrawString(
-                    sysTime23.ToString(), font007, myBrush2, dx2 + 200, 0);
-
-                    e.Graphics.DrawString(
-                      "耐力集計", font011, myBrush2, dx2 + 60, dx * 2);
-                    e.Graphics.DrawString(
-                      "（計画名　　" + F1.Ippan[3] + "　　　）", font009, myBrush2, dx2 + 190, dx * 2);
+                    now.ToString(), font007, myBrush2, columnWidth + 200, 0);
 
                     e.Graphics.DrawString(
-                        "（ 　9-2　 )", font009, myBrush2, 17 * dx2, dx * 2);
+                      "耐力集計", font011, myBrush2, columnWidth + 60, rowHeight * 2);
+                    e.Graphics.DrawString(
+                      "（計画名　　" + F1.Ippan[3] + "　　　）", font009, myBrush2, columnWidth + 190, rowHeight * 2);
+
+                    e.Graphics.DrawString(
+                        "（ 　9-2　 )", font009, myBrush2, 17 * columnWidth, rowHeight * 2);
 
                     y001 = 36;
                     y01 = (744 - (int)Math.Floor((1008 - y001) * 0.667 + 0.5));
@@ -824,7 +824,7 @@ namespace Cyvovex
                             for (int i = 0; i <= 8; i++)
                             {
                                 e.Graphics.DrawString(
-                           Tai_wl_S[i, j], font008, myBrush2, dx2 + 4 + ((i + 1) * 68), y01 + ((j + count2) * 16));
+                           Tai_wl_S[i, j], font008, myBrush2, columnWidth + 4 + ((i + 1) * 68), y01 + ((j + count2) * 16));
 
                             }
                         }
@@ -836,7 +836,7 @@ namespace Cyvovex
                             for (int i = 0; i <= 8; i++)
                             {
                                 e.Graphics.DrawString(
-                           Tai_wl_S7[i, j], font008, myBrush2, dx2 + 4 + ((i + 1) * 68), y01 + ((j + count2) * 16));
+                           Tai_wl_S7[i, j], font008, myBrush2, columnWidth + 4 + ((i + 1) * 68), y01 + ((j + count2) * 16));
 
                             }
                         }

@@ -42,9 +42,9 @@ namespace Cyvovex
 
 				// The pens, fonts and brushes are created on every printed page. Only myFont0,
 				// myFont1, myFont2, myFont4 and myColor0 are drawn with below.
-				Pen redPen = new Pen(Color.Black, (float)1.0);
-				redPen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dot;
-				Pen orangePen = new Pen(Color.Olive, (float)4.0);
+				Pen dotPen = new Pen(Color.Black, (float)1.0);
+				dotPen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dot;
+				Pen olivePen = new Pen(Color.Olive, (float)4.0);
 				Pen blackPen = new Pen(Color.Black, (float)1.0);
 				Pen blackPen15 = new Pen(Color.Black, 2);
 				blackPen15.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;

@@ -95,17 +95,16 @@ namespace Cyvovex
                 SolidBrush brsh = new SolidBrush(Color.Yellow);
                 SolidBrush brsh1 = new SolidBrush(Color.Black);
 
-                int X_W1 = 18;
-                int X_W2 = 40;
+                int rowHeight = 18;
+                int columnWidth = 40;
 
                 int LX0 = 0;
 
-                int chip = X_W1;
                 int ttt = 0;
 
                 // ここから処理
 
-                e.Graphics.DrawString("杢基礎3.0", font5, brshBK, (float)X_W2, (float)0);
+                e.Graphics.DrawString("杢基礎3.0", font5, brshBK, (float)columnWidth, (float)0);
 
                 // ここから描画
 
@@ -114,12 +113,12 @@ namespace Cyvovex
                 DateTime dt2 = DateTime.Now;
                 e.Graphics.DrawString(dt2.ToString(), font5, brshBK, (float)240, (float)0);
 
-                e.Graphics.DrawString("1階耐力壁伏図", font6, brshBK, (float)100, (float)(2 * chip));
-                e.Graphics.DrawString("（計画名　　" + F1.Ippan[3] + "　　　）", fontb, brshBK, (float)230, (float)(2 * chip));
+                e.Graphics.DrawString("1階耐力壁伏図", font6, brshBK, (float)100, (float)(2 * rowHeight));
+                e.Graphics.DrawString("（計画名　　" + F1.Ippan[3] + "　　　）", fontb, brshBK, (float)230, (float)(2 * rowHeight));
 
-                // The page number sits at X_W2 * (chip - 1) = 40 * 17 = 680, and at 2 * chip = 36
+                // The page number sits at columnWidth * (rowHeight - 1) = 40 * 17 = 680, and at 2 * rowHeight = 36
                 // down, level with the title.
-                e.Graphics.DrawString("（ 　8-1　 )", fontb, brshBK, (float)(X_W2 * (chip - 1)), (float)(2 * chip));
+                e.Graphics.DrawString("（ 　8-1　 )", fontb, brshBK, (float)(columnWidth * (rowHeight - 1)), (float)(2 * rowHeight));
 
                 // 28 lines each way, 24 units apart, from 96 to 744. They start at 92 so the lines
                 // overhang the first grid line by 4 units.

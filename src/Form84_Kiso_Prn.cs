@@ -59,17 +59,17 @@ namespace Cyvovex
 				SolidBrush m_3 = new SolidBrush(Color.Black);
 				SolidBrush m_2 = new SolidBrush(Color.Silver);
 
-				int k = 18;
-				int k2 = 40;
+				int rowHeight = 18;
+				int columnWidth = 40;
 
 				e.Graphics.DrawString("Cyvovex", S350, m_3, 40, 0);
 				e.Graphics.DrawString("計画名:" + F1.Ippan[3], S350, m_3, 100, 0);
 				DateTime dt = System.DateTime.Now;
 				e.Graphics.DrawString(dt.ToString(), S350, m_3, 240, 0);
 
-				e.Graphics.DrawString("基礎伏図", S500, m_3, 100, 2 * k);
-				e.Graphics.DrawString("（計画名　　" + F1.Ippan[3] + "　　　）", S500, m_3, 230, 2 * k);
-				e.Graphics.DrawString("（ 　13-1　 )", S500, m_3, 17 * k2, 2 * k);
+				e.Graphics.DrawString("基礎伏図", S500, m_3, 100, 2 * rowHeight);
+				e.Graphics.DrawString("（計画名　　" + F1.Ippan[3] + "　　　）", S500, m_3, 230, 2 * rowHeight);
+				e.Graphics.DrawString("（ 　13-1　 )", S500, m_3, 17 * columnWidth, 2 * rowHeight);
 
 				//枠
 				for (int i1 = 0; i1 <= 27; i1++)
