@@ -66,10 +66,8 @@ namespace Cyvovex
                         pc.x1 = pc.x1 / 2;
                         pc.y1 = pc.y1 / 2;
                     }
-                    // The (int) casts drop any fraction before the point goes to the delete
-                    // routine. For example, 450.5 is passed as 450.
-                    co = (int)pc.x1;
-                    jo = (int)pc.y1;
+                    co = pc.x1;
+                    jo = pc.y1;
 
                     // Each mode gets its own test. The delete routine is chosen by the mode that
                     // is checked: column, opening, wall or room label.
@@ -166,8 +164,8 @@ namespace Cyvovex
                         pc.x1 = pc.x1 / 2;
                         pc.y1 = pc.y1 / 2;
                     }
-                    co = (int)pc.x1;
-                    jo = (int)pc.y1;
+                    co = pc.x1;
+                    jo = pc.y1;
 
                     // The check receives the unclamped point. Clamping happens only after the
                     // check has accepted it.
@@ -318,7 +316,7 @@ namespace Cyvovex
                         else
                         {
                             // The check receives the ordered, unclamped ends.
-                            D_inputcheck_1F_Kaiko((int)pc.x1, (int)pc.y1, (int)pc.x2, (int)pc.y2);
+                            D_inputcheck_1F_Kaiko(pc.x1, pc.y1, pc.x2, pc.y2);
 
                             // A false flag drops this opening. It is set back to true here before
                             // the next input.
@@ -467,7 +465,7 @@ namespace Cyvovex
                         else
                         {
                             // As for X, the check gets the ordered, unclamped ends.
-                            D_inputcheck_1F_Kaiko((int)pc.x1, (int)pc.y1, (int)pc.x2, (int)pc.y2);
+                            D_inputcheck_1F_Kaiko(pc.x1, pc.y1, pc.x2, pc.y2);
 
                             if (!Flag.D_check)
                             {
@@ -695,7 +693,7 @@ namespace Cyvovex
                             }
 
                             // The check receives pc, not the clamped copies made just above.
-                            D_inputcheck_1F_Kabe((int)pc.x1, (int)pc.y1, (int)pc.x2, (int)pc.y2);
+                            D_inputcheck_1F_Kabe(pc.x1, pc.y1, pc.x2, pc.y2);
 
                             if (!Flag.D_check)
                             {
@@ -782,7 +780,7 @@ namespace Cyvovex
                         {
                             // The Y wall is checked before clamping, which is the reverse of the
                             // order in the X wall branch above.
-                            D_inputcheck_1F_Kabe((int)pc.x1, (int)pc.y1, (int)pc.x2, (int)pc.y2);
+                            D_inputcheck_1F_Kabe(pc.x1, pc.y1, pc.x2, pc.y2);
 
                             if (!Flag.D_check)
                             {
@@ -1017,21 +1015,19 @@ namespace Cyvovex
 
                     if (radioButton1.Checked)
                     {
-                        // The (int) cast drops any fraction before the point reaches the floor-2
-                        // delete routine.
-                        Teisei_F2_Hashira((int)x01, (int)y01);
+                        Teisei_F2_Hashira(x01, y01);
                     }
                     if (radioButton2.Checked)
                     {
-                        Teisei_2F_Kaiko((int)x01, (int)y01);
+                        Teisei_2F_Kaiko(x01, y01);
                     }
                     if (radioButton3.Checked)
                     {
-                        Teisei_2F_Kabe((int)x01, (int)y01);
+                        Teisei_2F_Kabe(x01, y01);
                     }
                     if (radioButton7.Checked)
                     {
-                        Teisei_F2_Room_name((int)x01, (int)y01);
+                        Teisei_F2_Room_name(x01, y01);
                     }
                 }
                 //　 ここまで
@@ -1105,7 +1101,7 @@ namespace Cyvovex
                     y01 = pc.y1;
 
                     // The floor-2 check receives the unclamped point.
-                    D_inputcheck_F2_Hashira((int)x01, (int)y01);
+                    D_inputcheck_F2_Hashira(x01, y01);
 
                     // The flag is set back to true before the next input.
                     if (!Flag.D_check)
@@ -1231,7 +1227,7 @@ namespace Cyvovex
                         else
                         {
                             // The floor-2 opening check receives the ordered, unclamped ends.
-                            D_inputcheck_2F_Kaiko((int)pc.x1, (int)pc.y1, (int)pc.x2, (int)pc.y2);
+                            D_inputcheck_2F_Kaiko(pc.x1, pc.y1, pc.x2, pc.y2);
 
                             // The flag is set back to true before the next input.
                             if (!Flag.D_check)
@@ -1364,7 +1360,7 @@ namespace Cyvovex
                         }
                         else
                         {
-                            D_inputcheck_2F_Kaiko((int)pc.x1, (int)pc.y1, (int)pc.x2, (int)pc.y2);
+                            D_inputcheck_2F_Kaiko(pc.x1, pc.y1, pc.x2, pc.y2);
 
                             if (!Flag.D_check)
                             {
@@ -1541,7 +1537,7 @@ namespace Cyvovex
                         else
                         {
                             // The check receives the unclamped ends.
-                            D_inputcheck_2F_Kabe((int)pc.x1, (int)pc.y1, (int)pc.x2, (int)pc.y2);
+                            D_inputcheck_2F_Kabe(pc.x1, pc.y1, pc.x2, pc.y2);
 
                             if (!Flag.D_check)
                             {
@@ -1660,7 +1656,7 @@ namespace Cyvovex
                         }
                         else
                         {
-                            D_inputcheck_2F_Kabe((int)pc.x1, (int)pc.y1, (int)pc.x2, (int)pc.y2);
+                            D_inputcheck_2F_Kabe(pc.x1, pc.y1, pc.x2, pc.y2);
 
                             if (!Flag.D_check)
                             {
@@ -1888,19 +1884,19 @@ namespace Cyvovex
                     // point.
                     if (radioButton1.Checked)
                     {
-                        Teisei_F3_Hashira((int)x01, (int)y01);
+                        Teisei_F3_Hashira(x01, y01);
                     }
                     if (radioButton2.Checked)
                     {
-                        Teisei_3F_Kaiko((int)x01, (int)y01);
+                        Teisei_3F_Kaiko(x01, y01);
                     }
                     if (radioButton3.Checked)
                     {
-                        Teisei_3F_Kabe((int)x01, (int)y01);
+                        Teisei_3F_Kabe(x01, y01);
                     }
                     if (radioButton7.Checked)
                     {
-                        Teisei_F3_Room_name((int)x01, (int)y01);
+                        Teisei_F3_Room_name(x01, y01);
                     }
                 }
                 //　 ここまで
@@ -1969,7 +1965,7 @@ namespace Cyvovex
                     x01 = pc.x1;
                     y01 = pc.y1;
                     // The floor-3 check receives the unclamped point.
-                    D_inputcheck_F3_Hashira((int)x01, (int)y01);
+                    D_inputcheck_F3_Hashira(x01, y01);
 
                     if (!Flag.D_check)
                     {
@@ -2085,7 +2081,7 @@ namespace Cyvovex
                         }
                         else
                         {
-                            D_inputcheck_3F_Kaiko((int)pc.x1, (int)pc.y1, (int)pc.x2, (int)pc.y2);
+                            D_inputcheck_3F_Kaiko(pc.x1, pc.y1, pc.x2, pc.y2);
 
                             if (!Flag.D_check)
                             {
@@ -2209,7 +2205,7 @@ namespace Cyvovex
                         }
                         else
                         {
-                            D_inputcheck_3F_Kaiko((int)pc.x1, (int)pc.y1, (int)pc.x2, (int)pc.y2);
+                            D_inputcheck_3F_Kaiko(pc.x1, pc.y1, pc.x2, pc.y2);
 
                             if (!Flag.D_check)
                             {
@@ -2383,7 +2379,7 @@ namespace Cyvovex
                         }
                         else
                         {
-                            D_inputcheck_3F_Kabe((int)pc.x1, (int)pc.y1, (int)pc.x2, (int)pc.y2);
+                            D_inputcheck_3F_Kabe(pc.x1, pc.y1, pc.x2, pc.y2);
 
                             if (!Flag.D_check)
                             {
@@ -2500,7 +2496,7 @@ namespace Cyvovex
                         }
                         else
                         {
-                            D_inputcheck_3F_Kabe((int)pc.x1, (int)pc.y1, (int)pc.x2, (int)pc.y2);
+                            D_inputcheck_3F_Kabe(pc.x1, pc.y1, pc.x2, pc.y2);
 
                             if (!Flag.D_check)
                             {
@@ -2726,19 +2722,19 @@ namespace Cyvovex
                     // point.
                     if (radioButton1.Checked)
                     {
-                        Teisei_F4_Hashira((int)x01, (int)y01);
+                        Teisei_F4_Hashira(x01, y01);
                     }
                     if (radioButton2.Checked)
                     {
-                        Teisei_4F_Kaiko((int)x01, (int)y01);
+                        Teisei_4F_Kaiko(x01, y01);
                     }
                     if (radioButton3.Checked)
                     {
-                        Teisei_4F_Kabe((int)x01, (int)y01);
+                        Teisei_4F_Kabe(x01, y01);
                     }
                     if (radioButton7.Checked)
                     {
-                        Teisei_F4_Room_name((int)x01, (int)y01);
+                        Teisei_F4_Room_name(x01, y01);
                     }
                 }
                 //　 ここまで
@@ -2809,7 +2805,7 @@ namespace Cyvovex
                     y01 = pc.y1;
 
                     // The floor-4 check receives the unclamped point.
-                    D_inputcheck_F4_Hashira((int)x01, (int)y01);
+                    D_inputcheck_F4_Hashira(x01, y01);
 
                     if (!Flag.D_check)
                     {
@@ -2924,7 +2920,7 @@ namespace Cyvovex
                         }
                         else
                         {
-                            D_inputcheck_4F_Kaiko((int)pc.x1, (int)pc.y1, (int)pc.x2, (int)pc.y2);
+                            D_inputcheck_4F_Kaiko(pc.x1, pc.y1, pc.x2, pc.y2);
 
                             if (!Flag.D_check)
                             {
@@ -3047,7 +3043,7 @@ namespace Cyvovex
                         }
                         else
                         {
-                            D_inputcheck_4F_Kaiko((int)pc.x1, (int)pc.y1, (int)pc.x2, (int)pc.y2);
+                            D_inputcheck_4F_Kaiko(pc.x1, pc.y1, pc.x2, pc.y2);
 
                             if (!Flag.D_check)
                             {
@@ -3221,7 +3217,7 @@ namespace Cyvovex
                         }
                         else
                         {
-                            D_inputcheck_4F_Kabe((int)pc.x1, (int)pc.y1, (int)pc.x2, (int)pc.y2);
+                            D_inputcheck_4F_Kabe(pc.x1, pc.y1, pc.x2, pc.y2);
 
                             if (!Flag.D_check)
                             {
@@ -3337,7 +3333,7 @@ namespace Cyvovex
                         }
                         else
                         {
-                            D_inputcheck_4F_Kabe((int)pc.x1, (int)pc.y1, (int)pc.x2, (int)pc.y2);
+                            D_inputcheck_4F_Kabe(pc.x1, pc.y1, pc.x2, pc.y2);
 
                             if (!Flag.D_check)
                             {

@@ -892,7 +892,7 @@ namespace Cyvovex
                         // DrawString treats the point as the top-left corner of the text. The
                         // stored point marks where the name starts, not its centre, so a long name
                         // extends right and down from it.
-                        e.Graphics.DrawString(Room_Name, f_Room, b_Room, (float)x01, (float)y01);
+                        e.Graphics.DrawString(Room_Name, f_Room, b_Room, x01, y01);
                     }
 
                     if (Flag.Hyouji_B == 200)
@@ -903,7 +903,7 @@ namespace Cyvovex
                         x01 *= 2;
                         y01 *= 2;
 
-                        e.Graphics.DrawString(Room_Name, f_Room, b_Room, (float)x01, (float)y01);
+                        e.Graphics.DrawString(Room_Name, f_Room, b_Room, x01, y01);
                     }
 
                         
@@ -1712,7 +1712,7 @@ namespace Cyvovex
 
                     if (Flag.Hyouji_B == 100)
                     {
-                        e.Graphics.DrawString(Room_Name, f_Room, b_Name, (float)x01, (float)y01);
+                        e.Graphics.DrawString(Room_Name, f_Room, b_Name, x01, y01);
                     }
 
                     if (Flag.Hyouji_B == 200)
@@ -1720,7 +1720,7 @@ namespace Cyvovex
                         x01 *= 2;
                         y01 *= 2;
 
-                        e.Graphics.DrawString(Room_Name, f_Room, b_Name, (float)x01, (float)y01);
+                        e.Graphics.DrawString(Room_Name, f_Room, b_Name, x01, y01);
                     }
                 }
                 b_Room.Dispose();
@@ -2498,7 +2498,7 @@ namespace Cyvovex
 
                     if (Flag.Hyouji_B == 100)
                     {
-                        e.Graphics.DrawString(Room_Name, f_Room, b_Room, (float)x01, (float)y01);
+                        e.Graphics.DrawString(Room_Name, f_Room, b_Room, x01, y01);
                     }
 
                     if (Flag.Hyouji_B == 200)
@@ -2506,7 +2506,7 @@ namespace Cyvovex
                         x01 *= 2;
                         y01 *= 2;
 
-                        e.Graphics.DrawString(Room_Name, f_Room, b_Room, (float)x01, (float)y01);
+                        e.Graphics.DrawString(Room_Name, f_Room, b_Room, x01, y01);
                     }
                 }
                 b_Room.Dispose();
@@ -3279,7 +3279,7 @@ namespace Cyvovex
 
                     if (Flag.Hyouji_B == 100)
                     {
-                        e.Graphics.DrawString(Room_Name, f_Room, b_Name, (float)x01, (float)y01);
+                        e.Graphics.DrawString(Room_Name, f_Room, b_Name, x01, y01);
                     }
 
                     if (Flag.Hyouji_B == 200)
@@ -3287,7 +3287,7 @@ namespace Cyvovex
                         x01 *= 2;
                         y01 *= 2;
 
-                        e.Graphics.DrawString(Room_Name, f_Room, b_Name, (float)x01, (float)y01);
+                        e.Graphics.DrawString(Room_Name, f_Room, b_Name, x01, y01);
                     }
                 }
                 b_Room.Dispose();

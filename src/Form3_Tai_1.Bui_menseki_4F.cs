@@ -121,7 +121,7 @@ namespace Cyvovex
                         // Horizontal walls are measured along x. The length is truncated to whole
                         // cells by integer division before Grid_Keisu scales it, so a partial cell
                         // adds nothing.
-                        wallLength += (Math.Abs((int)((this.x02 - this.x01) / 0x24))) * Grid_Keisu;
+                        wallLength += (Math.Abs((this.x02 - this.x01) / 0x24)) * Grid_Keisu;
                     }
                 }
                 for (int i = 1; i <= y4F_Kabe.coun; i++)
@@ -135,7 +135,7 @@ namespace Cyvovex
                     {
                         // Vertical walls are measured along y. Abs keeps the length positive
                         // whichever end was drawn first.
-                        wallLength += (Math.Abs((int)((this.y01 - this.y02) / 0x24))) * Grid_Keisu;
+                        wallLength += (Math.Abs((this.y01 - this.y02) / 0x24)) * Grid_Keisu;
                     }
                 }
                 // Half of the wall area goes to the upper figure and half to the lower one, and
@@ -154,7 +154,7 @@ namespace Cyvovex
                     kind = x4F_Kabe.ichi[i, 5];
                     if (kind == 2)
                     {
-                        wallLength += (Math.Abs((int)((this.x02 - this.x01) / 0x24))) * Grid_Keisu;
+                        wallLength += (Math.Abs((this.x02 - this.x01) / 0x24)) * Grid_Keisu;
                     }
                 }
                 for (int i = 1; i <= y4F_Kabe.coun; i++)
@@ -166,7 +166,7 @@ namespace Cyvovex
                     kind = y4F_Kabe.ichi[i, 5];
                     if (kind == 2)
                     {
-                        wallLength += (Math.Abs((int)((this.y01 - this.y02) / 0x24))) * Grid_Keisu;
+                        wallLength += (Math.Abs((this.y01 - this.y02) / 0x24)) * Grid_Keisu;
                     }
                 }
                 // Openings of type 1 or 2 are added to the length of the second outer-wall figure.
@@ -180,7 +180,7 @@ namespace Cyvovex
                     openingType = x4F_Kaiko.ichi[i, 5];
                     if ((openingType == 1) || (openingType == 2))
                     {
-                        wallLength += (Math.Abs((int)((this.x02 - this.x01) / 0x24))) * Grid_Keisu;
+                        wallLength += (Math.Abs((this.x02 - this.x01) / 0x24)) * Grid_Keisu;
                     }
                 }
                 for (int i = 1; i <= y4F_Kaiko.coun; i++)
@@ -192,7 +192,7 @@ namespace Cyvovex
                     openingType = y4F_Kaiko.ichi[i, 5];
                     if ((openingType == 1) || (openingType == 2))
                     {
-                        wallLength += (Math.Abs((int)((this.y01 - this.y02) / 0x24))) * Grid_Keisu;
+                        wallLength += (Math.Abs((this.y01 - this.y02) / 0x24)) * Grid_Keisu;
                     }
                 }
                 Gai_4Fue_Men_2 = ((wallLength * wallHeight) / 2.0) / 1000.0;
@@ -220,7 +220,7 @@ namespace Cyvovex
                     kind = y4F_Kabe.ichi[i, 5];
                     if (kind == 3)
                     {
-                        wallLength += (Math.Abs((int)((this.y01 - this.y02) / 0x24))) * Grid_Keisu;
+                        wallLength += (Math.Abs((this.y01 - this.y02) / 0x24)) * Grid_Keisu;
                     }
                 }
                 Nai_4Fue_Men_1 = ((wallLength * wallHeight) / 2.0) / 1000.0;
@@ -248,7 +248,7 @@ namespace Cyvovex
                     kind = y4F_Kabe.ichi[i, 5];
                     if (kind == 4)
                     {
-                        wallLength += (Math.Abs((int)((this.y01 - this.y02) / 0x24))) * Grid_Keisu;
+                        wallLength += (Math.Abs((this.y01 - this.y02) / 0x24)) * Grid_Keisu;
                     }
                 }
                 // Openings of type 3 or 4 are added to the second inner-wall figure in the same
@@ -274,7 +274,7 @@ namespace Cyvovex
                     openingType = y4F_Kaiko.ichi[i, 5];
                     if ((openingType == 3) || (openingType == 4))
                     {
-                        wallLength += (Math.Abs((int)((this.y01 - this.y02) / 0x24))) * Grid_Keisu;
+                        wallLength += (Math.Abs((this.y01 - this.y02) / 0x24)) * Grid_Keisu;
                     }
                 }
                 Nai_4Fue_Men_2 = ((wallLength * wallHeight) / 2.0) / 1000.0;
@@ -423,13 +423,13 @@ namespace Cyvovex
                     tsumaOption = y4F_Tsuma.ichi[i, 6];
                     if (tsumaType == 1)
                     {
-                        span = (Math.Abs((int)(this.y01 - this.y02)) / 0x24) * Grid_Keisu;
+                        span = (Math.Abs(this.y01 - this.y02) / 0x24) * Grid_Keisu;
                         rise = ((span * this.Kobai4Froof) / 2.0) / 10.0;
                         Tsuma_4Fsoto_Men += (rise * span) / 2.0;
                     }
                     if (tsumaType == 2)
                     {
-                        span = (Math.Abs((int)(this.y01 - this.y02)) / 0x24) * Grid_Keisu;
+                        span = (Math.Abs(this.y01 - this.y02) / 0x24) * Grid_Keisu;
                         // This vertical type-2 gable uses Kobai4Froof, as the other gable
                         // formulas do.
                         rise = (span * this.Kobai4Froof) / 10.0;
@@ -468,13 +468,13 @@ namespace Cyvovex
                     tsumaOption = y4F_Tsuma.ichi[i, 6];
                     if (tsumaType == 3)
                     {
-                        span = (Math.Abs((int)(this.y01 - this.y02)) / 0x24) * Grid_Keisu;
+                        span = (Math.Abs(this.y01 - this.y02) / 0x24) * Grid_Keisu;
                         rise = ((span * this.Kobai4Froof) / 2.0) / 10.0;
                         Tsuma_4Fuchi_Men += (rise * span) / 2.0;
                     }
                     if (tsumaType == 4)
                     {
-                        span = (Math.Abs((int)(this.y01 - this.y02)) / 0x24) * Grid_Keisu;
+                        span = (Math.Abs(this.y01 - this.y02) / 0x24) * Grid_Keisu;
                         rise = (span * this.Kobai4Froof) / 10.0;
                         Tsuma_4Fuchi_Men += (rise * span) / 2.0;
                     }
@@ -1069,7 +1069,7 @@ namespace Cyvovex
                     this.y02 = floor1Rects[i, 4];
                     // Column 6 holds the raw area in square drawing units. The product is formed
                     // in int, so very large rectangles can overflow before Abs.
-                    floor1Rects[i, 6] = Math.Abs((int)((this.x02 - this.x01) * (this.y01 - this.y02)));
+                    floor1Rects[i, 6] = Math.Abs((this.x02 - this.x01) * (this.y01 - this.y02));
                 }
                 Men_R_yuka_4F_1 = 0.0;
                 for (int i = 1; i <= floor1Count; i++)
@@ -1133,7 +1133,7 @@ namespace Cyvovex
                     this.y01 = floor2Rects[i, 2];
                     this.x02 = floor2Rects[i, 3];
                     this.y02 = floor2Rects[i, 4];
-                    floor2Rects[i, 6] = Math.Abs((int)((this.x02 - this.x01) * (this.y01 - this.y02)));
+                    floor2Rects[i, 6] = Math.Abs((this.x02 - this.x01) * (this.y01 - this.y02));
                 }
                 Men_R_yuka_4F_2 = 0.0;
                 for (int i = 1; i <= floor2Count; i++)
@@ -1301,7 +1301,7 @@ namespace Cyvovex
                     this.y01 = shunoRects[i, 2];
                     this.x02 = shunoRects[i, 3];
                     this.y02 = shunoRects[i, 4];
-                    shunoRects[i, 6] = Math.Abs((int)((this.x02 - this.x01) * (this.y01 - this.y02)));
+                    shunoRects[i, 6] = Math.Abs((this.x02 - this.x01) * (this.y01 - this.y02));
                 }
                 for (int i = 1; i <= shunoCount; i++)
                 {
@@ -1364,7 +1364,7 @@ namespace Cyvovex
                     this.y02 = kyojuRects[i, 4];
                     // For these use buffers the area goes into column 5, which replaces the stored
                     // use code. This is safe here because the code is not read again.
-                    kyojuRects[i, 5] = Math.Abs((int)((this.x02 - this.x01) * (this.y01 - this.y02)));
+                    kyojuRects[i, 5] = Math.Abs((this.x02 - this.x01) * (this.y01 - this.y02));
                 }
                 for (int i = 1; i <= kyojuCount; i++)
                 {
@@ -1425,7 +1425,7 @@ namespace Cyvovex
                     this.y01 = jimuRects[i, 2];
                     this.x02 = jimuRects[i, 3];
                     this.y02 = jimuRects[i, 4];
-                    jimuRects[i, 5] = Math.Abs((int)((this.x02 - this.x01) * (this.y01 - this.y02)));
+                    jimuRects[i, 5] = Math.Abs((this.x02 - this.x01) * (this.y01 - this.y02));
                 }
                 for (int i = 1; i <= jimuCount; i++)
                 {
@@ -1486,7 +1486,7 @@ namespace Cyvovex
                     this.y01 = kyoshitsuRects[i, 2];
                     this.x02 = kyoshitsuRects[i, 3];
                     this.y02 = kyoshitsuRects[i, 4];
-                    kyoshitsuRects[i, 5] = Math.Abs((int)((this.x02 - this.x01) * (this.y01 - this.y02)));
+                    kyoshitsuRects[i, 5] = Math.Abs((this.x02 - this.x01) * (this.y01 - this.y02));
                 }
                 for (int i = 1; i <= kyoshitsuCount; i++)
                 {
@@ -1547,7 +1547,7 @@ namespace Cyvovex
                     this.y01 = uribaRects[i, 2];
                     this.x02 = uribaRects[i, 3];
                     this.y02 = uribaRects[i, 4];
-                    uribaRects[i, 5] = Math.Abs((int)((this.x02 - this.x01) * (this.y01 - this.y02)));
+                    uribaRects[i, 5] = Math.Abs((this.x02 - this.x01) * (this.y01 - this.y02));
                 }
                 for (int i = 1; i <= uribaCount; i++)
                 {
@@ -1609,7 +1609,7 @@ namespace Cyvovex
                     this.y01 = shukaiKoteiRects[i, 2];
                     this.x02 = shukaiKoteiRects[i, 3];
                     this.y02 = shukaiKoteiRects[i, 4];
-                    shukaiKoteiRects[i, 5] = Math.Abs((int)((this.x02 - this.x01) * (this.y01 - this.y02)));
+                    shukaiKoteiRects[i, 5] = Math.Abs((this.x02 - this.x01) * (this.y01 - this.y02));
                 }
                 for (int i = 1; i <= shukaiKoteiCount; i++)
                 {
@@ -1670,7 +1670,7 @@ namespace Cyvovex
                     this.y01 = shukaiSonotaRects[i, 2];
                     this.x02 = shukaiSonotaRects[i, 3];
                     this.y02 = shukaiSonotaRects[i, 4];
-                    shukaiSonotaRects[i, 5] = Math.Abs((int)((this.x02 - this.x01) * (this.y01 - this.y02)));
+                    shukaiSonotaRects[i, 5] = Math.Abs((this.x02 - this.x01) * (this.y01 - this.y02));
                 }
                 for (int i = 1; i <= shukaiSonotaCount; i++)
                 {
@@ -1730,7 +1730,7 @@ namespace Cyvovex
                     this.y01 = gareRects[i, 2];
                     this.x02 = gareRects[i, 3];
                     this.y02 = gareRects[i, 4];
-                    gareRects[i, 5] = Math.Abs((int)((this.x02 - this.x01) * (this.y01 - this.y02)));
+                    gareRects[i, 5] = Math.Abs((this.x02 - this.x01) * (this.y01 - this.y02));
                 }
                 F4R_Men_gare = 0.0;
                 for (int i = 1; i <= gareCount; i++)
@@ -1791,7 +1791,7 @@ namespace Cyvovex
                     this.y01 = shokoRects[i, 2];
                     this.x02 = shokoRects[i, 3];
                     this.y02 = shokoRects[i, 4];
-                    shokoRects[i, 5] = Math.Abs((int)((this.x02 - this.x01) * (this.y01 - this.y02)));
+                    shokoRects[i, 5] = Math.Abs((this.x02 - this.x01) * (this.y01 - this.y02));
                 }
                 F4R_Men_shoko = 0.0;
                 for (int i = 1; i <= shokoCount; i++)

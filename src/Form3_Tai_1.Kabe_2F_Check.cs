@@ -67,7 +67,7 @@ namespace Cyvovex
 				// Panel type 1..6 maps to Flag.Menzai times 10, truncated: a factor of 2.5 becomes
 				// 25. An unlisted type keeps the taikae of the previous row.
 				if(x2F_Wall.ichi[i,1] > 0){
-					hantei = (int)(x2F_Wall.ichi[i, 5]);
+					hantei = x2F_Wall.ichi[i, 5];
 					switch(hantei){
 						case 0:
 							taikae = 0;
@@ -147,7 +147,7 @@ namespace Cyvovex
 			// Brace angle codes become strengths: 90 gives 98, 45 gives 78, 30 gives 59, 15 gives
 			// 39. Other codes reuse the previous taikae.
 			for(i=x2F_Taiyoso.coun+1;i<=x2F_Taiyoso.coun+x2F_Br.coun;i++){
-				haba  = (int)(x2F_Taiyoso.c[i,5]);
+				haba  = x2F_Taiyoso.c[i, 5];
 				switch(haba){
 					case 0:
 						taikae = 0;
@@ -208,7 +208,7 @@ namespace Cyvovex
 			// Clay-wall codes 1 and 2 both give 20 and code 3 gives 29; Atsu is a member field,
 			// not a local.
 			for(i=x2F_Taiyoso.coun+1;i<=x2F_Taiyoso.coun+x2F_Tsuchi.coun;i++){
-				Atsu = (int)(x2F_Taiyoso.c[i,5]);
+				Atsu = x2F_Taiyoso.c[i, 5];
 				switch(Atsu){
 					case 0:
 						taikae = 0;
@@ -370,7 +370,7 @@ namespace Cyvovex
 					if(y2F_Wall.ichi[i,1] > 0) y2F_Taiyoso.c[i,j] = y2F_Wall.ichi[i,j];
 				}
 				if(y2F_Wall.ichi[i,1] > 0){
-					hantei = (int)(y2F_Wall.ichi[i, 5]);
+					hantei = y2F_Wall.ichi[i, 5];
 					switch(hantei){
 						case 0:
 							taikae = 0;
@@ -448,7 +448,7 @@ namespace Cyvovex
 			}
 
 			for(i=y2F_Taiyoso.coun+1;i<=y2F_Taiyoso.coun+y2F_Br.coun;i++){
-				haba  = (int)(y2F_Taiyoso.c[i,5]);
+				haba  = y2F_Taiyoso.c[i, 5];
 				switch(haba){
 					case 0:
 						taikae = 0;
@@ -502,7 +502,7 @@ namespace Cyvovex
 				}
 			}
 			for(i=y2F_Taiyoso.coun+1;i<=y2F_Taiyoso.coun+y2F_Tsuchi.coun;i++){
-				Atsu = (int)(y2F_Taiyoso.c[i,5]);
+				Atsu = y2F_Taiyoso.c[i, 5];
 				switch(Atsu){
 					case 0:
 						taikae = 0;

@@ -50,9 +50,9 @@ namespace Cyvovex
             {
                 if (x1F_Taiyoso.c[row, 5] > 0.0)
                 {
-                    int coord = (int)x1F_Taiyoso.c[row, 2];
-                    this.x01 = (int)x1F_Taiyoso.c[row, 1];
-                    this.x02 = (int)x1F_Taiyoso.c[row, 3];
+                    int coord = x1F_Taiyoso.c[row, 2];
+                    this.x01 = x1F_Taiyoso.c[row, 1];
+                    this.x02 = x1F_Taiyoso.c[row, 3];
                     Lx_kei_1F.c[row, 0x6d] = coord;
                     if (this.x02 > 0)
                     {
@@ -62,7 +62,7 @@ namespace Cyvovex
                         }
                         if (Flag.Grid_1 == 0x3e8)
                         {
-                            Lx_kei_1F.c[row, 110] += (double)((this.x02 - this.x01) * 2) / 72.0;
+                            Lx_kei_1F.c[row, 110] += (this.x02 - this.x01) * 2 / 72.0;
                         }
                         if (Flag.Grid_1 == 0x438)
                         {
@@ -109,9 +109,9 @@ namespace Cyvovex
             {
                 if (x2F_Taiyoso.c[row, 5] > 0.0)
                 {
-                    int coord = (int)x2F_Taiyoso.c[row, 2];
-                    this.x01 = (int)x2F_Taiyoso.c[row, 1];
-                    this.x02 = (int)x2F_Taiyoso.c[row, 3];
+                    int coord = x2F_Taiyoso.c[row, 2];
+                    this.x01 = x2F_Taiyoso.c[row, 1];
+                    this.x02 = x2F_Taiyoso.c[row, 3];
                     Lx_kei_2F.c[row, 0x6d] = coord;
                     if (this.x02 > 0)
                     {
@@ -121,7 +121,7 @@ namespace Cyvovex
                         }
                         if (Flag.Grid_1 == 0x3e8)
                         {
-                            Lx_kei_2F.c[row, 110] += (double)((this.x02 - this.x01) * 2) / 72.0;
+                            Lx_kei_2F.c[row, 110] += (this.x02 - this.x01) * 2 / 72.0;
                         }
                         if (Flag.Grid_1 == 0x438)
                         {
@@ -168,9 +168,9 @@ namespace Cyvovex
             {
                 if (x3F_Taiyoso.c[row, 5] > 0.0)
                 {
-                    int coord = (int)x3F_Taiyoso.c[row, 2];
-                    this.x01 = (int)x3F_Taiyoso.c[row, 1];
-                    this.x02 = (int)x3F_Taiyoso.c[row, 3];
+                    int coord = x3F_Taiyoso.c[row, 2];
+                    this.x01 = x3F_Taiyoso.c[row, 1];
+                    this.x02 = x3F_Taiyoso.c[row, 3];
                     Lx_kei_3F.c[row, 0x6d] = coord;
                     if (this.x02 > 0)
                     {
@@ -180,7 +180,7 @@ namespace Cyvovex
                         }
                         if (Flag.Grid_1 == 0x3e8)
                         {
-                            Lx_kei_3F.c[row, 110] += (double)((this.x02 - this.x01) * 2) / 72.0;
+                            Lx_kei_3F.c[row, 110] += (this.x02 - this.x01) * 2 / 72.0;
                         }
                         if (Flag.Grid_1 == 0x438)
                         {
@@ -227,9 +227,9 @@ namespace Cyvovex
             {
                 if (x4F_Taiyoso.c[row, 5] > 0.0)
                 {
-                    int coord = (int)x4F_Taiyoso.c[row, 2];
-                    this.x01 = (int)x4F_Taiyoso.c[row, 1];
-                    this.x02 = (int)x4F_Taiyoso.c[row, 3];
+                    int coord = x4F_Taiyoso.c[row, 2];
+                    this.x01 = x4F_Taiyoso.c[row, 1];
+                    this.x02 = x4F_Taiyoso.c[row, 3];
                     Lx_kei_4F.c[row, 0x6d] = coord;
                     if (this.x02 > 0)
                     {
@@ -239,7 +239,7 @@ namespace Cyvovex
                         }
                         if (Flag.Grid_1 == 0x3e8)
                         {
-                            Lx_kei_4F.c[row, 110] += (double)((this.x02 - this.x01) * 2) / 72.0;
+                            Lx_kei_4F.c[row, 110] += (this.x02 - this.x01) * 2 / 72.0;
                         }
                         if (Flag.Grid_1 == 0x438)
                         {
@@ -286,9 +286,9 @@ namespace Cyvovex
             {
                 if (y1F_Taiyoso.c[row, 5] > 0.0)
                 {
-                    int coord = (int)y1F_Taiyoso.c[row, 1];
-                    this.y01 = (int)y1F_Taiyoso.c[row, 2];
-                    this.y02 = (int)y1F_Taiyoso.c[row, 4];
+                    int coord = y1F_Taiyoso.c[row, 1];
+                    this.y01 = y1F_Taiyoso.c[row, 2];
+                    this.y02 = y1F_Taiyoso.c[row, 4];
                     Ly_kei_1F.c[row, 0x4d] = coord;
                     if (this.y02 > 0)
                     {
@@ -298,7 +298,7 @@ namespace Cyvovex
                         }
                         if (Flag.Grid_1 == 0x3e8)
                         {
-                            Ly_kei_1F.c[row, 0x4e] += (double)((this.y01 - this.y02) * 2) / 72.0;
+                            Ly_kei_1F.c[row, 0x4e] += (this.y01 - this.y02) * 2 / 72.0;
                         }
                         if (Flag.Grid_1 == 0x438)
                         {
@@ -346,9 +346,9 @@ namespace Cyvovex
             {
                 if (y2F_Taiyoso.c[row, 5] > 0.0)
                 {
-                    int coord = (int)y2F_Taiyoso.c[row, 1];
-                    this.y01 = (int)y2F_Taiyoso.c[row, 2];
-                    this.y02 = (int)y2F_Taiyoso.c[row, 4];
+                    int coord = y2F_Taiyoso.c[row, 1];
+                    this.y01 = y2F_Taiyoso.c[row, 2];
+                    this.y02 = y2F_Taiyoso.c[row, 4];
                     Ly_kei_2F.c[row, 0x4d] = coord;
                     if (this.y02 > 0)
                     {
@@ -358,7 +358,7 @@ namespace Cyvovex
                         }
                         if (Flag.Grid_1 == 0x3e8)
                         {
-                            Ly_kei_2F.c[row, 0x4e] += (double)((this.y01 - this.y02) * 2) / 72.0;
+                            Ly_kei_2F.c[row, 0x4e] += (this.y01 - this.y02) * 2 / 72.0;
                         }
                         if (Flag.Grid_1 == 0x438)
                         {
@@ -406,9 +406,9 @@ namespace Cyvovex
             {
                 if (y3F_Taiyoso.c[row, 5] > 0.0)
                 {
-                    int coord = (int)y3F_Taiyoso.c[row, 1];
-                    this.y01 = (int)y3F_Taiyoso.c[row, 2];
-                    this.y02 = (int)y3F_Taiyoso.c[row, 4];
+                    int coord = y3F_Taiyoso.c[row, 1];
+                    this.y01 = y3F_Taiyoso.c[row, 2];
+                    this.y02 = y3F_Taiyoso.c[row, 4];
                     Ly_kei_3F.c[row, 0x4d] = coord;
                     if (this.y02 > 0)
                     {
@@ -418,7 +418,7 @@ namespace Cyvovex
                         }
                         if (Flag.Grid_1 == 0x3e8)
                         {
-                            Ly_kei_3F.c[row, 0x4e] += (double)((this.y01 - this.y02) * 2) / 72.0;
+                            Ly_kei_3F.c[row, 0x4e] += (this.y01 - this.y02) * 2 / 72.0;
                         }
                         if (Flag.Grid_1 == 0x438)
                         {
@@ -466,9 +466,9 @@ namespace Cyvovex
             {
                 if (y4F_Taiyoso.c[row, 5] > 0.0)
                 {
-                    int coord = (int)y4F_Taiyoso.c[row, 1];
-                    this.y01 = (int)y4F_Taiyoso.c[row, 2];
-                    this.y02 = (int)y4F_Taiyoso.c[row, 4];
+                    int coord = y4F_Taiyoso.c[row, 1];
+                    this.y01 = y4F_Taiyoso.c[row, 2];
+                    this.y02 = y4F_Taiyoso.c[row, 4];
                     Ly_kei_4F.c[row, 0x4d] = coord;
                     if (this.y02 > 0)
                     {
@@ -478,7 +478,7 @@ namespace Cyvovex
                         }
                         if (Flag.Grid_1 == 0x3e8)
                         {
-                            Ly_kei_4F.c[row, 0x4e] += (double)((this.y01 - this.y02) * 2) / 72.0;
+                            Ly_kei_4F.c[row, 0x4e] += (this.y01 - this.y02) * 2 / 72.0;
                         }
                         if (Flag.Grid_1 == 0x438)
                         {

@@ -271,25 +271,25 @@ namespace Cyvovex
                     // RowCount is 2 × the story count: the X stories, then the Y stories. The
                     // direction tag appears only on the first row of each block.
                     this.dataGrid9.RowCount = 8;
-                    this.dataGrid9[0, 0].Value = (object)"X";
-                    this.dataGrid9[0, 1].Value = (object)"";
-                    this.dataGrid9[0, 2].Value = (object)"";
-                    this.dataGrid9[0, 3].Value = (object)"";
-                    this.dataGrid9[0, 4].Value = (object)"Y";
-                    this.dataGrid9[0, 5].Value = (object)"";
-                    this.dataGrid9[0, 6].Value = (object)"";
-                    this.dataGrid9[0, 7].Value = (object)"";
+                    this.dataGrid9[0, 0].Value = "X";
+                    this.dataGrid9[0, 1].Value = "";
+                    this.dataGrid9[0, 2].Value = "";
+                    this.dataGrid9[0, 3].Value = "";
+                    this.dataGrid9[0, 4].Value = "Y";
+                    this.dataGrid9[0, 5].Value = "";
+                    this.dataGrid9[0, 6].Value = "";
+                    this.dataGrid9[0, 7].Value = "";
                     // In the four-story table, labels run 4 down to 1 while the rows below are
                     // filled from Qw.c rows 1 to 4 in ascending order. The top grid row therefore
                     // shows the group-1 data.
-                    this.dataGrid9[1, 0].Value = (object)4;
-                    this.dataGrid9[1, 1].Value = (object)3;
-                    this.dataGrid9[1, 2].Value = (object)2;
-                    this.dataGrid9[1, 3].Value = (object)1;
-                    this.dataGrid9[1, 4].Value = (object)4;
-                    this.dataGrid9[1, 5].Value = (object)3;
-                    this.dataGrid9[1, 6].Value = (object)2;
-                    this.dataGrid9[1, 7].Value = (object)1;
+                    this.dataGrid9[1, 0].Value = 4;
+                    this.dataGrid9[1, 1].Value = 3;
+                    this.dataGrid9[1, 2].Value = 2;
+                    this.dataGrid9[1, 3].Value = 1;
+                    this.dataGrid9[1, 4].Value = 4;
+                    this.dataGrid9[1, 5].Value = 3;
+                    this.dataGrid9[1, 6].Value = 2;
+                    this.dataGrid9[1, 7].Value = 1;
                     // The inner loop increments qwRow before reading, so grid rows 0 to 3 take
                     // Qw.c rows 1 to 4. The Y loop starts qwRow at 5 so that it reads rows 6 to 9
                     // and skips spacer row 5.
@@ -301,7 +301,7 @@ namespace Cyvovex
                         while (gridRow <= 3)
                         {
                             ++qwRow;
-                            this.dataGrid9[colX, gridRow].Value = (object)Qw.c[qwRow, colX];
+                            this.dataGrid9[colX, gridRow].Value = Qw.c[qwRow, colX];
                             ++gridRow;
                         }
                         ++colX;
@@ -314,7 +314,7 @@ namespace Cyvovex
                         while (gridRow <= 7)
                         {
                             ++qwRow;
-                            this.dataGrid9[colY, gridRow].Value = (object)Qw.c[qwRow, colY];
+                            this.dataGrid9[colY, gridRow].Value = Qw.c[qwRow, colY];
                             ++gridRow;
                         }
                         ++colY;
@@ -498,18 +498,18 @@ namespace Cyvovex
                     Qw.c[7, 7] = Math.Floor(Qw.c[7, 7] * 100.0 + 0.5) / 100.0;
                     Qw.c[8, 7] = Math.Floor(Qw.c[8, 7] * 100.0 + 0.5) / 100.0;
                     this.dataGrid9.RowCount = 6;
-                    this.dataGrid9[0, 0].Value = (object)"X";
-                    this.dataGrid9[0, 1].Value = (object)"";
-                    this.dataGrid9[0, 2].Value = (object)"";
-                    this.dataGrid9[0, 3].Value = (object)"Y";
-                    this.dataGrid9[0, 4].Value = (object)"";
-                    this.dataGrid9[0, 5].Value = (object)"";
-                    this.dataGrid9[1, 0].Value = (object)3;
-                    this.dataGrid9[1, 1].Value = (object)2;
-                    this.dataGrid9[1, 2].Value = (object)1;
-                    this.dataGrid9[1, 3].Value = (object)3;
-                    this.dataGrid9[1, 4].Value = (object)2;
-                    this.dataGrid9[1, 5].Value = (object)1;
+                    this.dataGrid9[0, 0].Value = "X";
+                    this.dataGrid9[0, 1].Value = "";
+                    this.dataGrid9[0, 2].Value = "";
+                    this.dataGrid9[0, 3].Value = "Y";
+                    this.dataGrid9[0, 4].Value = "";
+                    this.dataGrid9[0, 5].Value = "";
+                    this.dataGrid9[1, 0].Value = 3;
+                    this.dataGrid9[1, 1].Value = 2;
+                    this.dataGrid9[1, 2].Value = 1;
+                    this.dataGrid9[1, 3].Value = 3;
+                    this.dataGrid9[1, 4].Value = 2;
+                    this.dataGrid9[1, 5].Value = 1;
                     // qwRow starts one past the last row and is decremented before each read. Grid
                     // rows 0 to 2 thus take Qw.c rows 3, 2, 1, and Y grid rows 3 to 5 take rows 8,
                     // 7, 6. With the labels 3, 2, 1, the lowest used group appears first.
@@ -521,7 +521,7 @@ namespace Cyvovex
                         while (gridRow <= 2)
                         {
                             --qwRow;
-                            this.dataGrid9[colX, gridRow].Value = (object)Qw.c[qwRow, colX];
+                            this.dataGrid9[colX, gridRow].Value = Qw.c[qwRow, colX];
                             ++gridRow;
                         }
                         ++colX;
@@ -534,7 +534,7 @@ namespace Cyvovex
                         while (gridRow <= 5)
                         {
                             --qwRow;
-                            this.dataGrid9[colY, gridRow].Value = (object)Qw.c[qwRow, colY];
+                            this.dataGrid9[colY, gridRow].Value = Qw.c[qwRow, colY];
                             ++gridRow;
                         }
                         ++colY;
@@ -657,14 +657,14 @@ namespace Cyvovex
                     Qw.c[6, 7] = Math.Floor(Qw.c[6, 7] * 100.0 + 0.5) / 100.0;
                     Qw.c[7, 7] = Math.Floor(Qw.c[7, 7] * 100.0 + 0.5) / 100.0;
                     this.dataGrid9.RowCount = 4;
-                    this.dataGrid9[0, 0].Value = (object)"X";
-                    this.dataGrid9[0, 1].Value = (object)"";
-                    this.dataGrid9[0, 2].Value = (object)"Y";
-                    this.dataGrid9[0, 3].Value = (object)"";
-                    this.dataGrid9[1, 0].Value = (object)2;
-                    this.dataGrid9[1, 1].Value = (object)1;
-                    this.dataGrid9[1, 2].Value = (object)2;
-                    this.dataGrid9[1, 3].Value = (object)1;
+                    this.dataGrid9[0, 0].Value = "X";
+                    this.dataGrid9[0, 1].Value = "";
+                    this.dataGrid9[0, 2].Value = "Y";
+                    this.dataGrid9[0, 3].Value = "";
+                    this.dataGrid9[1, 0].Value = 2;
+                    this.dataGrid9[1, 1].Value = 1;
+                    this.dataGrid9[1, 2].Value = 2;
+                    this.dataGrid9[1, 3].Value = 1;
                     // qwRow starts at 3 (X) and 8 (Y), so the decrement makes grid rows 0 and 1
                     // show Qw.c rows 2 and 1, and rows 2 and 3 show 7 and 6.
                     int colX = 2;
@@ -675,7 +675,7 @@ namespace Cyvovex
                         while (gridRow <= 1)
                         {
                             --qwRow;
-                            this.dataGrid9[colX, gridRow].Value = (object)Qw.c[qwRow, colX];
+                            this.dataGrid9[colX, gridRow].Value = Qw.c[qwRow, colX];
                             ++gridRow;
                         }
                         ++colX;
@@ -688,7 +688,7 @@ namespace Cyvovex
                         while (gridRow <= 3)
                         {
                             --qwRow;
-                            this.dataGrid9[colY, gridRow].Value = (object)Qw.c[qwRow, colY];
+                            this.dataGrid9[colY, gridRow].Value = Qw.c[qwRow, colY];
                             ++gridRow;
                         }
                         ++colY;
@@ -772,10 +772,10 @@ namespace Cyvovex
                 Qw.c[1, 7] = Math.Floor(Qw.c[1, 7] * 100.0 + 0.5) / 100.0;
                 Qw.c[6, 7] = Math.Floor(Qw.c[6, 7] * 100.0 + 0.5) / 100.0;
                 this.dataGrid9.RowCount = 2;
-                this.dataGrid9[0, 0].Value = (object)"X";
-                this.dataGrid9[0, 1].Value = (object)"Y";
-                this.dataGrid9[1, 0].Value = (object)1;
-                this.dataGrid9[1, 1].Value = (object)1;
+                this.dataGrid9[0, 0].Value = "X";
+                this.dataGrid9[0, 1].Value = "Y";
+                this.dataGrid9[1, 0].Value = 1;
+                this.dataGrid9[1, 1].Value = 1;
                 // The inner loop runs once, so grid row 0 shows Qw.c row 1 and grid row 1 shows
                 // row 6.
                 int colX1 = 2;
@@ -786,7 +786,7 @@ namespace Cyvovex
                     while (gridRow <= 0)
                     {
                         --qwRow;
-                        this.dataGrid9[colX1, gridRow].Value = (object)Qw.c[qwRow, colX1];
+                        this.dataGrid9[colX1, gridRow].Value = Qw.c[qwRow, colX1];
                         ++gridRow;
                     }
                     ++colX1;
@@ -799,7 +799,7 @@ namespace Cyvovex
                     while (gridRow <= 1)
                     {
                         --qwRow;
-                        this.dataGrid9[colY1, gridRow].Value = (object)Qw.c[qwRow, colY1];
+                        this.dataGrid9[colY1, gridRow].Value = Qw.c[qwRow, colY1];
                         ++gridRow;
                     }
                     ++colY1;

@@ -71,10 +71,10 @@ namespace Cyvovex
             // Shifts the drawing origin so that 72 becomes 0 on X. Y is measured back from 1008 so
             // that it grows upward.
             x01 = F1_Block_1.ichi[i, 1] - 72;
-            y01 = (int)(1008 - F1_Block_1.ichi[i, 2]);
+            y01 = 1008 - F1_Block_1.ichi[i, 2];
 
             x02 = F1_Block_1.ichi[i, 3] - 72;
-            y02 = (int)(1008 - F1_Block_1.ichi[i, 4]);
+            y02 = 1008 - F1_Block_1.ichi[i, 4];
 
             // Blocks lying left of or above the shifted origin get no area computed in this pass.
             if (x01 >= 0 && y01 >= 0)
@@ -325,10 +325,10 @@ namespace Cyvovex
         for (int i = 1; i <= F1_Block_1.coun; i++)
         {
             x01 = F1_Block_1.ichi[i, 1] - 72;
-            y01 = (int)(1008 - F1_Block_1.ichi[i, 2]);
+            y01 = 1008 - F1_Block_1.ichi[i, 2];
 
             x02 = F1_Block_1.ichi[i, 3] - 72;
-            y02 = (int)(1008 - F1_Block_1.ichi[i, 4]);
+            y02 = 1008 - F1_Block_1.ichi[i, 4];
 
             if (x01 >= 0 && y01 >= 0)
             {

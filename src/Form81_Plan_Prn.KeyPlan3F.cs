@@ -116,13 +116,13 @@ namespace Cyvovex {
                     // edge at 96, and 36 units make one 24 px cell. Example: x001=108 gives
                     // floor(36*0.667+0.5)=24, so 120. floor(v+0.5) rounds halves up. Values below
                     // 72 fall left of the grid.
-                    x01 = (int)(Math.Floor((double)(x001 - 72) * 0.667 + 0.5)) + 4 * 24;          // 2007 2/3 背割り則(0.667)に対応
+                    x01 = (int)(Math.Floor((x001 - 72) * 0.667 + 0.5)) + 4 * 24;          // 2007 2/3 背割り則(0.667)に対応
                     // Y is measured up from the bottom grid line at 744, which matches design y
                     // 1008. Example: y001=972 gives 744-24=720. y001=36 gives
                     // 744-floor(648.824)=96, the top line, so the grid spans design y 36 to 1008.
-                    y01 = 31 * 24 - (int)(Math.Floor((double)(1008 - y001) * 0.667 + 0.5));            // 2007 2/3 背割り則(0.667)に対応 及び　表の下端全てに対応する
-                    x02 = (int)(Math.Floor((double)(x002 - 72) * 0.667 + 0.5)) + 4 * 24;               // 2007 2/3 背割り則(0.667)に対応
-                    y02 = 31 * 24 - (int)(Math.Floor((double)(1008 - y002) * 0.667 + 0.5));            // 2007 2/3 背割り則(0.667)に対応 及び　表の下端全てに対応する
+                    y01 = 31 * 24 - (int)(Math.Floor((1008 - y001) * 0.667 + 0.5));            // 2007 2/3 背割り則(0.667)に対応 及び　表の下端全てに対応する
+                    x02 = (int)(Math.Floor((x002 - 72) * 0.667 + 0.5)) + 4 * 24;               // 2007 2/3 背割り則(0.667)に対応
+                    y02 = 31 * 24 - (int)(Math.Floor((1008 - y002) * 0.667 + 0.5));            // 2007 2/3 背割り則(0.667)に対応 及び　表の下端全てに対応する
 
                     // Opening kinds: 1 and 3 get two ticks, 2 and 4 get one tick, 5 and 6 are a
                     // plain line. Kinds 1, 2 and 5 use the outer pen_3, and 3, 4 and 6 use the
@@ -200,10 +200,10 @@ namespace Cyvovex {
                     x002 = y3F_Kaiko.ichi[i, 3];
                     y002 = y3F_Kaiko.ichi[i, 4];
                     s1 = y3F_Kaiko.ichi[i, 5];
-                    x01 = (int)(Math.Floor((double)(x001 - 72) * 0.667 + 0.5)) + 4 * 24;           // 2007 2/3 背割り則(0.667)に対応
-                    y01 = 31 * 24 - (int)(Math.Floor((double)(1008 - y001) * 0.667 + 0.5));         // 2007 2/3 背割り則(0.667)に対応　及び　表の下端全てに対応する
-                    x02 = (int)(Math.Floor((double)(x002 - 72) * 0.667 + 0.5)) + 4 * 24;            // 2007 2/3 背割り則(0.667)に対応
-                    y02 = 31 * 24 - (int)(Math.Floor((double)(1008 - y002) * 0.667 + 0.5));         // 2007 2/3 背割り則(0.667)に対応　及び　表の下端全てに対応する
+                    x01 = (int)(Math.Floor((x001 - 72) * 0.667 + 0.5)) + 4 * 24;           // 2007 2/3 背割り則(0.667)に対応
+                    y01 = 31 * 24 - (int)(Math.Floor((1008 - y001) * 0.667 + 0.5));         // 2007 2/3 背割り則(0.667)に対応　及び　表の下端全てに対応する
+                    x02 = (int)(Math.Floor((x002 - 72) * 0.667 + 0.5)) + 4 * 24;            // 2007 2/3 背割り則(0.667)に対応
+                    y02 = 31 * 24 - (int)(Math.Floor((1008 - y002) * 0.667 + 0.5));         // 2007 2/3 背割り則(0.667)に対応　及び　表の下端全てに対応する
 
                     // Vertical openings use the same kind codes as the horizontal ones. The line
                     // is lengthened 3 px at each end in y, and the ticks are horizontal 8 px
@@ -280,10 +280,10 @@ namespace Cyvovex {
                     x002 = x3F_Kabe.ichi[i, 3];
                     y002 = x3F_Kabe.ichi[i, 4];
                     s2 = x3F_Kabe.ichi[i, 5];
-                    x01 = (int)(Math.Floor((double)(x001 - 72) * 0.667 + 0.5)) + 4 * 24;          // 2007 2/3 背割り則(0.667)に対応
-                    y01 = 31 * 24 - (int)(Math.Floor((double)(1008 - y001) * 0.667 + 0.5));      // 2007 2/3 背割り則(0.667)に対応　及び　表の下端全てに対応する
-                    x02 = (int)(Math.Floor((double)(x002 - 72) * 0.667 + 0.5)) + 4 * 24;          // 2007 2/3 背割り則(0.667)に対応
-                    y02 = 31 * 24 - (int)(Math.Floor((double)(1008 - y002) * 0.667 + 0.5));       // 2007 2/3 背割り則(0.667)に対応　及び　表の下端全てに対応する
+                    x01 = (int)(Math.Floor((x001 - 72) * 0.667 + 0.5)) + 4 * 24;          // 2007 2/3 背割り則(0.667)に対応
+                    y01 = 31 * 24 - (int)(Math.Floor((1008 - y001) * 0.667 + 0.5));      // 2007 2/3 背割り則(0.667)に対応　及び　表の下端全てに対応する
+                    x02 = (int)(Math.Floor((x002 - 72) * 0.667 + 0.5)) + 4 * 24;          // 2007 2/3 背割り則(0.667)に対応
+                    y02 = 31 * 24 - (int)(Math.Floor((1008 - y002) * 0.667 + 0.5));       // 2007 2/3 背割り則(0.667)に対応　及び　表の下端全てに対応する
 
                     // Kinds 1 and 2 are outer walls drawn with pen_16; kinds 3 and 4 are
                     // partitions drawn with pen_17. This matches the legend. Other values draw no
@@ -314,10 +314,10 @@ namespace Cyvovex {
                     x002 = y3F_Kabe.ichi[i, 3];
                     y002 = y3F_Kabe.ichi[i, 4];
                     s2 = y3F_Kabe.ichi[i, 5];
-                    x01 = (int)(Math.Floor((double)(x001 - 72) * 0.667 + 0.5)) + 4 * 24;           // 2007 2/3 背割り則(0.667)に対応
-                    y01 = 31 * 24 - (int)(Math.Floor((double)(1008 - y001) * 0.667 + 0.5));        // 2007 2/3 背割り則(0.667)に対応　及び　表の下端全てに対応する
-                    x02 = (int)(Math.Floor((double)(x002 - 72) * 0.667 + 0.5)) + 4 * 24;           // 2007 2/3 背割り則(0.667)に対応
-                    y02 = 31 * 24 - (int)(Math.Floor((double)(1008 - y002) * 0.667 + 0.5));        // 2007 2/3 背割り則(0.667)に対応　及び　表の下端全てに対応する
+                    x01 = (int)(Math.Floor((x001 - 72) * 0.667 + 0.5)) + 4 * 24;           // 2007 2/3 背割り則(0.667)に対応
+                    y01 = 31 * 24 - (int)(Math.Floor((1008 - y001) * 0.667 + 0.5));        // 2007 2/3 背割り則(0.667)に対応　及び　表の下端全てに対応する
+                    x02 = (int)(Math.Floor((x002 - 72) * 0.667 + 0.5)) + 4 * 24;           // 2007 2/3 背割り則(0.667)に対応
+                    y02 = 31 * 24 - (int)(Math.Floor((1008 - y002) * 0.667 + 0.5));        // 2007 2/3 背割り則(0.667)に対応　及び　表の下端全てに対応する
 
                     // For vertical walls the number box sits 18 px above the start point instead
                     // of below it.
@@ -350,10 +350,10 @@ namespace Cyvovex {
                         x001 = F3_Hashira.ichi[i, 1];
                         y001 = F3_Hashira.ichi[i, 2];
                         s3 = F3_Hashira.ichi[i, 3];
-                        x01 = (int)(Math.Floor((double)(x001 - 72) * 0.667 + 0.5)) + 4 * 24;          // 2007 2/3 背割り則(0.667)に対応
-                        y01 = 31 * 24 - (int)(Math.Floor((double)(1008 - y001) * 0.667 + 0.5));       // 2007 2/3 背割り則(0.667)に対応　及び　表の下端全てに対応する
-                        x02 = (int)(Math.Floor((double)(x002 - 72) * 0.667 + 0.5)) + 4 * 24;          // 2007 2/3 背割り則(0.667)に対応
-                        y02 = 31 * 24 - (int)(Math.Floor((double)(1008 - y002) * 0.667 + 0.5));       // 2007 2/3 背割り則(0.667)に対応　及び　表の下端全てに対応する
+                        x01 = (int)(Math.Floor((x001 - 72) * 0.667 + 0.5)) + 4 * 24;          // 2007 2/3 背割り則(0.667)に対応
+                        y01 = 31 * 24 - (int)(Math.Floor((1008 - y001) * 0.667 + 0.5));       // 2007 2/3 背割り則(0.667)に対応　及び　表の下端全てに対応する
+                        x02 = (int)(Math.Floor((x002 - 72) * 0.667 + 0.5)) + 4 * 24;          // 2007 2/3 背割り則(0.667)に対応
+                        y02 = 31 * 24 - (int)(Math.Floor((1008 - y002) * 0.667 + 0.5));       // 2007 2/3 背割り則(0.667)に対応　及び　表の下端全てに対応する
 
                         if (s3 == 1) {
                             // 改行
@@ -377,10 +377,10 @@ namespace Cyvovex {
                     x001 = int.Parse(F3_Room.ichi[i, 1]);
                     y001 = int.Parse(F3_Room.ichi[i, 2]);
                     s4 = F3_Room.ichi[i, 3];
-                    x01 = (int)(Math.Floor((double)(x001 - 72) * 0.667 + 0.5)) + 4 * 24;          // 2007 2/3 背割り則(0.667)に対応
-                    y01 = 31 * 24 - (int)(Math.Floor((double)(1008 - y001) * 0.667 + 0.5));       // 2007 2/3 背割り則(0.667)に対応　及び　表の下端全てに対応する
-                    x02 = (int)(Math.Floor((double)(x002 - 72) * 0.667 + 0.5)) + 4 * 24;          // 2007 2/3 背割り則(0.667)に対応
-                    y02 = 31 * 24 - (int)(Math.Floor((double)(1008 - y002) * 0.667 + 0.5));       // 2007 2/3 背割り則(0.667)に対応　及び　表の下端全てに対応する
+                    x01 = (int)(Math.Floor((x001 - 72) * 0.667 + 0.5)) + 4 * 24;          // 2007 2/3 背割り則(0.667)に対応
+                    y01 = 31 * 24 - (int)(Math.Floor((1008 - y001) * 0.667 + 0.5));       // 2007 2/3 背割り則(0.667)に対応　及び　表の下端全てに対応する
+                    x02 = (int)(Math.Floor((x002 - 72) * 0.667 + 0.5)) + 4 * 24;          // 2007 2/3 背割り則(0.667)に対応
+                    y02 = 31 * 24 - (int)(Math.Floor((1008 - y002) * 0.667 + 0.5));       // 2007 2/3 背割り則(0.667)に対応　及び　表の下端全てに対応する
 
                     // 改行
                     e.Graphics.DrawString(s4, font_22, f_Teji_Black, x01, y01);            

@@ -58,7 +58,7 @@ namespace Cyvovex
                 e.Graphics.DrawString(now.ToString(), smallFont, blackBrush, (float) 240f, 0f);
                 e.Graphics.DrawString("4階キープラン", titleFont, blackBrush, (float) 100f, ((float) 2) * rowHeight);
                 e.Graphics.DrawString("（計画名\u3000\u3000" + F1.Ippan[3] + "\u3000\u3000\u3000）", headerFont, blackBrush, (float) 230f, ((float) 2) * rowHeight);
-                e.Graphics.DrawString("（ \u30004-4\u3000 )", headerFont, blackBrush, (float) (0x11 * columnWidth), ((float) 2) * rowHeight);
+                e.Graphics.DrawString("（ \u30004-4\u3000 )", headerFont, blackBrush, 0x11 * columnWidth, ((float) 2) * rowHeight);
                 // 28 dotted lines, one every 24 px from 96 to 96 + 24 * 27 = 744. They start 4 px
                 // early, at 92, so the lines cross at the top-left corner.
                 for (int i = 0; i <= 0x1b; i++)
@@ -73,13 +73,13 @@ namespace Cyvovex
                 // roughly centred on it.
                 for (int k = 0; k <= 0x1b; k++)
                 {
-                    e.Graphics.DrawString("X" + k.ToString(), smallFont, blackBrush, (float) (0x5a + (0x18 * k)), 80f);
+                    e.Graphics.DrawString("X" + k.ToString(), smallFont, blackBrush, 0x5a + (0x18 * k), 80f);
                 }
                 // Y labels count upward from the bottom. Y0 is at 744 - 6 = 738 and Y27 at 738 -
                 // 648 = 90.
                 for (int m = 0; m <= 0x1b; m++)
                 {
-                    e.Graphics.DrawString("Y" + m.ToString(), smallFont, blackBrush, 68f, (float) (0x2e2 - (m * 0x18)));
+                    e.Graphics.DrawString("Y" + m.ToString(), smallFont, blackBrush, 68f, 0x2e2 - (m * 0x18));
                 }
                 // X-direction openings. Rows run from 1 to coun, so row 0 is never read, and a
                 // count of 0 draws nothing. Columns 1-4 are the two end points and column 5 is the
@@ -95,10 +95,10 @@ namespace Cyvovex
                     // the first grid line, and plan y 1008 maps to 744, the last one. One plan
                     // step of 36 becomes 24 px, for example x 108 gives floor(36 * 0.667 + 0.5) +
                     // 96 = 120.
-                    this.x01 = ((int) Math.Floor((double) ((((double) (this.x001 - 0x48)) * 0.667) + 0.5))) + 0x60;
-                    this.y01 = 0x2e8 - ((int) Math.Floor((double) ((((double) (0x3f0 - this.y001)) * 0.667) + 0.5)));
-                    this.x02 = ((int) Math.Floor((double) ((((double) (this.x002 - 0x48)) * 0.667) + 0.5))) + 0x60;
-                    this.y02 = 0x2e8 - ((int) Math.Floor((double) ((((double) (0x3f0 - this.y002)) * 0.667) + 0.5)));
+                    this.x01 = ((int) Math.Floor((double) (((this.x001 - 0x48) * 0.667) + 0.5))) + 0x60;
+                    this.y01 = 0x2e8 - ((int) Math.Floor((double) (((0x3f0 - this.y001) * 0.667) + 0.5)));
+                    this.x02 = ((int) Math.Floor((double) (((this.x002 - 0x48) * 0.667) + 0.5))) + 0x60;
+                    this.y02 = 0x2e8 - ((int) Math.Floor((double) (((0x3f0 - this.y002) * 0.667) + 0.5)));
                     // Types 1, 2 and 5 use the outer pen and types 3, 4 and 6 the inner pen. In
                     // the legend, 1/3 are sweep-out, 2/4 window and 5/6 full openings. Any other
                     // type draws nothing.
@@ -106,7 +106,7 @@ namespace Cyvovex
                     {
                         // The line is pulled in 3 px at each end so neighbouring items on the same
                         // grid line stay visually apart.
-                        e.Graphics.DrawLine(outerOpeningPen, (int) (this.x01 + 3), this.y01, (int) (this.x02 - 3), this.y02);
+                        e.Graphics.DrawLine(outerOpeningPen, this.x01 + 3, this.y01, this.x02 - 3, this.y02);
                         // Either branch gives the midpoint. Integer division rounds an odd span
                         // toward the smaller x.
                         if (this.x02 > this.x01)
@@ -119,12 +119,12 @@ namespace Cyvovex
                         }
                         // Two 8 px ticks 5 px apart mark a sweep-out opening. The window types use
                         // a single tick instead.
-                        e.Graphics.DrawLine(outerOpeningPen, (int) (this.x03 - 2), (int) (this.y01 + 4), (int) (this.x03 - 2), (int) (this.y02 - 4));
-                        e.Graphics.DrawLine(outerOpeningPen, (int) (this.x03 + 3), (int) (this.y01 + 4), (int) (this.x03 + 3), (int) (this.y02 - 4));
+                        e.Graphics.DrawLine(outerOpeningPen, this.x03 - 2, this.y01 + 4, this.x03 - 2, this.y02 - 4);
+                        e.Graphics.DrawLine(outerOpeningPen, this.x03 + 3, this.y01 + 4, this.x03 + 3, this.y02 - 4);
                     }
                     if (openingType == 2)
                     {
-                        e.Graphics.DrawLine(outerOpeningPen, (int) (this.x01 + 3), this.y01, (int) (this.x02 - 3), this.y02);
+                        e.Graphics.DrawLine(outerOpeningPen, this.x01 + 3, this.y01, this.x02 - 3, this.y02);
                         if (this.x02 > this.x01)
                         {
                             this.x03 = this.x01 + ((this.x02 - this.x01) / 2);
@@ -133,11 +133,11 @@ namespace Cyvovex
                         {
                             this.x03 = this.x02 + ((this.x01 - this.x02) / 2);
                         }
-                        e.Graphics.DrawLine(outerOpeningPen, this.x03, (int) (this.y01 + 4), this.x03, (int) (this.y02 - 4));
+                        e.Graphics.DrawLine(outerOpeningPen, this.x03, this.y01 + 4, this.x03, this.y02 - 4);
                     }
                     if (openingType == 3)
                     {
-                        e.Graphics.DrawLine(innerOpeningPen, (int) (this.x01 + 3), this.y01, (int) (this.x02 - 3), this.y02);
+                        e.Graphics.DrawLine(innerOpeningPen, this.x01 + 3, this.y01, this.x02 - 3, this.y02);
                         if (this.x02 > this.x01)
                         {
                             this.x03 = this.x01 + ((this.x02 - this.x01) / 2);
@@ -146,12 +146,12 @@ namespace Cyvovex
                         {
                             this.x03 = this.x02 + ((this.x01 - this.x02) / 2);
                         }
-                        e.Graphics.DrawLine(innerOpeningPen, (int) (this.x03 - 2), (int) (this.y01 + 4), (int) (this.x03 - 2), (int) (this.y02 - 4));
-                        e.Graphics.DrawLine(innerOpeningPen, (int) (this.x03 + 3), (int) (this.y01 + 4), (int) (this.x03 + 3), (int) (this.y02 - 4));
+                        e.Graphics.DrawLine(innerOpeningPen, this.x03 - 2, this.y01 + 4, this.x03 - 2, this.y02 - 4);
+                        e.Graphics.DrawLine(innerOpeningPen, this.x03 + 3, this.y01 + 4, this.x03 + 3, this.y02 - 4);
                     }
                     if (openingType == 4)
                     {
-                        e.Graphics.DrawLine(innerOpeningPen, (int) (this.x01 + 3), this.y01, (int) (this.x02 - 3), this.y02);
+                        e.Graphics.DrawLine(innerOpeningPen, this.x01 + 3, this.y01, this.x02 - 3, this.y02);
                         if (this.x02 > this.x01)
                         {
                             this.x03 = this.x01 + ((this.x02 - this.x01) / 2);
@@ -160,15 +160,15 @@ namespace Cyvovex
                         {
                             this.x03 = this.x02 + ((this.x01 - this.x02) / 2);
                         }
-                        e.Graphics.DrawLine(innerOpeningPen, this.x03, (int) (this.y01 + 4), this.x03, (int) (this.y02 - 4));
+                        e.Graphics.DrawLine(innerOpeningPen, this.x03, this.y01 + 4, this.x03, this.y02 - 4);
                     }
                     if (openingType == 5)
                     {
-                        e.Graphics.DrawLine(outerOpeningPen, (int) (this.x01 + 3), this.y01, (int) (this.x02 - 3), this.y02);
+                        e.Graphics.DrawLine(outerOpeningPen, this.x01 + 3, this.y01, this.x02 - 3, this.y02);
                     }
                     if (openingType == 6)
                     {
-                        e.Graphics.DrawLine(innerOpeningPen, (int) (this.x01 + 3), this.y01, (int) (this.x02 - 3), this.y02);
+                        e.Graphics.DrawLine(innerOpeningPen, this.x01 + 3, this.y01, this.x02 - 3, this.y02);
                     }
                 }
                 // Y-direction openings use the same table layout, scale and type codes as the X
@@ -180,15 +180,15 @@ namespace Cyvovex
                     this.x002 = y4F_Kaiko.ichi[yOpening, 3];
                     this.y002 = y4F_Kaiko.ichi[yOpening, 4];
                     openingType = y4F_Kaiko.ichi[yOpening, 5];
-                    this.x01 = ((int) Math.Floor((double) ((((double) (this.x001 - 0x48)) * 0.667) + 0.5))) + 0x60;
-                    this.y01 = 0x2e8 - ((int) Math.Floor((double) ((((double) (0x3f0 - this.y001)) * 0.667) + 0.5)));
-                    this.x02 = ((int) Math.Floor((double) ((((double) (this.x002 - 0x48)) * 0.667) + 0.5))) + 0x60;
-                    this.y02 = 0x2e8 - ((int) Math.Floor((double) ((((double) (0x3f0 - this.y002)) * 0.667) + 0.5)));
+                    this.x01 = ((int) Math.Floor((double) (((this.x001 - 0x48) * 0.667) + 0.5))) + 0x60;
+                    this.y01 = 0x2e8 - ((int) Math.Floor((double) (((0x3f0 - this.y001) * 0.667) + 0.5)));
+                    this.x02 = ((int) Math.Floor((double) (((this.x002 - 0x48) * 0.667) + 0.5))) + 0x60;
+                    this.y02 = 0x2e8 - ((int) Math.Floor((double) (((0x3f0 - this.y002) * 0.667) + 0.5)));
                     if (openingType == 1)
                     {
                         // Here the ends are shifted by 3 px in y: the first point moves up and the
                         // second down.
-                        e.Graphics.DrawLine(outerOpeningPen, this.x01, (int) (this.y01 - 3), this.x02, (int) (this.y02 + 3));
+                        e.Graphics.DrawLine(outerOpeningPen, this.x01, this.y01 - 3, this.x02, this.y02 + 3);
                         // For a vertical run x01 equals x02, so the else branch is taken. It still
                         // yields the midpoint of y01 and y02, rounded toward y02 on odd spans.
                         if (this.x02 > this.x01)
@@ -201,12 +201,12 @@ namespace Cyvovex
                         }
                         // The ticks are 8 px wide, centred on x01, and placed 5 px apart around
                         // the midpoint.
-                        e.Graphics.DrawLine(outerOpeningPen, (int) (this.x01 - 4), (int) (this.y03 - 2), (int) (this.x01 + 4), (int) (this.y03 - 2));
-                        e.Graphics.DrawLine(outerOpeningPen, (int) (this.x01 - 4), (int) (this.y03 + 3), (int) (this.x01 + 4), (int) (this.y03 + 3));
+                        e.Graphics.DrawLine(outerOpeningPen, this.x01 - 4, this.y03 - 2, this.x01 + 4, this.y03 - 2);
+                        e.Graphics.DrawLine(outerOpeningPen, this.x01 - 4, this.y03 + 3, this.x01 + 4, this.y03 + 3);
                     }
                     if (openingType == 2)
                     {
-                        e.Graphics.DrawLine(outerOpeningPen, this.x01, (int) (this.y01 - 3), this.x02, (int) (this.y02 + 3));
+                        e.Graphics.DrawLine(outerOpeningPen, this.x01, this.y01 - 3, this.x02, this.y02 + 3);
                         if (this.x02 > this.x01)
                         {
                             this.y03 = this.y01 + ((this.y02 - this.y01) / 2);
@@ -215,11 +215,11 @@ namespace Cyvovex
                         {
                             this.y03 = this.y02 + ((this.y01 - this.y02) / 2);
                         }
-                        e.Graphics.DrawLine(outerOpeningPen, (int) (this.x01 - 4), this.y03, (int) (this.x01 + 4), this.y03);
+                        e.Graphics.DrawLine(outerOpeningPen, this.x01 - 4, this.y03, this.x01 + 4, this.y03);
                     }
                     if (openingType == 3)
                     {
-                        e.Graphics.DrawLine(innerOpeningPen, this.x01, (int) (this.y01 - 3), this.x02, (int) (this.y02 + 3));
+                        e.Graphics.DrawLine(innerOpeningPen, this.x01, this.y01 - 3, this.x02, this.y02 + 3);
                         if (this.x02 > this.x01)
                         {
                             this.y03 = this.y01 + ((this.y02 - this.y01) / 2);
@@ -228,12 +228,12 @@ namespace Cyvovex
                         {
                             this.y03 = this.y02 + ((this.y01 - this.y02) / 2);
                         }
-                        e.Graphics.DrawLine(innerOpeningPen, (int) (this.x01 - 4), (int) (this.y03 - 2), (int) (this.x01 + 4), (int) (this.y03 - 2));
-                        e.Graphics.DrawLine(innerOpeningPen, (int) (this.x01 - 4), (int) (this.y03 + 3), (int) (this.x01 + 4), (int) (this.y03 + 3));
+                        e.Graphics.DrawLine(innerOpeningPen, this.x01 - 4, this.y03 - 2, this.x01 + 4, this.y03 - 2);
+                        e.Graphics.DrawLine(innerOpeningPen, this.x01 - 4, this.y03 + 3, this.x01 + 4, this.y03 + 3);
                     }
                     if (openingType == 4)
                     {
-                        e.Graphics.DrawLine(innerOpeningPen, this.x01, (int) (this.y01 - 3), this.x02, (int) (this.y02 + 3));
+                        e.Graphics.DrawLine(innerOpeningPen, this.x01, this.y01 - 3, this.x02, this.y02 + 3);
                         if (this.x02 > this.x01)
                         {
                             this.y03 = this.y01 + ((this.y02 - this.y01) / 2);
@@ -242,15 +242,15 @@ namespace Cyvovex
                         {
                             this.y03 = this.y02 + ((this.y01 - this.y02) / 2);
                         }
-                        e.Graphics.DrawLine(innerOpeningPen, (int) (this.x01 - 4), this.y03, (int) (this.x01 + 4), this.y03);
+                        e.Graphics.DrawLine(innerOpeningPen, this.x01 - 4, this.y03, this.x01 + 4, this.y03);
                     }
                     if (openingType == 5)
                     {
-                        e.Graphics.DrawLine(outerOpeningPen, this.x01, (int) (this.y01 - 3), this.x02, (int) (this.y02 + 3));
+                        e.Graphics.DrawLine(outerOpeningPen, this.x01, this.y01 - 3, this.x02, this.y02 + 3);
                     }
                     if (openingType == 6)
                     {
-                        e.Graphics.DrawLine(innerOpeningPen, this.x01, (int) (this.y01 - 3), this.x02, (int) (this.y02 + 3));
+                        e.Graphics.DrawLine(innerOpeningPen, this.x01, this.y01 - 3, this.x02, this.y02 + 3);
                     }
                 }
                 // Walls are drawn after openings, so a wall on the same segment paints over the
@@ -263,23 +263,23 @@ namespace Cyvovex
                     this.x002 = x4F_Kabe.ichi[xWall, 3];
                     this.y002 = x4F_Kabe.ichi[xWall, 4];
                     wallType = x4F_Kabe.ichi[xWall, 5];
-                    this.x01 = ((int) Math.Floor((double) ((((double) (this.x001 - 0x48)) * 0.667) + 0.5))) + 0x60;
-                    this.y01 = 0x2e8 - ((int) Math.Floor((double) ((((double) (0x3f0 - this.y001)) * 0.667) + 0.5)));
-                    this.x02 = ((int) Math.Floor((double) ((((double) (this.x002 - 0x48)) * 0.667) + 0.5))) + 0x60;
-                    this.y02 = 0x2e8 - ((int) Math.Floor((double) ((((double) (0x3f0 - this.y002)) * 0.667) + 0.5)));
+                    this.x01 = ((int) Math.Floor((double) (((this.x001 - 0x48) * 0.667) + 0.5))) + 0x60;
+                    this.y01 = 0x2e8 - ((int) Math.Floor((double) (((0x3f0 - this.y001) * 0.667) + 0.5)));
+                    this.x02 = ((int) Math.Floor((double) (((this.x002 - 0x48) * 0.667) + 0.5))) + 0x60;
+                    this.y02 = 0x2e8 - ((int) Math.Floor((double) (((0x3f0 - this.y002) * 0.667) + 0.5)));
                     if ((wallType == 1) || (wallType == 2))
                     {
-                        e.Graphics.DrawLine(outerWallPen, (int) (this.x01 + 3), this.y01, (int) (this.x02 - 3), this.y02);
+                        e.Graphics.DrawLine(outerWallPen, this.x01 + 3, this.y01, this.x02 - 3, this.y02);
                         // A white 12 px square is painted first so the spec number "(n)" stays
                         // readable over the 5 px wall line.
-                        e.Graphics.FillRectangle(whiteBrush, (int) (this.x01 + 8), (int) (this.y01 + 4), 12, 12);
-                        e.Graphics.DrawString("(" + wallType.ToString() + ")", tinyFont, blackBrush, (float) (this.x01 + 6), (float) (this.y01 + 2));
+                        e.Graphics.FillRectangle(whiteBrush, this.x01 + 8, this.y01 + 4, 12, 12);
+                        e.Graphics.DrawString("(" + wallType.ToString() + ")", tinyFont, blackBrush, this.x01 + 6, this.y01 + 2);
                     }
                     if ((wallType == 3) || (wallType == 4))
                     {
-                        e.Graphics.DrawLine(innerWallPen, (int) (this.x01 + 3), this.y01, (int) (this.x02 - 3), this.y02);
-                        e.Graphics.FillRectangle(whiteBrush, (int) (this.x01 + 8), (int) (this.y01 + 4), 12, 12);
-                        e.Graphics.DrawString("(" + wallType.ToString() + ")", tinyFont, blackBrush, (float) (this.x01 + 6), (float) (this.y01 + 2));
+                        e.Graphics.DrawLine(innerWallPen, this.x01 + 3, this.y01, this.x02 - 3, this.y02);
+                        e.Graphics.FillRectangle(whiteBrush, this.x01 + 8, this.y01 + 4, 12, 12);
+                        e.Graphics.DrawString("(" + wallType.ToString() + ")", tinyFont, blackBrush, this.x01 + 6, this.y01 + 2);
                     }
                 }
                 for (int yWall = 1; yWall <= y4F_Kabe.coun; yWall++)
@@ -289,23 +289,23 @@ namespace Cyvovex
                     this.x002 = y4F_Kabe.ichi[yWall, 3];
                     this.y002 = y4F_Kabe.ichi[yWall, 4];
                     wallType = y4F_Kabe.ichi[yWall, 5];
-                    this.x01 = ((int) Math.Floor((double) ((((double) (this.x001 - 0x48)) * 0.667) + 0.5))) + 0x60;
-                    this.y01 = 0x2e8 - ((int) Math.Floor((double) ((((double) (0x3f0 - this.y001)) * 0.667) + 0.5)));
-                    this.x02 = ((int) Math.Floor((double) ((((double) (this.x002 - 0x48)) * 0.667) + 0.5))) + 0x60;
-                    this.y02 = 0x2e8 - ((int) Math.Floor((double) ((((double) (0x3f0 - this.y002)) * 0.667) + 0.5)));
+                    this.x01 = ((int) Math.Floor((double) (((this.x001 - 0x48) * 0.667) + 0.5))) + 0x60;
+                    this.y01 = 0x2e8 - ((int) Math.Floor((double) (((0x3f0 - this.y001) * 0.667) + 0.5)));
+                    this.x02 = ((int) Math.Floor((double) (((this.x002 - 0x48) * 0.667) + 0.5))) + 0x60;
+                    this.y02 = 0x2e8 - ((int) Math.Floor((double) (((0x3f0 - this.y002) * 0.667) + 0.5)));
                     if ((wallType == 1) || (wallType == 2))
                     {
-                        e.Graphics.DrawLine(outerWallPen, this.x01, (int) (this.y01 - 3), this.x02, (int) (this.y02 + 3));
+                        e.Graphics.DrawLine(outerWallPen, this.x01, this.y01 - 3, this.x02, this.y02 + 3);
                         // On Y walls the label sits 18 px above the first end point, to the right
                         // of the line, instead of below it.
-                        e.Graphics.FillRectangle(whiteBrush, (int) (this.x01 + 2), (int) (this.y01 - 0x12), 12, 12);
-                        e.Graphics.DrawString("(" + wallType.ToString() + ")", tinyFont, blackBrush, (float) (this.x01 + 2), (float) (this.y01 - 0x12));
+                        e.Graphics.FillRectangle(whiteBrush, this.x01 + 2, this.y01 - 0x12, 12, 12);
+                        e.Graphics.DrawString("(" + wallType.ToString() + ")", tinyFont, blackBrush, this.x01 + 2, this.y01 - 0x12);
                     }
                     if ((wallType == 3) || (wallType == 4))
                     {
-                        e.Graphics.DrawLine(innerWallPen, this.x01, (int) (this.y01 - 3), this.x02, (int) (this.y02 + 3));
-                        e.Graphics.FillRectangle(whiteBrush, (int) (this.x01 + 2), (int) (this.y01 - 0x12), 12, 12);
-                        e.Graphics.DrawString("(" + wallType.ToString() + ")", tinyFont, blackBrush, (float) (this.x01 + 2), (float) (this.y01 - 0x10));
+                        e.Graphics.DrawLine(innerWallPen, this.x01, this.y01 - 3, this.x02, this.y02 + 3);
+                        e.Graphics.FillRectangle(whiteBrush, this.x01 + 2, this.y01 - 0x12, 12, 12);
+                        e.Graphics.DrawString("(" + wallType.ToString() + ")", tinyFont, blackBrush, this.x01 + 2, this.y01 - 0x10);
                     }
                 }
                 int columnType = 0;
@@ -318,21 +318,21 @@ namespace Cyvovex
                         this.x001 = F4_Hashira.ichi[column, 1];
                         this.y001 = F4_Hashira.ichi[column, 2];
                         columnType = F4_Hashira.ichi[column, 3];
-                        this.x01 = ((int) Math.Floor((double) ((((double) (this.x001 - 0x48)) * 0.667) + 0.5))) + 0x60;
-                        this.y01 = 0x2e8 - ((int) Math.Floor((double) ((((double) (0x3f0 - this.y001)) * 0.667) + 0.5)));
-                        this.x02 = ((int) Math.Floor((double) ((((double) (this.x002 - 0x48)) * 0.667) + 0.5))) + 0x60;
-                        this.y02 = 0x2e8 - ((int) Math.Floor((double) ((((double) (0x3f0 - this.y002)) * 0.667) + 0.5)));
+                        this.x01 = ((int) Math.Floor((double) (((this.x001 - 0x48) * 0.667) + 0.5))) + 0x60;
+                        this.y01 = 0x2e8 - ((int) Math.Floor((double) (((0x3f0 - this.y001) * 0.667) + 0.5)));
+                        this.x02 = ((int) Math.Floor((double) (((this.x002 - 0x48) * 0.667) + 0.5))) + 0x60;
+                        this.y02 = 0x2e8 - ((int) Math.Floor((double) (((0x3f0 - this.y002) * 0.667) + 0.5)));
                         if (columnType == 1)
                         {
                             // A 7 px square centred on the point, spanning 3 px left or above to 3
                             // px right or below.
-                            e.Graphics.DrawRectangle(columnPen, (int) (this.x01 - 3), (int) (this.y01 - 3), 7, 7);
+                            e.Graphics.DrawRectangle(columnPen, this.x01 - 3, this.y01 - 3, 7, 7);
                         }
                         if (columnType == 2)
                         {
-                            e.Graphics.DrawRectangle(columnPen, (int) (this.x01 - 3), (int) (this.y01 - 3), 7, 7);
+                            e.Graphics.DrawRectangle(columnPen, this.x01 - 3, this.y01 - 3, 7, 7);
                             // Type 2 adds an 18 px circle around the same centre.
-                            e.Graphics.DrawEllipse(columnPen, (int) (this.x01 - 9), (int) (this.y01 - 9), 0x12, 0x12);
+                            e.Graphics.DrawEllipse(columnPen, this.x01 - 9, this.y01 - 9, 0x12, 0x12);
                         }
                     }
                 }
@@ -344,23 +344,23 @@ namespace Cyvovex
                     this.x001 = int.Parse(F4_Room.ichi[room, 1]);
                     this.y001 = int.Parse(F4_Room.ichi[room, 2]);
                     roomName = F4_Room.ichi[room, 3];
-                    this.x01 = ((int) Math.Floor((double) ((((double) (this.x001 - 0x48)) * 0.667) + 0.5))) + 0x60;
-                    this.y01 = 0x2e8 - ((int) Math.Floor((double) ((((double) (0x3f0 - this.y001)) * 0.667) + 0.5)));
-                    this.x02 = ((int) Math.Floor((double) ((((double) (this.x002 - 0x48)) * 0.667) + 0.5))) + 0x60;
-                    this.y02 = 0x2e8 - ((int) Math.Floor((double) ((((double) (0x3f0 - this.y002)) * 0.667) + 0.5)));
+                    this.x01 = ((int) Math.Floor((double) (((this.x001 - 0x48) * 0.667) + 0.5))) + 0x60;
+                    this.y01 = 0x2e8 - ((int) Math.Floor((double) (((0x3f0 - this.y001) * 0.667) + 0.5)));
+                    this.x02 = ((int) Math.Floor((double) (((this.x002 - 0x48) * 0.667) + 0.5))) + 0x60;
+                    this.y02 = 0x2e8 - ((int) Math.Floor((double) (((0x3f0 - this.y002) * 0.667) + 0.5)));
                     // The name's top-left corner is placed at the point, so the text runs right
                     // and down from it.
-                    e.Graphics.DrawString(roomName, tinyFont, blackBrush, (float) this.x01, (float) this.y01);
+                    e.Graphics.DrawString(roomName, tinyFont, blackBrush, x01, y01);
                 }
                 // Legend rows are 24 px apart, each sample line is 8 px below its text row, and
                 // the text starts at x 156, to the right of the 96-132 sample.
                 e.Graphics.DrawString("凡例", smallFont, blackBrush, 96f, 792f);
                 // Outer wall sample at y 816, next to the text row at 808.
-                e.Graphics.DrawLine(outerWallPen, (int) 0x60, (int) 0x330, (int) 0x84, (int) 0x330);
-                e.Graphics.DrawString("(1)", tinyFont, blackBrush, (float) 0x6c, (float) 0x332);
+                e.Graphics.DrawLine(outerWallPen, 0x60, 0x330, 0x84, 0x330);
+                e.Graphics.DrawString("(1)", tinyFont, blackBrush, 0x6c, 0x332);
                 e.Graphics.DrawString("外周壁を示す。（）内数字は仕様番号", smallFont, blackBrush, 156f, 808f);
-                e.Graphics.DrawLine(innerWallPen, (int) 0x60, (int) 840, (int) 0x84, (int) 840);
-                e.Graphics.DrawString("(3)", tinyFont, blackBrush, (float) 0x6c, (float) 0x34a);
+                e.Graphics.DrawLine(innerWallPen, 0x60, 840, 0x84, 840);
+                e.Graphics.DrawString("(3)", tinyFont, blackBrush, 0x6c, 0x34a);
                 e.Graphics.DrawString("間仕切壁を示す。（）内数字は仕様番号", smallFont, blackBrush, 156f, 832f);
                 this.x01 = 0x60;
                 this.x02 = 0x84;
@@ -375,8 +375,8 @@ namespace Cyvovex
                 {
                     this.x03 = this.x02 + ((this.x01 - this.x02) / 2);
                 }
-                e.Graphics.DrawLine(outerOpeningPen, (int) (this.x03 - 2), (int) (this.y01 + 4), (int) (this.x03 - 2), (int) (this.y02 - 4));
-                e.Graphics.DrawLine(outerOpeningPen, (int) (this.x03 + 3), (int) (this.y01 + 4), (int) (this.x03 + 3), (int) (this.y02 - 4));
+                e.Graphics.DrawLine(outerOpeningPen, this.x03 - 2, this.y01 + 4, this.x03 - 2, this.y02 - 4);
+                e.Graphics.DrawLine(outerOpeningPen, this.x03 + 3, this.y01 + 4, this.x03 + 3, this.y02 - 4);
                 e.Graphics.DrawString("掃出し開口を示す。（外壁）", smallFont, blackBrush, 156f, 856f);
                 this.x01 = 0x60;
                 this.x02 = 0x84;
@@ -391,7 +391,7 @@ namespace Cyvovex
                 {
                     this.x03 = this.x02 + ((this.x01 - this.x02) / 2);
                 }
-                e.Graphics.DrawLine(outerOpeningPen, this.x03, (int) (this.y01 + 4), this.x03, (int) (this.y02 - 4));
+                e.Graphics.DrawLine(outerOpeningPen, this.x03, this.y01 + 4, this.x03, this.y02 - 4);
                 e.Graphics.DrawString("マド型開口を示す。（外壁）", smallFont, blackBrush, 156f, 880f);
                 this.x01 = 0x60;
                 this.x02 = 0x84;
@@ -420,8 +420,8 @@ namespace Cyvovex
                 {
                     this.x03 = this.x02 + ((this.x01 - this.x02) / 2);
                 }
-                e.Graphics.DrawLine(innerOpeningPen, (int) (this.x03 - 2), (int) (this.y01 + 4), (int) (this.x03 - 2), (int) (this.y02 - 4));
-                e.Graphics.DrawLine(innerOpeningPen, (int) (this.x03 + 3), (int) (this.y01 + 4), (int) (this.x03 + 3), (int) (this.y02 - 4));
+                e.Graphics.DrawLine(innerOpeningPen, this.x03 - 2, this.y01 + 4, this.x03 - 2, this.y02 - 4);
+                e.Graphics.DrawLine(innerOpeningPen, this.x03 + 3, this.y01 + 4, this.x03 + 3, this.y02 - 4);
                 e.Graphics.DrawString("掃出し開口を示す。（内壁）", smallFont, blackBrush, 156f, 928f);
                 this.x01 = 0x60;
                 this.x02 = 0x84;
@@ -436,7 +436,7 @@ namespace Cyvovex
                 {
                     this.x03 = this.x02 + ((this.x01 - this.x02) / 2);
                 }
-                e.Graphics.DrawLine(innerOpeningPen, this.x03, (int) (this.y01 + 4), this.x03, (int) (this.y02 - 4));
+                e.Graphics.DrawLine(innerOpeningPen, this.x03, this.y01 + 4, this.x03, this.y02 - 4);
                 e.Graphics.DrawString("マド型開口を示す。（内壁）", smallFont, blackBrush, 156f, 952f);
                 this.x01 = 0x60;
                 this.x02 = 0x84;
@@ -458,7 +458,7 @@ namespace Cyvovex
                 this.x02 = 0x84;
                 this.y01 = 0x3f0;
                 this.y02 = 0x3f0;
-                e.Graphics.DrawRectangle(columnPen, (int) (this.x01 - 3), (int) (this.y01 - 3), 7, 7);
+                e.Graphics.DrawRectangle(columnPen, this.x01 - 3, this.y01 - 3, 7, 7);
                 e.Graphics.DrawString("柱を示す。", smallFont, blackBrush, 156f, 1000f);
             }
             // Each call ends the job after one page, whether or not anything was drawn.

@@ -36,7 +36,7 @@ namespace Cyvovex
 				int columnWidth = 40;
 				int num3 = 0;
 				int num4 = 0;
-				e.Graphics.DrawString("杢基礎3.0", font2, brush, (float)columnWidth, 0f);
+				e.Graphics.DrawString("杢基礎3.0", font2, brush, columnWidth, 0f);
 				e.Graphics.DrawString("計画名:" + F1.Ippan[3], font2, brush, 100f, 0f);
 				DateTime now = DateTime.Now;
 				e.Graphics.DrawString(now.ToString(), font2, brush, 240f, 0f);
@@ -56,13 +56,13 @@ namespace Cyvovex
 				}
 				for (int k = 0; k <= 27; k++)
 				{
-					e.Graphics.DrawString("X" + k.ToString(), font2, brush, (float)(90 + 24 * k), 80f);
+					e.Graphics.DrawString("X" + k.ToString(), font2, brush, 90 + 24 * k, 80f);
 				}
 				for (int l = 0; l <= 27; l++)
 				{
 					// Y labels count upward from the bottom line: Y0 sits at 738, just above 744,
 					// while device y grows downward.
-					e.Graphics.DrawString("Y" + l.ToString(), font2, brush, 68f, (float)(738 - l * 24));
+					e.Graphics.DrawString("Y" + l.ToString(), font2, brush, 68f, 738 - l * 24);
 				}
 				num3 = 0;
 				num4 = 0;
@@ -80,10 +80,10 @@ namespace Cyvovex
 					// up, with source (72,1008) landing on the grid's bottom-left corner (96,744).
 					// For example, x001=144 gives floor(48.024+0.5)+96=144, and y001=936 gives
 					// 744-48=696. One 24-unit grid cell therefore spans about 36 stored units.
-					x01 = (int)Math.Floor((double)(x001 - 72) * 0.667 + 0.5) + 96;
-					y01 = 744 - (int)Math.Floor((double)(1008 - y001) * 0.667 + 0.5);
-					x02 = (int)Math.Floor((double)(x002 - 72) * 0.667 + 0.5) + 96;
-					y02 = 744 - (int)Math.Floor((double)(1008 - y002) * 0.667 + 0.5);
+					x01 = (int)Math.Floor((x001 - 72) * 0.667 + 0.5) + 96;
+					y01 = 744 - (int)Math.Floor((1008 - y001) * 0.667 + 0.5);
+					x02 = (int)Math.Floor((x002 - 72) * 0.667 + 0.5) + 96;
+					y02 = 744 - (int)Math.Floor((1008 - y002) * 0.667 + 0.5);
 					Rectangle rectangle = default(Rectangle);
 					// The four branches pick the top-left corner whatever order the two corners
 					// were stored in. If the corners share an x or a y, no branch matches and X
@@ -170,10 +170,10 @@ namespace Cyvovex
 					y002 = F1_Yane_1.ichi[n, 4];
 					num3 = F1_Yane_1.ichi[n, 5];
 					num4 = F1_Yane_1.ichi[n, 6];
-					x01 = (int)Math.Floor((double)(x001 - 72) * 0.667 + 0.5) + 96;
-					y01 = 744 - (int)Math.Floor((double)(1008 - y001) * 0.667 + 0.5);
-					x02 = (int)Math.Floor((double)(x002 - 72) * 0.667 + 0.5) + 96;
-					y02 = 744 - (int)Math.Floor((double)(1008 - y002) * 0.667 + 0.5);
+					x01 = (int)Math.Floor((x001 - 72) * 0.667 + 0.5) + 96;
+					y01 = 744 - (int)Math.Floor((1008 - y001) * 0.667 + 0.5);
+					x02 = (int)Math.Floor((x002 - 72) * 0.667 + 0.5) + 96;
+					y02 = 744 - (int)Math.Floor((1008 - y002) * 0.667 + 0.5);
 					Rectangle rectangle2 = default(Rectangle);
 					if (x01 < x02 && y01 > y02)
 					{
@@ -254,10 +254,10 @@ namespace Cyvovex
 					x002 = F1_YaneBalco_1.ichi[num6, 3];
 					y002 = F1_YaneBalco_1.ichi[num6, 4];
 					num5 = F1_YaneBalco_1.ichi[num6, 5];
-					x01 = (int)Math.Floor((double)(x001 - 72) * 0.667 + 0.5) + 96;
-					y01 = 744 - (int)Math.Floor((double)(1008 - y001) * 0.667 + 0.5);
-					x02 = (int)Math.Floor((double)(x002 - 72) * 0.667 + 0.5) + 96;
-					y02 = 744 - (int)Math.Floor((double)(1008 - y002) * 0.667 + 0.5);
+					x01 = (int)Math.Floor((x001 - 72) * 0.667 + 0.5) + 96;
+					y01 = 744 - (int)Math.Floor((1008 - y001) * 0.667 + 0.5);
+					x02 = (int)Math.Floor((x002 - 72) * 0.667 + 0.5) + 96;
+					y02 = 744 - (int)Math.Floor((1008 - y002) * 0.667 + 0.5);
 					Rectangle rectangle3 = default(Rectangle);
 					if (x01 < x02 && y01 > y02)
 					{

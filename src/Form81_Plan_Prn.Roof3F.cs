@@ -53,15 +53,15 @@ namespace Cyvovex
                 int columnWidth = 40;
                 int i = 0;
 
-                e.Graphics.DrawString("杢基礎3.0", fn2, brush1, (float)40, (float)0);
-                e.Graphics.DrawString("計画名:" + F1.Ippan[3], fn2, brush1, (float)100, (float)0);
+                e.Graphics.DrawString("杢基礎3.0", fn2, brush1, 40, 0);
+                e.Graphics.DrawString("計画名:" + F1.Ippan[3], fn2, brush1, 100, 0);
                 DateTime dt = DateTime.Now;
                 // This stamps the print time in the current culture's default format.
-                e.Graphics.DrawString(dt.ToString(), fn2, brush1, (float)240, (float)0);
+                e.Graphics.DrawString(dt.ToString(), fn2, brush1, 240, 0);
 
-                e.Graphics.DrawString("3階屋根・4階床", fn1, brush1, (float)100, (float)(2 * rowHeight));
-                e.Graphics.DrawString("（計画名　　" + F1.Ippan[3] + "　　　）", fn1, brush1, (float)(230), (float)(2 * rowHeight));
-                e.Graphics.DrawString("（ 　5-4　 )", fn1, brush1, (float)(17 * columnWidth), (float)(2 * rowHeight));
+                e.Graphics.DrawString("3階屋根・4階床", fn1, brush1, 100, 2 * rowHeight);
+                e.Graphics.DrawString("（計画名　　" + F1.Ippan[3] + "　　　）", fn1, brush1, 230, 2 * rowHeight);
+                e.Graphics.DrawString("（ 　5-4　 )", fn1, brush1, 17 * columnWidth, 2 * rowHeight);
 
 
                 //グリッド線と数字の描画
@@ -79,13 +79,13 @@ namespace Cyvovex
                 for (int ii = 0; ii <= 27; ii++)
                 {
                     // X labels sit 6 left of their lines, above the grid.
-                    e.Graphics.DrawString("X" + ii.ToString(), fn2, brush1, (float)(90 + 24 * ii), (float)80);
+                    e.Graphics.DrawString("X" + ii.ToString(), fn2, brush1, 90 + 24 * ii, 80);
                 }
                 for (int ii = 0; ii <= 27; ii++)
                 {
                     // Y labels count upward: Y0 sits at 738 beside the bottom line at 744, and Y27
                     // sits at 90 beside the top line at 96.
-                    e.Graphics.DrawString("Y" + ii.ToString(), fn2, brush1, (float)(68), (float)(738 - ii * 24));
+                    e.Graphics.DrawString("Y" + ii.ToString(), fn2, brush1, 68, 738 - ii * 24);
                 }
 
                 int k = 0;
@@ -365,7 +365,7 @@ namespace Cyvovex
 
 
                 //凡例
-                e.Graphics.DrawString("凡例", fn2, brush1, (float)96, (float)(792));
+                e.Graphics.DrawString("凡例", fn2, brush1, 96, 792);
 
                 // Legend samples are fixed 36 by 18 boxes stacked 24 apart from y 816. They use
                 // the same corner handling and styles as the plan.
@@ -409,7 +409,7 @@ namespace Cyvovex
                     e.Graphics.FillRectangle(brush3, r21.X, r21.Y, r21.Width, r21.Height);
                     e.Graphics.DrawRectangle(pen2, r21.X, r21.Y, r21.Width, r21.Height);
                     e.Graphics.DrawString(k.ToString(), fn2, brush1, p21);
-                    e.Graphics.DrawString("3階屋根矩形を示す。矩形内数字は仕様番号", fn2, brush1, (float)(156), (float)(816));
+                    e.Graphics.DrawString("3階屋根矩形を示す。矩形内数字は仕様番号", fn2, brush1, 156, 816);
                 }
 
                 x01 = 96;
@@ -453,7 +453,7 @@ namespace Cyvovex
                     e.Graphics.FillRectangle(brush4, r31.X, r31.Y, r31.Width, r31.Height);
                     e.Graphics.DrawRectangle(pen6, r31.X, r31.Y, r31.Width, r31.Height);
                     e.Graphics.DrawString(k.ToString(), fn2, brush1, p31);
-                    e.Graphics.DrawString("4階床矩形を示す。矩形内数字は仕様番号", fn2, brush1, (float)(156), (float)(840));
+                    e.Graphics.DrawString("4階床矩形を示す。矩形内数字は仕様番号", fn2, brush1, 156, 840);
                 }
 
                 x01 = 96;
@@ -491,18 +491,18 @@ namespace Cyvovex
                 // the plan.
                 e.Graphics.DrawLine(pen151, x01, y02 - 2, x02, y02 - 2);
                 e.Graphics.DrawRectangle(pen152, r41.X, r41.Y, r41.Width, r41.Height);
-                e.Graphics.DrawString("片持バルコニー床矩形を示す。", fn2, brush1, (float)(156), (float)(864));
+                e.Graphics.DrawString("片持バルコニー床矩形を示す。", fn2, brush1, 156, 864);
 
                 // Spec list rows are 18 apart, running from 906 to 1032.
-                e.Graphics.DrawString("仕様番号", fn2, brush1, (float)(156), (float)(888));
-                e.Graphics.DrawString("１：屋根（１）", fn2, brush1, (float)(156), (float)(906));
-                e.Graphics.DrawString("２：屋根（２）", fn2, brush1, (float)(156), (float)(924));
-                e.Graphics.DrawString("３：床（１）", fn2, brush1, (float)(156), (float)(942));
-                e.Graphics.DrawString("４：床（２）", fn2, brush1, (float)(156), (float)(960));
-                e.Graphics.DrawString("５：片持バルコニー床", fn2, brush1, (float)(156), (float)(978));
-                e.Graphics.DrawString("６：床下収納", fn2, brush1, (float)(156), (float)(996));
-                e.Graphics.DrawString("７：ガレージ床", fn2, brush1, (float)(156), (float)(1014));
-                e.Graphics.DrawString("８：土間床", fn2, brush1, (float)(156), (float)(1032));
+                e.Graphics.DrawString("仕様番号", fn2, brush1, 156, 888);
+                e.Graphics.DrawString("１：屋根（１）", fn2, brush1, 156, 906);
+                e.Graphics.DrawString("２：屋根（２）", fn2, brush1, 156, 924);
+                e.Graphics.DrawString("３：床（１）", fn2, brush1, 156, 942);
+                e.Graphics.DrawString("４：床（２）", fn2, brush1, 156, 960);
+                e.Graphics.DrawString("５：片持バルコニー床", fn2, brush1, 156, 978);
+                e.Graphics.DrawString("６：床下収納", fn2, brush1, 156, 996);
+                e.Graphics.DrawString("７：ガレージ床", fn2, brush1, 156, 1014);
+                e.Graphics.DrawString("８：土間床", fn2, brush1, 156, 1032);
 
             }
 

@@ -230,13 +230,13 @@ namespace Cyvovex
 				}
 				for (int k = 0; k <= 27; k++)
 				{
-					e.Graphics.DrawString("X" + k.ToString(), font2, solidBrush1, (float)(90 + 24 * k), 80f);
+					e.Graphics.DrawString("X" + k.ToString(), font2, solidBrush1, 90 + 24 * k, 80f);
 				}
 				for (int l = 0; l <= 27; l++)
 				{
 					// Y labels count upward from the bottom. Y0 is placed at 738, beside the
 					// bottom line at 744, so the plan's Y runs opposite to page Y.
-					e.Graphics.DrawString("Y" + l.ToString(), font2, solidBrush1, 68f, (float)(738 - l * 24));
+					e.Graphics.DrawString("Y" + l.ToString(), font2, solidBrush1, 68f, 738 - l * 24);
 				}
 				// Openings along X runs. Rows run from 1 to coun inclusive, so row 0 of ichi is
 				// never read. Column 5 is the type: 1 and 2 are outer-wall (navy), 3 and 4
@@ -419,13 +419,13 @@ namespace Cyvovex
 						// The white box is filled before the spec number is written, so the label
 						// stays readable over the wall line.
 						e.Graphics.FillRectangle(solidBrush3, x01 + 8, y01 + 4, 12, 12);
-						e.Graphics.DrawString("(" + wallType.ToString() + ")", font4, solidBrush1, (float)(x01 + 6), (float)(y01 + 2));
+						e.Graphics.DrawString("(" + wallType.ToString() + ")", font4, solidBrush1, x01 + 6, y01 + 2);
 					}
 					if (wallType == 3 || wallType == 4)
 					{
 						e.Graphics.DrawLine(pen5, x01 + 3, y01, x02 - 3, y02);
 						e.Graphics.FillRectangle(solidBrush3, x01 + 8, y01 + 4, 12, 12);
-						e.Graphics.DrawString("(" + wallType.ToString() + ")", font4, solidBrush1, (float)(x01 + 6), (float)(y01 + 2));
+						e.Graphics.DrawString("(" + wallType.ToString() + ")", font4, solidBrush1, x01 + 6, y01 + 2);
 					}
 				}
 				for (int yWall = 1; yWall <= y1F_Kabe.coun; yWall++)
@@ -443,13 +443,13 @@ namespace Cyvovex
 					{
 						e.Graphics.DrawLine(pen4, x01, y01 - 3, x02, y02 + 3);
 						e.Graphics.FillRectangle(solidBrush3, x01 + 2, y01 - 18, 12, 12);
-						e.Graphics.DrawString("(" + wallType.ToString() + ")", font4, solidBrush1, (float)(x01 + 2), (float)(y01 - 18));
+						e.Graphics.DrawString("(" + wallType.ToString() + ")", font4, solidBrush1, x01 + 2, y01 - 18);
 					}
 					if (wallType == 3 || wallType == 4)
 					{
 						e.Graphics.DrawLine(pen5, x01, y01 - 3, x02, y02 + 3);
 						e.Graphics.FillRectangle(solidBrush3, x01 + 2, y01 - 18, 12, 12);
-						e.Graphics.DrawString("(" + wallType.ToString() + ")", font4, solidBrush1, (float)(x01 + 2), (float)(y01 - 16));
+						e.Graphics.DrawString("(" + wallType.ToString() + ")", font4, solidBrush1, x01 + 2, y01 - 16);
 					}
 				}
 				int columnType = 0;
@@ -490,7 +490,7 @@ namespace Cyvovex
 					y01 = 744 - (int)Math.Floor((1008 - y001) * 0.667 + 0.5);
 					x02 = (int)Math.Floor((x002 - 72) * 0.667 + 0.5) + 96;
 					y02 = 744 - (int)Math.Floor((1008 - y002) * 0.667 + 0.5);
-					e.Graphics.DrawString(text, font4, solidBrush1, (float)x01, (float)y01);
+					e.Graphics.DrawString(text, font4, solidBrush1, x01, y01);
 				}
 				// The legend sits below the grid, which ends at 744. Each sample repeats the
 				// plan's opening and wall drawing by hand, so a change to a pen or tick above

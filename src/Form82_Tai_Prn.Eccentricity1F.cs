@@ -54,7 +54,7 @@ namespace Cyvovex
 
             e.Graphics.DrawString("偏心余裕率(1F)", Gothic11, Bbr1, 100, 2 * rowHeight);
             e.Graphics.DrawString("（計画名　　" + Cyvovex.F1.Ippan[3] + "　　　）", Gothic9, Bbr1, 230, 2 * rowHeight);
-            e.Graphics.DrawString("（ 　12-1-1　 )", Gothic9, Bbr1, (float)(17 * columnWidth), 2 * rowHeight);
+            e.Graphics.DrawString("（ 　12-1-1　 )", Gothic9, Bbr1, 17 * columnWidth, 2 * rowHeight);
 
             y001 = 24;
             // Converts a layout y measured from a 1008 base into the printed y, at two-thirds
@@ -62,14 +62,14 @@ namespace Cyvovex
             // 744 − 656 = 88.
             y01 = 744 - (int)Math.Floor(((float)(1008 - y001) * 0.667 + 0.5));
 
-            e.Graphics.DrawString("■1階剛心（Sx)", Gothic9, Bbr1, (float)77, y01);
+            e.Graphics.DrawString("■1階剛心（Sx)", Gothic9, Bbr1, 77, y01);
 
             y001 = 32;
             // For y001 = 32: 976 × 0.667 = 650.992, plus 0.5 gives floor 651, so y01 = 93. The
             // header row is drawn 16 below that and the data rows are 16 apart.
             y01 = 744 - (int)Math.Floor(((float)(1008 - y001) * 0.667 + 0.5));
 
-            e.Graphics.DrawString("通り", Gothic8, Bbr1, (float)77, y01 + 16);
+            e.Graphics.DrawString("通り", Gothic8, Bbr1, 77, y01 + 16);
             e.Graphics.DrawString("Ly", Gothic8, Bbr1, 77 + 66, y01 + 16);
             e.Graphics.DrawString("X", Gothic8, Bbr1, 77 + 66 + 55, y01 + 16);
             e.Graphics.DrawString("Ly･X", Gothic8, Bbr1, 77 + 66 + 55 + 55, y01 + 16);
@@ -93,14 +93,14 @@ namespace Cyvovex
                 // (180 − 72) / 36 = 3, printed "X3". Values that are not whole multiples print
                 // with decimals.
                 double ww1 = ((double)Cyvovex.Sx_1F.c[0, i] - 72)/36;
-                e.Graphics.DrawString("X" + ww1.ToString(), Gothic8, Bbr1, (float)77, y01 + (i + 1) * 16);
+                e.Graphics.DrawString("X" + ww1.ToString(), Gothic8, Bbr1, 77, y01 + (i + 1) * 16);
                 
             }
 
             // With no positive rows, y50 is 0, so neither the 計 label nor any data cell is
             // printed.
             if (y50 >= 1)
-            { e.Graphics.DrawString("計", Gothic8, Bbr1, (float)77, y01 + (y50 + 1) * 16); }
+            { e.Graphics.DrawString("計", Gothic8, Bbr1, 77, y01 + (y50 + 1) * 16); }
 
             for (int c = 1; c <= 4; c++)
             {
@@ -108,18 +108,18 @@ namespace Cyvovex
                 {
                     // Column c sits at 33 + (c + 1) × 55. For c = 1 that is 143, which lines up
                     // under the Ly header at 77 + 66.
-                    e.Graphics.DrawString(Cyvovex.Sx_1F.c[c, r].ToString(), Gothic8, Bbr1, (float)(33 + (c + 1) * 55), y01 + (r + 1) * 16);
+                    e.Graphics.DrawString(Cyvovex.Sx_1F.c[c, r].ToString(), Gothic8, Bbr1, 33 + (c + 1) * 55, y01 + (r + 1) * 16);
                 }
             }
 
             y001 = 24;
             y01 = 744 - (int)Math.Floor(((float)(1008 - y001) * 0.667 + 0.5));
-            e.Graphics.DrawString("■1階剛心（Sy)", Gothic9, Bbr1, (float)414, y01);
+            e.Graphics.DrawString("■1階剛心（Sy)", Gothic9, Bbr1, 414, y01);
 
             y001 = 32;
             y01 = 744 - (int)Math.Floor(((float)(1008 - y001) * 0.667 + 0.5));
 
-            e.Graphics.DrawString("通り", Gothic8, Bbr1, (float)414, y01 + 16);
+            e.Graphics.DrawString("通り", Gothic8, Bbr1, 414, y01 + 16);
             e.Graphics.DrawString("Lx", Gothic8, Bbr1, 414 + 66, y01 + 16);
             e.Graphics.DrawString("Y", Gothic8, Bbr1, 414 + 66 + 55, y01 + 16);
             e.Graphics.DrawString("Lx･Y", Gothic8, Bbr1, 414 + 66 + 55 + 55, y01 + 16);
@@ -139,12 +139,12 @@ namespace Cyvovex
                 // Y grid numbers count from the 1008 base. For example, 936 gives (1008 − 936) /
                 // 36 = 2, printed "Y2".
                 double ww1 = (1008 - (double)Cyvovex.Sy_1F.c[0, i]) / 36;
-                e.Graphics.DrawString("Y" + ww1.ToString(), Gothic8, Bbr1, (float)414, y01 + (i + 1) * 16);
+                e.Graphics.DrawString("Y" + ww1.ToString(), Gothic8, Bbr1, 414, y01 + (i + 1) * 16);
 
             }
 
             if (y60 >= 1)
-            { e.Graphics.DrawString("計", Gothic8, Bbr1, (float)414, y01 + (y60 + 1) * 16); }
+            { e.Graphics.DrawString("計", Gothic8, Bbr1, 414, y01 + (y60 + 1) * 16); }
 
             for (int c = 1; c <= 4; c++)
             {
@@ -152,7 +152,7 @@ namespace Cyvovex
                 {
                     // The right-hand table uses the same spacing, shifted to 370. For c = 1 that
                     // gives 480, which is 414 + 66.
-                    e.Graphics.DrawString(Cyvovex.Sy_1F.c[c, r].ToString(), Gothic8, Bbr1, (float)(370 + (c + 1) * 55), y01 + (r + 1) * 16);
+                    e.Graphics.DrawString(Cyvovex.Sy_1F.c[c, r].ToString(), Gothic8, Bbr1, 370 + (c + 1) * 55, y01 + (r + 1) * 16);
                 }
             }
             }
@@ -167,17 +167,17 @@ namespace Cyvovex
 
                 e.Graphics.DrawString("偏心余裕率(1F)", Gothic11, Bbr1, 100, 2 * rowHeight);
                 e.Graphics.DrawString("（計画名　　" + Cyvovex.F1.Ippan[3] + "　　　）", Gothic9, Bbr1, 230, 2 * rowHeight);
-                e.Graphics.DrawString("（ 　12-1-2　 )", Gothic9, Bbr1, (float)(17 * columnWidth), 2 * rowHeight);
+                e.Graphics.DrawString("（ 　12-1-2　 )", Gothic9, Bbr1, 17 * columnWidth, 2 * rowHeight);
 
                 y001 = 24;
                 y01 = 744 - (int)Math.Floor(((float)(1008 - y001) * 0.667 + 0.5));
 
-                e.Graphics.DrawString("■1階ねじり剛性（Jx)", Gothic9, Bbr1, (float)77, y01);
+                e.Graphics.DrawString("■1階ねじり剛性（Jx)", Gothic9, Bbr1, 77, y01);
 
                 y001 = 32;
                 y01 = 744 - (int)Math.Floor(((float)(1008 - y001) * 0.667 + 0.5));
 
-                e.Graphics.DrawString("通り", Gothic8, Bbr1, (float)77, y01 + 16);
+                e.Graphics.DrawString("通り", Gothic8, Bbr1, 77, y01 + 16);
                 e.Graphics.DrawString("Lx", Gothic8, Bbr1, 77 + 66, y01 + 16);
                 e.Graphics.DrawString("Yb", Gothic8, Bbr1, 77 + 66 + 55, y01 + 16);
                 e.Graphics.DrawString("Lx･Yb^2", Gothic8, Bbr1, 77 + 66 + 55 + 55, y01 + 16);
@@ -197,30 +197,30 @@ namespace Cyvovex
                 for (int i = 1; i <= y50 - 1; i++)
                 {
                     double ww1 = (1008 - (double)Cyvovex.Jx_1F.c[0, i])/36;
-                    e.Graphics.DrawString("Y" + ww1.ToString(), Gothic8, Bbr1, (float)77, y01 + (i + 1) * 16);
+                    e.Graphics.DrawString("Y" + ww1.ToString(), Gothic8, Bbr1, 77, y01 + (i + 1) * 16);
 
                 }
 
                 if (y50 >= 1)
-                { e.Graphics.DrawString("計", Gothic8, Bbr1, (float)77, y01 + (y50 + 1) * 16); }
+                { e.Graphics.DrawString("計", Gothic8, Bbr1, 77, y01 + (y50 + 1) * 16); }
 
                 // The torsion tables have three value columns, so c stops at 3.
                 for (int c = 1; c <= 3; c++)
                 {
                     for (int r = 1; r <= y50; r++)
                     {
-                        e.Graphics.DrawString(Cyvovex.Jx_1F.c[c, r].ToString(), Gothic8, Bbr1, (float)(33 + (c + 1) * 55), y01 + (r + 1) * 16);
+                        e.Graphics.DrawString(Cyvovex.Jx_1F.c[c, r].ToString(), Gothic8, Bbr1, 33 + (c + 1) * 55, y01 + (r + 1) * 16);
                     }
                 }
 
                 y001 = 24;
                 y01 = 744 - (int)Math.Floor(((float)(1008 - y001) * 0.667 + 0.5));
-                e.Graphics.DrawString("■1階ねじり剛性（Jy)", Gothic9, Bbr1, (float)414, y01);
+                e.Graphics.DrawString("■1階ねじり剛性（Jy)", Gothic9, Bbr1, 414, y01);
 
                 y001 = 32;
                 y01 = 744 - (int)Math.Floor(((float)(1008 - y001) * 0.667 + 0.5));
 
-                e.Graphics.DrawString("通り", Gothic8, Bbr1, (float)414, y01 + 16);
+                e.Graphics.DrawString("通り", Gothic8, Bbr1, 414, y01 + 16);
                 e.Graphics.DrawString("Ly", Gothic8, Bbr1, 414 + 66, y01 + 16);
                 e.Graphics.DrawString("Xb", Gothic8, Bbr1, 414 + 66 + 55, y01 + 16);
                 e.Graphics.DrawString("Ly･Xb^2", Gothic8, Bbr1, 414 + 66 + 55 + 55, y01 + 16);
@@ -239,18 +239,18 @@ namespace Cyvovex
                 for (int i = 1; i <= y60 - 1; i++)
                 {
                     double ww1 = ((double)Cyvovex.Jy_1F.c[0, i] - 72)/36;
-                    e.Graphics.DrawString("X" + ww1.ToString(), Gothic8, Bbr1, (float)414, y01 + (i + 1) * 16);
+                    e.Graphics.DrawString("X" + ww1.ToString(), Gothic8, Bbr1, 414, y01 + (i + 1) * 16);
 
                 }
 
                 if (y60 >= 1)
-                { e.Graphics.DrawString("計", Gothic8, Bbr1, (float)414, y01 + (y60 + 1) * 16); }
+                { e.Graphics.DrawString("計", Gothic8, Bbr1, 414, y01 + (y60 + 1) * 16); }
 
                 for (int c = 1; c <=3; c++)
                 {
                     for (int r = 1; r <= y60; r++)
                     {
-                        e.Graphics.DrawString(Cyvovex.Jy_1F.c[c, r].ToString(), Gothic8, Bbr1, (float)(370 + (c + 1) * 55), y01 + (r + 1) * 16);
+                        e.Graphics.DrawString(Cyvovex.Jy_1F.c[c, r].ToString(), Gothic8, Bbr1, 370 + (c + 1) * 55, y01 + (r + 1) * 16);
                     }
                 }
 
@@ -266,17 +266,17 @@ namespace Cyvovex
 
                 e.Graphics.DrawString("偏心余裕率(1F)", Gothic11, Bbr1, 100, 2 * rowHeight);
                 e.Graphics.DrawString("（計画名　　" + Cyvovex.F1.Ippan[3] + "　　　）", Gothic9, Bbr1, 230, 2 * rowHeight);
-                e.Graphics.DrawString("（ 　12-1-3　 )", Gothic9, Bbr1, (float)(17 * columnWidth), 2 * rowHeight);
+                e.Graphics.DrawString("（ 　12-1-3　 )", Gothic9, Bbr1, 17 * columnWidth, 2 * rowHeight);
 
                 y001 = 24;
                 y01 = 744 - (int)Math.Floor(((float)(1008 - y001) * 0.667 + 0.5));
 
-                e.Graphics.DrawString("■1階重心（Gx)", Gothic9, Bbr1, (float)77, y01);
+                e.Graphics.DrawString("■1階重心（Gx)", Gothic9, Bbr1, 77, y01);
 
                 y001 = 32;
                 y01 = 744 - (int)Math.Floor(((float)(1008 - y001) * 0.667 + 0.5));
 
-                e.Graphics.DrawString("No", Gothic8, Bbr1, (float)77, y01 + 16);
+                e.Graphics.DrawString("No", Gothic8, Bbr1, 77, y01 + 16);
                 e.Graphics.DrawString("重係", Gothic8, Bbr1, 77 + 44, y01 + 16);
                 e.Graphics.DrawString("面積", Gothic8, Bbr1, 77 + 44 + 44, y01 + 16);
                 e.Graphics.DrawString("面･係", Gothic8, Bbr1, 77 + 44 + 44 + 44, y01 + 16);
@@ -302,7 +302,7 @@ namespace Cyvovex
                     {
                         // This layout uses 44-wide columns. For c = 1: 33 + 2 × 44 = 121, which
                         // matches the 重係 header at 77 + 44.
-                        e.Graphics.DrawString(Cyvovex.Gx_1F.c[c, r].ToString(), Gothic8, Bbr1, (float)(33 + (c + 1) * 44), y01 + (r + 1) * 16);
+                        e.Graphics.DrawString(Cyvovex.Gx_1F.c[c, r].ToString(), Gothic8, Bbr1, 33 + (c + 1) * 44, y01 + (r + 1) * 16);
                     }
                 }
 
@@ -318,39 +318,39 @@ namespace Cyvovex
                     if (Cyvovex.Gx_1F.c[0, i] == 1)
                     {
                         y121++;
-                        e.Graphics.DrawString("1F" + "-" + y121.ToString(), Gothic8, Bbr1, (float)77, y01 + (i + 1) * 16);
+                        e.Graphics.DrawString("1F" + "-" + y121.ToString(), Gothic8, Bbr1, 77, y01 + (i + 1) * 16);
                     }
 
                     if (Cyvovex.Gx_1F.c[0, i] == 2)
                     {
                         y122++;
-                        e.Graphics.DrawString("2F" + "-" + y122.ToString(), Gothic8, Bbr1, (float)77, y01 + (i + 1) * 16);
+                        e.Graphics.DrawString("2F" + "-" + y122.ToString(), Gothic8, Bbr1, 77, y01 + (i + 1) * 16);
                     }
 
                     if (Cyvovex.Gx_1F.c[0, i] == 3)
                     {
                         y123++;
-                        e.Graphics.DrawString("3F" + "-" + y123.ToString(), Gothic8, Bbr1, (float)77, y01 + (i + 1) * 16);
+                        e.Graphics.DrawString("3F" + "-" + y123.ToString(), Gothic8, Bbr1, 77, y01 + (i + 1) * 16);
                     }
 
                     if (Cyvovex.Gx_1F.c[0, i] == 4)
                     {
                         y124++;
-                        e.Graphics.DrawString("4F" + "-" + y124.ToString(), Gothic8, Bbr1, (float)77, y01 + (i + 1) * 16);
+                        e.Graphics.DrawString("4F" + "-" + y124.ToString(), Gothic8, Bbr1, 77, y01 + (i + 1) * 16);
                     }
                 }
                 // 計 is printed even when y60 is 0, and then it lands on the first data row.
-                e.Graphics.DrawString("計", Gothic8, Bbr1, (float)77, y01 + (y60 + 1) * 16);
+                e.Graphics.DrawString("計", Gothic8, Bbr1, 77, y01 + (y60 + 1) * 16);
 
                 y001 = 24;
                 y01 = 744 - (int)Math.Floor(((float)(1008 - y001) * 0.667 + 0.5));
 
-                e.Graphics.DrawString("■1階重心（Gy)", Gothic9, Bbr1, (float)414, y01);
+                e.Graphics.DrawString("■1階重心（Gy)", Gothic9, Bbr1, 414, y01);
 
                 y001 = 32;
                 y01 = 744 - (int)Math.Floor(((float)(1008 - y001) * 0.667 + 0.5));
 
-                e.Graphics.DrawString("No", Gothic8, Bbr1, (float)414, y01 + 16);
+                e.Graphics.DrawString("No", Gothic8, Bbr1, 414, y01 + 16);
                 e.Graphics.DrawString("重係", Gothic8, Bbr1, 414 + 44, y01 + 16);
                 e.Graphics.DrawString("面積", Gothic8, Bbr1, 414 + 44 + 44, y01 + 16);
                 e.Graphics.DrawString("面･係", Gothic8, Bbr1, 414 + 44 + 44 + 44, y01 + 16);
@@ -373,7 +373,7 @@ namespace Cyvovex
                 {
                     for (int r = 1; r <= y80; r++)
                     {
-                        e.Graphics.DrawString(Cyvovex.Gy_1F.c[c, r].ToString(), Gothic8, Bbr1, (float)(370 + (c + 1) * 44), y01 + (r + 1) * 16);
+                        e.Graphics.DrawString(Cyvovex.Gy_1F.c[c, r].ToString(), Gothic8, Bbr1, 370 + (c + 1) * 44, y01 + (r + 1) * 16);
                     }
                 }
                 
@@ -387,28 +387,28 @@ namespace Cyvovex
                     if (Cyvovex.Gy_1F.c[0, i] == 1)
                     {
                         y121++;
-                        e.Graphics.DrawString("1F" + "-" + y121.ToString(), Gothic8, Bbr1, (float)414, y01 + (i + 1) * 16);
+                        e.Graphics.DrawString("1F" + "-" + y121.ToString(), Gothic8, Bbr1, 414, y01 + (i + 1) * 16);
                     }
 
                     if (Cyvovex.Gy_1F.c[0, i] == 2)
                     {
                         y122++;
-                        e.Graphics.DrawString("2F" + "-" + y122.ToString(), Gothic8, Bbr1, (float)414, y01 + (i + 1) * 16);
+                        e.Graphics.DrawString("2F" + "-" + y122.ToString(), Gothic8, Bbr1, 414, y01 + (i + 1) * 16);
                     }
 
                     if (Cyvovex.Gy_1F.c[0, i] == 3)
                     {
                         y123++;
-                        e.Graphics.DrawString("3F" + "-" + y123.ToString(), Gothic8, Bbr1, (float)414, y01 + (i + 1) * 16);
+                        e.Graphics.DrawString("3F" + "-" + y123.ToString(), Gothic8, Bbr1, 414, y01 + (i + 1) * 16);
                     }
 
                     if (Cyvovex.Gy_1F.c[0, i] == 4)
                     {
                         y124++;
-                        e.Graphics.DrawString("4F" + "-" + y124.ToString(), Gothic8, Bbr1, (float)414, y01 + (i + 1) * 16);
+                        e.Graphics.DrawString("4F" + "-" + y124.ToString(), Gothic8, Bbr1, 414, y01 + (i + 1) * 16);
                     }
                 }
-                e.Graphics.DrawString("計", Gothic8, Bbr1, (float)414, y01 + (y80 + 1) * 16);
+                e.Graphics.DrawString("計", Gothic8, Bbr1, 414, y01 + (y80 + 1) * 16);
 
                 // The eccentricity block starts below the taller of the two gravity tables: 32 +
                 // rows × 16 + 240. For 5 rows that gives 352, and then (1008 − 352) × 0.667 =
@@ -426,7 +426,7 @@ namespace Cyvovex
                 y001 = y121;
                 y01 = 744 - (int)Math.Floor(((float)(1008 - y001) * 0.667 + 0.5));
 
-                e.Graphics.DrawString("■1階偏心率（Rex)", Gothic9, Bbr1, (float)77, y01);
+                e.Graphics.DrawString("■1階偏心率（Rex)", Gothic9, Bbr1, 77, y01);
 
 
 
@@ -437,7 +437,7 @@ namespace Cyvovex
                 y01 = 744 - (int)Math.Floor(((float)(1008 - y001) * 0.667 + 0.5));
 
 
-                e.Graphics.DrawString("ex", Gothic8, Bbr1, (float)77, y01 + 16);
+                e.Graphics.DrawString("ex", Gothic8, Bbr1, 77, y01 + 16);
                 e.Graphics.DrawString("Jx+Jy", Gothic8, Bbr1, 77 + 44, y01 + 16);
                 e.Graphics.DrawString("rex", Gothic8, Bbr1, 77 + 44 + 44, y01 + 16);
                 e.Graphics.DrawString("Rex", Gothic8, Bbr1, 77 + 44 + 44 + 44, y01 + 16);
@@ -452,7 +452,7 @@ namespace Cyvovex
                 Cyvovex.pp.ex_1F = val91 / 10000;
 
 
-                e.Graphics.DrawString(Cyvovex.pp.ex_1F.ToString(), Gothic8, Bbr1, (float)77, y01 + 32);
+                e.Graphics.DrawString(Cyvovex.pp.ex_1F.ToString(), Gothic8, Bbr1, 77, y01 + 32);
                 // Jx + Jy is added up at print time from the stored jx_1F and jy_1F, not read from
                 // a stored sum.
                 e.Graphics.DrawString((Cyvovex.pp.jx_1F + Cyvovex.pp.jy_1F).ToString(), Gothic8, Bbr1, 77 + 44, y01 + 32);
@@ -486,7 +486,7 @@ namespace Cyvovex
                 y001 = y121;
                 y01 = 744 - (int)Math.Floor(((float)(1008 - y001) * 0.667 + 0.5));
 
-                e.Graphics.DrawString("■1階偏心率（Rey)", Gothic9, Bbr1, (float)414, y01);
+                e.Graphics.DrawString("■1階偏心率（Rey)", Gothic9, Bbr1, 414, y01);
 
 
 
@@ -495,7 +495,7 @@ namespace Cyvovex
                 y01 = 744 - (int)Math.Floor(((float)(1008 - y001) * 0.667 + 0.5));
 
 
-                e.Graphics.DrawString("ey", Gothic8, Bbr1, (float)414, y01 + 16);
+                e.Graphics.DrawString("ey", Gothic8, Bbr1, 414, y01 + 16);
                 e.Graphics.DrawString("Jx+Jy", Gothic8, Bbr1, 414 + 44, y01 + 16);
                 e.Graphics.DrawString("rey", Gothic8, Bbr1, 414 + 44 + 44, y01 + 16);
                 e.Graphics.DrawString("Rey", Gothic8, Bbr1, 414 + 44 + 44 + 44, y01 + 16);
@@ -508,7 +508,7 @@ namespace Cyvovex
                  Cyvovex.pp.ey_1F = val91 / 10000;
 
 
-                e.Graphics.DrawString(Cyvovex.pp.ey_1F.ToString(), Gothic8, Bbr1, (float)414, y01 + 32);
+                e.Graphics.DrawString(Cyvovex.pp.ey_1F.ToString(), Gothic8, Bbr1, 414, y01 + 32);
                 e.Graphics.DrawString((Cyvovex.pp.jx_1F + Cyvovex.pp.jy_1F).ToString(), Gothic8, Bbr1, 414 + 44, y01 + 32);
                 e.Graphics.DrawString(Cyvovex.pp.rey_1F.ToString(), Gothic8, Bbr1, 414 + 44 + 44, y01 + 32);
                 e.Graphics.DrawString(Cyvovex.pp.RRey_1F.ToString(), Gothic8, Bbr1, 414 + 44 + 44 + 44, y01 + 32);

@@ -69,7 +69,7 @@ namespace Cyvovex
                 }
                 // When there are no rows, the total label is left out. The value loop then draws
                 // nothing because yt is 0.
-                if (yt >= 1) { e.Graphics.DrawString ("計", fonn, solidBrush_moji, (float)(ww*2.2), (float)(y01 + ( yt + 1 )*16)); }
+                if (yt >= 1) { e.Graphics.DrawString ("計", fonn, solidBrush_moji, (float)(ww*2.2), y01 + (yt + 1) * 16); }
                 for (int ir = 1; ir <= 4; ir++) {
                     for ( int jo = 1; jo <= yt; jo++) {
                         // Column x positions are 33 + (ir + 1) * 55, which gives 143, 198, 253 and

@@ -75,10 +75,10 @@ namespace Cyvovex
                     e.Graphics.DrawString("計画名:" + F1.Ippan[3] , font02, brush01, 100, 0);
                     DateTime dt = DateTime.Now;
                     e.Graphics.DrawString(dt.ToString(), font02, brush01, 240, 0);
-                    e.Graphics.DrawString("2階耐力壁伏図", font03, brush01, 100, (float)(2 * yk));
-                    e.Graphics.DrawString("（計画名　　" + F1.Ippan[3] + "　　　）", font01, brush01, 230, (float)(2 * yk));
+                    e.Graphics.DrawString("2階耐力壁伏図", font03, brush01, 100, 2 * yk);
+                    e.Graphics.DrawString("（計画名　　" + F1.Ippan[3] + "　　　）", font01, brush01, 230, 2 * yk);
                     // The page label sits at 17 * yokomax = 680.
-                    e.Graphics.DrawString("（ 　8-2　 )", font01, brush01,(float) (17 * yokomax), (float)(2 * yk));
+                    e.Graphics.DrawString("（ 　8-2　 )", font01, brush01, 17 * yokomax, 2 * yk);
 
 				// 基準線
                     for (int i = 0; i <= 27; i++)

@@ -244,7 +244,7 @@ namespace Cyvovex {
 					// The white box goes behind the number so the dotted grid and wall lines don't
 					// run through it.
 					e.Graphics.FillRectangle(brush6, x03, y01 + 4, 18, 8);
-					e.Graphics.DrawString(Str_Bai, font9, brush20, (float)x03, (float)(y01 + 3));
+					e.Graphics.DrawString(Str_Bai, font9, brush20, x03, y01 + 3);
 				}
 
 				for (int i = 1; i <= y3F_Wall.coun; i++) {
@@ -293,7 +293,7 @@ namespace Cyvovex {
 
 					y03 = y02 + System.Math.Abs((y01 - y02) / 2);
 					e.Graphics.FillRectangle(brush4, x01 + 4, y03 - 11, 16, 14);
-					e.Graphics.DrawString(Str_Bai, font9, brush20, x01 + 2, (float)(y03 - 7));
+					e.Graphics.DrawString(Str_Bai, font9, brush20, x01 + 2, y03 - 7);
 
 				}
 
@@ -327,7 +327,7 @@ namespace Cyvovex {
 
 					e.Graphics.DrawLine(pen12, x01 + 3, y01, x02 - 3, y02);
 					x03 = x01 + Math.Abs((x01 - x02) / 2);
-					e.Graphics.DrawString(Str_Atsu, font9, brush9, (float)x03, (float)(y01 - 13));
+					e.Graphics.DrawString(Str_Atsu, font9, brush9, x03, y01 - 13);
 				}
 
 				for (int i = 1; i <= y3F_Tsuchi.coun; i++) {
@@ -358,7 +358,7 @@ namespace Cyvovex {
 
 					e.Graphics.DrawLine(pen12, x01, y01 - 3, x02, y02 + 3);
 					y03 = y01 - Math.Abs((y01 - y02) / 2);
-					e.Graphics.DrawString(Str_Atsu, font9, brush9, (float)(x01 - 16), (float)(y03 - 10));
+					e.Graphics.DrawString(Str_Atsu, font9, brush9, x01 - 16, y03 - 10);
 				}
 
 				for (int i = 1; i <= x3F_Br.coun; i++) {
@@ -503,7 +503,7 @@ namespace Cyvovex {
 					}
 
 
-					e.Graphics.DrawString(Str_Futosa, font9, brush21, (float)(x03 - 18), (float)(y01 + 2));
+					e.Graphics.DrawString(Str_Futosa, font9, brush21, x03 - 18, y01 + 2);
 
 				}
 
@@ -643,7 +643,7 @@ namespace Cyvovex {
 
 
 
-					e.Graphics.DrawString(Str_Futosa, font9, brush21, (float)(x01 + 4), (float)(y03 + 4));
+					e.Graphics.DrawString(Str_Futosa, font9, brush21, x01 + 4, y03 + 4);
 
 				}
 
@@ -666,7 +666,7 @@ namespace Cyvovex {
 
 				// The sample ratio is shown as "12", the same truncated times-ten form used on the
 				// plan.
-				e.Graphics.DrawString("12", font9, brush20, (float)(x03 + 6), (float)(53 + y01));
+				e.Graphics.DrawString("12", font9, brush20, x03 + 6, 53 + y01);
 
 				e.Graphics.DrawString("面材耐力壁を示す。添数字は壁倍率(少数点省略)",
 					font7, brush3, 20 + x02, 48 + y01);
@@ -676,7 +676,7 @@ namespace Cyvovex {
 
 				x03 = x01 + System.Math.Abs((x01 - x02) / 2);
 
-				e.Graphics.DrawString("(5)", font9, brush9, (float)(x03 + 6), (float)(73 + y01));
+				e.Graphics.DrawString("(5)", font9, brush9, x03 + 6, 73 + y01);
 
 				e.Graphics.DrawString("土壁耐力壁を示す。添数字は塗厚、片括弧は片面、両括弧は両面塗",
 					font7, brush3, 20 + x02, 72 + y01);
@@ -700,7 +700,7 @@ namespace Cyvovex {
 				e.Graphics.FillPolygon(brush13, pt_3);
 				e.Graphics.DrawPolygon(pen11, pt_3);
 
-				e.Graphics.DrawString("45", font9, brush21, (float)(x03 - 18), (float)(y02 + 2));
+				e.Graphics.DrawString("45", font9, brush21, x03 - 18, y02 + 2);
 
 				e.Graphics.DrawString("片筋カイを示す。添数字は断面（短辺）mmを示す。",
 				font7, brush3, 20 + x02, y02);
@@ -725,7 +725,7 @@ namespace Cyvovex {
 				e.Graphics.FillPolygon(brush13, pt_4);
 				e.Graphics.DrawPolygon(pen11, pt_4);
 
-				e.Graphics.DrawString("45", font9, brush21, (float)(x03 - 18), (float)(y02 + 2));
+				e.Graphics.DrawString("45", font9, brush21, x03 - 18, y02 + 2);
 
 				e.Graphics.DrawString("たすき筋カイを示す。添数字は断面（短辺）mmを示す。",
 					font7, brush3, 20 + x02, y02);

@@ -73,13 +73,13 @@ namespace Cyvovex
 				{
 					e.Graphics.DrawString("杢基礎3.0", myFont0, myColor0, (float)Xpitch * 1, 0);
 
-					e.Graphics.DrawString("計画名:" + F1.Ippan[3], myFont0, myColor0, (float)Xpitch * 2.5f, 0);
+					e.Graphics.DrawString("計画名:" + F1.Ippan[3], myFont0, myColor0, Xpitch * 2.5f, 0);
 
 					DateTime dt = DateTime.Now;
 					e.Graphics.DrawString(dt.ToString(), myFont0, myColor0, (float)Xpitch * 6, 0);
 
-					e.Graphics.DrawString("耐風余裕率", myFont2, myColor0, (float)Xpitch * 2.5f, (float)Ypitch * 2);
-					e.Graphics.DrawString("（計画名" + "　　" + F1.Ippan[3] + "　　　" + "）", myFont4, myColor0, (float)Xpitch * 5.75f, (float)Ypitch * 2);
+					e.Graphics.DrawString("耐風余裕率", myFont2, myColor0, Xpitch * 2.5f, (float)Ypitch * 2);
+					e.Graphics.DrawString("（計画名" + "　　" + F1.Ippan[3] + "　　　" + "）", myFont4, myColor0, Xpitch * 5.75f, (float)Ypitch * 2);
 					e.Graphics.DrawString("（ " + "　11　" + " )", myFont4, myColor0, (float)Xpitch * 17, (float)Ypitch * 2);
 
 
@@ -91,7 +91,7 @@ namespace Cyvovex
                     // 662, 930, 966.
                     y001 = 18; y01 = 744 - (int)Math.Floor((1008 - y001) * 0.667 + 0.5);
 
-                    e.Graphics.DrawString("■速度圧", myFont4, myColor0, (float)Xpitch * 2.8f, (float)y01);
+                    e.Graphics.DrawString("■速度圧", myFont4, myColor0, Xpitch * 2.8f, y01);
 
 					// Header row at 54 maps to 108. The table body rows sit 16 points apart below
 					// it.
@@ -152,7 +152,7 @@ namespace Cyvovex
 
 					// Section title at 370 maps to 318, and the table header at 406 maps to 342.
 					y001 = 370; y01 = 744 - (int)Math.Floor((1008 - y001) * 0.667 + 0.5);
-					e.Graphics.DrawString("■風力係数", myFont4, myColor0, (float)Xpitch * 2.8f, (float)y01);
+					e.Graphics.DrawString("■風力係数", myFont4, myColor0, Xpitch * 2.8f, y01);
 					y001 = 406; y01 = 744 - (int)Math.Floor((1008 - y001) * 0.667 + 0.5);
 
 					e.Graphics.DrawString("項目", myFont1, myColor0, Xpitch * 2.8f, y01);
@@ -183,26 +183,26 @@ namespace Cyvovex
 					// Section title at 626 maps to 489, and the header at 662 maps to 513.
 					y001 = 626; y01 = 744 - (int)Math.Floor((1008 - y001) * 0.667 + 0.5);
 
-					e.Graphics.DrawString("■風荷重", myFont4, myColor0, (float)Xpitch * 2.8f, (float)y01);
+					e.Graphics.DrawString("■風荷重", myFont4, myColor0, Xpitch * 2.8f, y01);
 					y001 = 662; y01 = 744 - (int)Math.Floor((1008 - y001) * 0.667 + 0.5);
 
-					e.Graphics.DrawString("方向", myFont1, myColor0, (float)Xpitch * 2.8f, y01);
-					e.Graphics.DrawString("階", myFont1, myColor0, (float)Xpitch * 4.5f, y01);
-					e.Graphics.DrawString("q(N)", myFont1, myColor0, (float)Xpitch * 6.2f, y01);
-					e.Graphics.DrawString("屋根見付)", myFont1, myColor0, (float)Xpitch * 7.9f, y01);
-					e.Graphics.DrawString("屋根Cf", myFont1, myColor0, (float)Xpitch * 9.6f, y01);
-					e.Graphics.DrawString("壁見付", myFont1, myColor0, (float)Xpitch * 11.3f, y01);
+					e.Graphics.DrawString("方向", myFont1, myColor0, Xpitch * 2.8f, y01);
+					e.Graphics.DrawString("階", myFont1, myColor0, Xpitch * 4.5f, y01);
+					e.Graphics.DrawString("q(N)", myFont1, myColor0, Xpitch * 6.2f, y01);
+					e.Graphics.DrawString("屋根見付)", myFont1, myColor0, Xpitch * 7.9f, y01);
+					e.Graphics.DrawString("屋根Cf", myFont1, myColor0, Xpitch * 9.6f, y01);
+					e.Graphics.DrawString("壁見付", myFont1, myColor0, Xpitch * 11.3f, y01);
 					e.Graphics.DrawString("壁Cf", myFont1, myColor0, (float)Xpitch * 13, y01);
-					e.Graphics.DrawString("Qwi", myFont1, myColor0, (float)Xpitch * 14.7f, y01);
+					e.Graphics.DrawString("Qwi", myFont1, myColor0, Xpitch * 14.7f, y01);
 
 					// The rows list all X storeys first, then all Y storeys, so the Y label sits
 					// Kaisuu rows below the X label. For example, with 3 storeys X is on row 1 and
 					// Y on row 4.
-					e.Graphics.DrawString("X", myFont1, myColor0, (float)Xpitch * 2.8f, y01 + 16 * 1);
-					if (Flag.Kaisuu == 4) { e.Graphics.DrawString("Y", myFont1, myColor0, (float)Xpitch * 2.8f, y01 + 16 * 5); }
-					if (Flag.Kaisuu == 3) { e.Graphics.DrawString("Y", myFont1, myColor0, (float)Xpitch * 2.8f, y01 + 16 * 4); }
-					if (Flag.Kaisuu == 2) { e.Graphics.DrawString("Y", myFont1, myColor0, (float)Xpitch * 2.8f, y01 + 16 * 3); }
-					if (Flag.Kaisuu == 1) { e.Graphics.DrawString("Y", myFont1, myColor0, (float)Xpitch * 2.8f, y01 + 16 * 2); }
+					e.Graphics.DrawString("X", myFont1, myColor0, Xpitch * 2.8f, y01 + 16 * 1);
+					if (Flag.Kaisuu == 4) { e.Graphics.DrawString("Y", myFont1, myColor0, Xpitch * 2.8f, y01 + 16 * 5); }
+					if (Flag.Kaisuu == 3) { e.Graphics.DrawString("Y", myFont1, myColor0, Xpitch * 2.8f, y01 + 16 * 4); }
+					if (Flag.Kaisuu == 2) { e.Graphics.DrawString("Y", myFont1, myColor0, Xpitch * 2.8f, y01 + 16 * 3); }
+					if (Flag.Kaisuu == 1) { e.Graphics.DrawString("Y", myFont1, myColor0, Xpitch * 2.8f, y01 + 16 * 2); }
 
 
 					// Storeys are listed top floor down, once for X and once for Y, giving 2 *
@@ -261,7 +261,7 @@ namespace Cyvovex
 						for (int b = 0; b <= M; b++)
 						{
 
-							e.Graphics.DrawString(Qw.c[Gyo[b], a].ToString(), myFont1, myColor0, (float)(44 + 68 * (a + 1)), y01 + 16 * (b+1));
+							e.Graphics.DrawString(Qw.c[Gyo[b], a].ToString(), myFont1, myColor0, 44 + 68 * (a + 1), y01 + 16 * (b+1));
 
 
 						}
@@ -270,24 +270,24 @@ namespace Cyvovex
                     // Section title at 930 maps to 692, and the header at 966 maps to 716.
                     y001 = 930; y01 = 744 - (int)Math.Floor((1008 - y001) * 0.667 + 0.5);
 
-                    e.Graphics.DrawString("■耐風余裕率", myFont4, myColor0, (float)Xpitch * 2.8f, (float)y01);
+                    e.Graphics.DrawString("■耐風余裕率", myFont4, myColor0, Xpitch * 2.8f, y01);
 					y001 = 966; y01 = 744 - (int)Math.Floor((1008 - y001) * 0.667 + 0.5);
 
-					e.Graphics.DrawString("方向", myFont1, myColor0, (float)Xpitch * 2.8f, y01);
-					e.Graphics.DrawString("階", myFont1, myColor0, (float)Xpitch * 4.5f, y01);
-					e.Graphics.DrawString("Qwi", myFont1, myColor0, (float)Xpitch * 6.2f, y01);
-					e.Graphics.DrawString("耐力", myFont1, myColor0, (float)Xpitch * 7.9f, y01);
-					e.Graphics.DrawString("余裕率", myFont1, myColor0, (float)Xpitch * 9.6f, y01);
-					e.Graphics.DrawString("判定", myFont1, myColor0, (float)Xpitch * 11.3f, y01);
+					e.Graphics.DrawString("方向", myFont1, myColor0, Xpitch * 2.8f, y01);
+					e.Graphics.DrawString("階", myFont1, myColor0, Xpitch * 4.5f, y01);
+					e.Graphics.DrawString("Qwi", myFont1, myColor0, Xpitch * 6.2f, y01);
+					e.Graphics.DrawString("耐力", myFont1, myColor0, Xpitch * 7.9f, y01);
+					e.Graphics.DrawString("余裕率", myFont1, myColor0, Xpitch * 9.6f, y01);
+					e.Graphics.DrawString("判定", myFont1, myColor0, Xpitch * 11.3f, y01);
 
 
 
 
-					e.Graphics.DrawString("X", myFont1, myColor0, (float)Xpitch * 2.8f, y01 + 16 * 1);
-					if (Flag.Kaisuu == 4) { e.Graphics.DrawString("Y", myFont1, myColor0, (float)Xpitch * 2.8f, y01 + 16 * 5); }
-					if (Flag.Kaisuu == 3) { e.Graphics.DrawString("Y", myFont1, myColor0, (float)Xpitch * 2.8f, y01 + 16 * 4); }
-					if (Flag.Kaisuu == 2) { e.Graphics.DrawString("Y", myFont1, myColor0, (float)Xpitch * 2.8f, y01 + 16 * 3); }
-					if (Flag.Kaisuu == 1) { e.Graphics.DrawString("Y", myFont1, myColor0, (float)Xpitch * 2.8f, y01 + 16 * 2); }
+					e.Graphics.DrawString("X", myFont1, myColor0, Xpitch * 2.8f, y01 + 16 * 1);
+					if (Flag.Kaisuu == 4) { e.Graphics.DrawString("Y", myFont1, myColor0, Xpitch * 2.8f, y01 + 16 * 5); }
+					if (Flag.Kaisuu == 3) { e.Graphics.DrawString("Y", myFont1, myColor0, Xpitch * 2.8f, y01 + 16 * 4); }
+					if (Flag.Kaisuu == 2) { e.Graphics.DrawString("Y", myFont1, myColor0, Xpitch * 2.8f, y01 + 16 * 3); }
+					if (Flag.Kaisuu == 1) { e.Graphics.DrawString("Y", myFont1, myColor0, Xpitch * 2.8f, y01 + 16 * 2); }
 
 
 					if (Flag.Kaisuu == 4)
@@ -341,7 +341,7 @@ namespace Cyvovex
 						for (int b = 0; b <= M; b++)
 						{
 
-							e.Graphics.DrawString(Kazeyoyu.c[a, b].ToString(), myFont1, myColor0, (float)(44 + 68 * (a + 1)), y01 + 16 * (b + 1));
+							e.Graphics.DrawString(Kazeyoyu.c[a, b].ToString(), myFont1, myColor0, 44 + 68 * (a + 1), y01 + 16 * (b + 1));
 
 
 						}

@@ -104,21 +104,21 @@ namespace Cyvovex
 
                 // ここから処理
 
-                e.Graphics.DrawString("杢基礎3.0", font5, brshBK, (float)columnWidth, (float)0);
+                e.Graphics.DrawString("杢基礎3.0", font5, brshBK, columnWidth, 0);
 
                 // ここから描画
 
-                e.Graphics.DrawString("計画名:" + F1.Ippan[3], font5, brshBK, (float)100, (float)0);
+                e.Graphics.DrawString("計画名:" + F1.Ippan[3], font5, brshBK, 100, 0);
                 // Printed in the current culture's default date-time format.
                 DateTime dt2 = DateTime.Now;
-                e.Graphics.DrawString(dt2.ToString(), font5, brshBK, (float)240, (float)0);
+                e.Graphics.DrawString(dt2.ToString(), font5, brshBK, 240, 0);
 
-                e.Graphics.DrawString("1階耐力壁伏図", font6, brshBK, (float)100, (float)(2 * rowHeight));
-                e.Graphics.DrawString("（計画名　　" + F1.Ippan[3] + "　　　）", fontb, brshBK, (float)230, (float)(2 * rowHeight));
+                e.Graphics.DrawString("1階耐力壁伏図", font6, brshBK, 100, 2 * rowHeight);
+                e.Graphics.DrawString("（計画名　　" + F1.Ippan[3] + "　　　）", fontb, brshBK, 230, 2 * rowHeight);
 
                 // The page number sits at columnWidth * (rowHeight - 1) = 40 * 17 = 680, and at 2 * rowHeight = 36
                 // down, level with the title.
-                e.Graphics.DrawString("（ 　8-1　 )", fontb, brshBK, (float)(columnWidth * (rowHeight - 1)), (float)(2 * rowHeight));
+                e.Graphics.DrawString("（ 　8-1　 )", fontb, brshBK, columnWidth * (rowHeight - 1), 2 * rowHeight);
 
                 // 28 lines each way, 24 units apart, from 96 to 744. They start at 92 so the lines
                 // overhang the first grid line by 4 units.
@@ -132,13 +132,13 @@ namespace Cyvovex
                 }
                 for (int ix = 0; ix <= 27; ix++)
                 {
-                    e.Graphics.DrawString("X" + ix.ToString(), font5, brshBK, (float)(90 + 24 * ix), (float)(80));
+                    e.Graphics.DrawString("X" + ix.ToString(), font5, brshBK, 90 + 24 * ix, 80);
                 }
                 for (int iy = 0; iy <= 27; iy++)
                 {
                     // Y labels count upward from the page bottom, Y0 at 738, to match the flipped
                     // y conversion.
-                    e.Graphics.DrawString("Y" + iy.ToString(), font5, brshBK, (float)(68), (float)(738 - iy * 24));
+                    e.Graphics.DrawString("Y" + iy.ToString(), font5, brshBK, 68, 738 - iy * 24);
                 }
 
                 // ここから１階開口、１階壁、の配置図
@@ -155,12 +155,12 @@ namespace Cyvovex
                     // and every 36 source units is one 24-unit grid cell. For example, 108 gives
                     // floor(36 * 0.667 + 0.5) + 96 = 120, which is X1. Adding 0.5 before
                     // Math.Floor rounds half up.
-                    x01 = (int)Math.Floor((((double)x001 - 72.0) * 0.667 + 0.5)) + 96;
+                    x01 = (int)Math.Floor(((x001 - 72.0) * 0.667 + 0.5)) + 96;
                     // Source y 1008 maps to 744, the bottom grid line Y0. Smaller source y sits
                     // higher on the page: 972 gives 744 - 24 = 720, which is Y1.
-                    y01 = 744 - (int)Math.Floor((((double)(1008 - y001)) * 0.667 + 0.5));
-                    x02 = (int)Math.Floor((((double)x002 - 72.0) * 0.667 + 0.5)) + 96;
-                    y02 = 744 - (int)Math.Floor((((double)(1008 - y002)) * 0.667 + 0.5));
+                    y01 = 744 - (int)Math.Floor(((1008 - y001) * 0.667 + 0.5));
+                    x02 = (int)Math.Floor(((x002 - 72.0) * 0.667 + 0.5)) + 96;
+                    y02 = 744 - (int)Math.Floor(((1008 - y002) * 0.667 + 0.5));
 
                     // Types 1–4 use identical 5-wide grey pens, so all four look the same. Any
                     // other type value draws no wall.
@@ -184,10 +184,10 @@ namespace Cyvovex
                     y002 = y1F_Kabe.ichi[ix, 4];
                     LX0 = y1F_Kabe.ichi[ix, 5];
 
-                    x01 = (int)Math.Floor((((double)x001 - 72.0) * 0.667 + 0.5)) + 96;
-                    y01 = 744 - (int)Math.Floor((((double)(1008 - y001)) * 0.667 + 0.5));
-                    x02 = (int)Math.Floor((((double)x002 - 72.0) * 0.667 + 0.5)) + 96;
-                    y02 = 744 - (int)Math.Floor((((double)(1008 - y002)) * 0.667 + 0.5));
+                    x01 = (int)Math.Floor(((x001 - 72.0) * 0.667 + 0.5)) + 96;
+                    y01 = 744 - (int)Math.Floor(((1008 - y001) * 0.667 + 0.5));
+                    x02 = (int)Math.Floor(((x002 - 72.0) * 0.667 + 0.5)) + 96;
+                    y02 = 744 - (int)Math.Floor(((1008 - y002) * 0.667 + 0.5));
 
                     if (LX0 == 1 || LX0 == 2)
                     {
@@ -213,8 +213,8 @@ namespace Cyvovex
                         y001 = F1_Hashira.ichi[ix, 2];
                         ttt = F1_Hashira.ichi[ix, 3];
 
-                        x01 = (int)Math.Floor((((double)x001 - 72.0) * 0.667 + 0.5)) + 96;
-                        y01 = 744 - (int)Math.Floor((((double)(1008 - y001)) * 0.667 + 0.5));
+                        x01 = (int)Math.Floor(((x001 - 72.0) * 0.667 + 0.5)) + 96;
+                        y01 = 744 - (int)Math.Floor(((1008 - y001) * 0.667 + 0.5));
 
                         // Type 1 is a 7×7 square centred on the point. Type 2 adds an 18-wide
                         // circle around it. Other values draw nothing.
@@ -239,10 +239,10 @@ namespace Cyvovex
                     x002 = F1_Block_1.ichi[ix, 3];
                     y002 = F1_Block_1.ichi[ix, 4];
 
-                    x01 = (int)Math.Floor((((double)x001 - 72.0) * 0.667 + 0.5)) + 96;
-                    y01 = 744 - (int)Math.Floor((((double)(1008 - y001)) * 0.667 + 0.5));
-                    x02 = (int)Math.Floor((((double)x002 - 72.0) * 0.667 + 0.5)) + 96;
-                    y02 = 744 - (int)Math.Floor((((double)(1008 - y002)) * 0.667 + 0.5));
+                    x01 = (int)Math.Floor(((x001 - 72.0) * 0.667 + 0.5)) + 96;
+                    y01 = 744 - (int)Math.Floor(((1008 - y001) * 0.667 + 0.5));
+                    x02 = (int)Math.Floor(((x002 - 72.0) * 0.667 + 0.5)) + 96;
+                    y02 = 744 - (int)Math.Floor(((1008 - y002) * 0.667 + 0.5));
 
                     // Corner-to-corner lines on both diagonals give the red X that the legend uses
                     // for structural blocks.
@@ -288,10 +288,10 @@ namespace Cyvovex
                         Str_Bai = ((int)(Flag.Menzai[6] * 10)).ToString();
                     }
 
-                    x01 = (int)Math.Floor((((double)x001 - 72.0) * 0.667 + 0.5)) + 96;
-                    y01 = 744 - (int)Math.Floor((((double)(1008 - y001)) * 0.667 + 0.5));
-                    x02 = (int)Math.Floor((((double)x002 - 72.0) * 0.667 + 0.5)) + 96;
-                    y02 = 744 - (int)Math.Floor((((double)(1008 - y002)) * 0.667 + 0.5));
+                    x01 = (int)Math.Floor(((x001 - 72.0) * 0.667 + 0.5)) + 96;
+                    y01 = 744 - (int)Math.Floor(((1008 - y001) * 0.667 + 0.5));
+                    x02 = (int)Math.Floor(((x002 - 72.0) * 0.667 + 0.5)) + 96;
+                    y02 = 744 - (int)Math.Floor(((1008 - y002) * 0.667 + 0.5));
 
                     // Panel walls are two parallel blue lines, 5 units apart, drawn on either side
                     // of the wall axis.
@@ -306,7 +306,7 @@ namespace Cyvovex
                     // two blue lines.
                     e.Graphics.FillRectangle(brshWH1, x03, y01 + 4, 18, 8);
 
-                    e.Graphics.DrawString(Str_Bai, font7, brsh01, (float)x03, (float)(y01 + 3));
+                    e.Graphics.DrawString(Str_Bai, font7, brsh01, x03, y01 + 3);
                 }
 
                 for (int ix = 1; ix <= y1F_Wall.coun; ix++)
@@ -316,10 +316,10 @@ namespace Cyvovex
                     x002 = y1F_Wall.ichi[ix, 3];
                     y002 = y1F_Wall.ichi[ix, 4];
                     LX0 = y1F_Wall.ichi[ix, 5];
-                    x01 = (int)Math.Floor((((double)x001 - 72.0) * 0.667 + 0.5)) + 96;
-                    y01 = 744 - (int)Math.Floor((((double)(1008 - y001)) * 0.667 + 0.5));
-                    x02 = (int)Math.Floor((((double)x002 - 72.0) * 0.667 + 0.5)) + 96;
-                    y02 = 744 - (int)Math.Floor((((double)(1008 - y002)) * 0.667 + 0.5));
+                    x01 = (int)Math.Floor(((x001 - 72.0) * 0.667 + 0.5)) + 96;
+                    y01 = 744 - (int)Math.Floor(((1008 - y001) * 0.667 + 0.5));
+                    x02 = (int)Math.Floor(((x002 - 72.0) * 0.667 + 0.5)) + 96;
+                    y02 = 744 - (int)Math.Floor(((1008 - y002) * 0.667 + 0.5));
 
                     if (LX0 == 1)
                     {
@@ -354,7 +354,7 @@ namespace Cyvovex
                     y03 = y02 + Math.Abs((y01 - y02) / 2);
 
                     e.Graphics.FillRectangle(brshWH, x01 + 4, y03 - 11, 16, 14);
-                    e.Graphics.DrawString(Str_Bai, font7, brsh01, (float)(x01 + 2), (float)(y03 - 7));
+                    e.Graphics.DrawString(Str_Bai, font7, brsh01, x01 + 2, y03 - 7);
                 }
 
                 // ここから１階土壁、の配置図
@@ -367,10 +367,10 @@ namespace Cyvovex
                     y002 = x1F_Tsuchi.ichi[ix, 4];
                     Atsu = x1F_Tsuchi.ichi[ix, 5];
 
-                    x01 = (int)Math.Floor((((double)x001 - 72.0) * 0.667 + 0.5)) + 96;
-                    y01 = 744 - (int)Math.Floor((((double)(1008 - y001)) * 0.667 + 0.5));
-                    x02 = (int)Math.Floor((((double)x002 - 72.0) * 0.667 + 0.5)) + 96;
-                    y02 = 744 - (int)Math.Floor((((double)(1008 - y002)) * 0.667 + 0.5));
+                    x01 = (int)Math.Floor(((x001 - 72.0) * 0.667 + 0.5)) + 96;
+                    y01 = 744 - (int)Math.Floor(((1008 - y001) * 0.667 + 0.5));
+                    x02 = (int)Math.Floor(((x002 - 72.0) * 0.667 + 0.5)) + 96;
+                    y02 = 744 - (int)Math.Floor(((1008 - y002) * 0.667 + 0.5));
 
                     // The legend reads a single closing bracket as plaster on one face and full
                     // brackets as both faces. The number is the coat thickness. Values other than
@@ -394,7 +394,7 @@ namespace Cyvovex
 
                     x03 = x01 + Math.Abs((x01 - x02) / 2);
 
-                    e.Graphics.DrawString(Str_Atsu, font7, brsh1, (float)(x03), (float)(y01 - 13));
+                    e.Graphics.DrawString(Str_Atsu, font7, brsh1, x03, y01 - 13);
                 }
 
                 for (int ix = 1; ix <= y1F_Tsuchi.coun; ix++)
@@ -405,10 +405,10 @@ namespace Cyvovex
                     y002 = y1F_Tsuchi.ichi[ix, 4];
                     Atsu = y1F_Tsuchi.ichi[ix, 5];
 
-                    x01 = (int)Math.Floor((((double)x001 - 72.0) * 0.667 + 0.5)) + 96;
-                    y01 = 744 - (int)Math.Floor((((double)(1008 - y001)) * 0.667 + 0.5));
-                    x02 = (int)Math.Floor((((double)x002 - 72.0) * 0.667 + 0.5)) + 96;
-                    y02 = 744 - (int)Math.Floor((((double)(1008 - y002)) * 0.667 + 0.5));
+                    x01 = (int)Math.Floor(((x001 - 72.0) * 0.667 + 0.5)) + 96;
+                    y01 = 744 - (int)Math.Floor(((1008 - y001) * 0.667 + 0.5));
+                    x02 = (int)Math.Floor(((x002 - 72.0) * 0.667 + 0.5)) + 96;
+                    y02 = 744 - (int)Math.Floor(((1008 - y002) * 0.667 + 0.5));
 
                     switch (Atsu)
                     {
@@ -431,7 +431,7 @@ namespace Cyvovex
                     // label sits 16 units left of the wall.
                     y03 = y01 - Math.Abs((y01 - y02) / 2);
 
-                    e.Graphics.DrawString(Str_Atsu, font7, brsh1, (float)(x01 - 16), (float)(y03 - 10));
+                    e.Graphics.DrawString(Str_Atsu, font7, brsh1, x01 - 16, y03 - 10);
                 }
 
                 // ここから１階筋かい、の配置図
@@ -445,10 +445,10 @@ namespace Cyvovex
                     Futosa = x1F_Br.ichi[ix, 5];
                     Muki = x1F_Br.ichi[ix, 6];
 
-                    x01 = (int)Math.Floor((((double)x001 - 72.0) * 0.667 + 0.5)) + 96;
-                    y01 = 744 - (int)Math.Floor((((double)(1008 - y001)) * 0.667 + 0.5));
-                    x02 = (int)Math.Floor((((double)x002 - 72.0) * 0.667 + 0.5)) + 96;
-                    y02 = 744 - (int)Math.Floor((((double)(1008 - y002)) * 0.667 + 0.5));
+                    x01 = (int)Math.Floor(((x001 - 72.0) * 0.667 + 0.5)) + 96;
+                    y01 = 744 - (int)Math.Floor(((1008 - y001) * 0.667 + 0.5));
+                    x02 = (int)Math.Floor(((x002 - 72.0) * 0.667 + 0.5)) + 96;
+                    y02 = 744 - (int)Math.Floor(((1008 - y002) * 0.667 + 0.5));
 
                     // Sizes 90, 45, 30 and 15 map to single braces (types 1–4). The doubled forms
                     // 9090, 4545, 3030 and 1515 map to crossed braces (types 5–8).
@@ -598,7 +598,7 @@ namespace Cyvovex
 
                     // Printed for every brace, whichever branch ran, using the last Str_Futosa
                     // set.
-                    e.Graphics.DrawString(Str_Futosa, font7, brshBK2, (float)(x03 - 18), (float)(y01 + 2));
+                    e.Graphics.DrawString(Str_Futosa, font7, brshBK2, x03 - 18, y01 + 2);
                 }
 
                 for (int ix = 1; ix <= y1F_Br.coun; ix++)
@@ -610,10 +610,10 @@ namespace Cyvovex
                     Futosa = y1F_Br.ichi[ix, 5];
                     Muki = y1F_Br.ichi[ix, 6];
 
-                    x01 = (int)Math.Floor((((double)x001 - 72.0) * 0.667 + 0.5)) + 96;
-                    y01 = 744 - (int)Math.Floor((((double)(1008 - y001)) * 0.667 + 0.5));
-                    x02 = (int)Math.Floor((((double)x002 - 72.0) * 0.667 + 0.5)) + 96;
-                    y02 = 744 - (int)Math.Floor((((double)(1008 - y002)) * 0.667 + 0.5));
+                    x01 = (int)Math.Floor(((x001 - 72.0) * 0.667 + 0.5)) + 96;
+                    y01 = 744 - (int)Math.Floor(((1008 - y001) * 0.667 + 0.5));
+                    x02 = (int)Math.Floor(((x002 - 72.0) * 0.667 + 0.5)) + 96;
+                    y02 = 744 - (int)Math.Floor(((1008 - y002) * 0.667 + 0.5));
 
                     switch (Futosa)
                     {
@@ -748,7 +748,7 @@ namespace Cyvovex
 
                         e.Graphics.DrawPolygon(GP1, pt_4);
                     }
-                    e.Graphics.DrawString(Str_Futosa, font7, brshBK2, (float)(x01 + 4), (float)(y03 + 4));
+                    e.Graphics.DrawString(Str_Futosa, font7, brshBK2, x01 + 4, y03 + 4);
                 }
 
                 // 凡例
@@ -759,24 +759,24 @@ namespace Cyvovex
                 y01 = 790;
                 x02 = 160;
 
-                e.Graphics.DrawString("凡例", font8, brshGR, (float)(x01), (float)(y01));
+                e.Graphics.DrawString("凡例", font8, brshGR, x01, y01);
 
                 e.Graphics.DrawLine(RP2, x01, 24 + y01, x02, 36 + y01);
                 e.Graphics.DrawLine(RP2, x01, 36 + y01, x02, 24 + y01);
-                e.Graphics.DrawString("1階構造ブロックを示す。", font8, brshGR, (float)(x02 + 20), (float)(24 + y01));
+                e.Graphics.DrawString("1階構造ブロックを示す。", font8, brshGR, x02 + 20, 24 + y01);
 
                 e.Graphics.DrawLine(BP, x01, 48 + y01, x02, 48 + y01);
                 e.Graphics.DrawLine(BP, x01, 52 + y01, x02, 52 + y01);
 
                 x03 = x01 + Math.Abs((x01 - x02) / 2);
 
-                e.Graphics.DrawString("12", font7, brsh01, (float)(x03 + 6), (float)(53 + y01));
-                e.Graphics.DrawString("面材耐力壁を示す。添数字は壁倍率(少数点省略)", font8, brshGR, (float)(x02 + 20), (float)(48 + y01));
+                e.Graphics.DrawString("12", font7, brsh01, x03 + 6, 53 + y01);
+                e.Graphics.DrawString("面材耐力壁を示す。添数字は壁倍率(少数点省略)", font8, brshGR, x02 + 20, 48 + y01);
 
                 e.Graphics.DrawLine(RP31, x01, 72 + y01, x02, 72 + y01);
                 x03 = x01 + Math.Abs((x01 - x02) / 2);
-                e.Graphics.DrawString("(5)", font7, brsh1, (float)(x03 + 6), (float)(73 + y01));
-                e.Graphics.DrawString("土壁耐力壁を示す。添数字は塗厚、片括弧は片面、両括弧は両面塗", font8, brshGR, (float)(x02 + 20), (float)(72 + y01));
+                e.Graphics.DrawString("(5)", font7, brsh1, x03 + 6, 73 + y01);
+                e.Graphics.DrawString("土壁耐力壁を示す。添数字は塗厚、片括弧は片面、両括弧は両面塗", font8, brshGR, x02 + 20, 72 + y01);
 
                 // The brace samples first draw the 5-wide grey wall line, because the white
                 // hatching shows only against a wall line.
@@ -802,8 +802,8 @@ namespace Cyvovex
 
                 e.Graphics.DrawPolygon(GP1, pt_3);
 
-                e.Graphics.DrawString("45", font7, brshBK2, (float)(x03 - 18), (float)(y02 + 2));
-                e.Graphics.DrawString("片筋カイを示す。添数字は断面（短辺）mmを示す。", font8, brshGR, (float)(x02 + 20), (float)(y02));
+                e.Graphics.DrawString("45", font7, brshBK2, x03 - 18, y02 + 2);
+                e.Graphics.DrawString("片筋カイを示す。添数字は断面（短辺）mmを示す。", font8, brshGR, x02 + 20, y02);
 
                 y02 = 120 + y01;
 
@@ -826,8 +826,8 @@ namespace Cyvovex
 
                 e.Graphics.DrawPolygon(GP1, pt_4);
 
-                e.Graphics.DrawString("45", font7, brshBK2, (float)(x03 - 18), (float)(y02 + 2));
-                e.Graphics.DrawString("たすき筋カイを示す。添数字は断面（短辺）mmを示す。", font8, brshGR, (float)(x02 + 20), (float)(y02));
+                e.Graphics.DrawString("45", font7, brshBK2, x03 - 18, y02 + 2);
+                e.Graphics.DrawString("たすき筋カイを示す。添数字は断面（短辺）mmを示す。", font8, brshGR, x02 + 20, y02);
 
             }
             // P_1 advances whether or not the page was drawn. HasMorePages is cleared only when
