@@ -24,7 +24,6 @@ namespace Cyvovex
             int row = 0;
             int col = 0;
             int idx = 0;
-            idx = 0;
             while (idx <= 0x6c)
             {
                 col = 1;
@@ -50,10 +49,9 @@ namespace Cyvovex
             {
                 if (x1F_Taiyoso.c[row, 5] > 0.0)
                 {
-                    int coord = x1F_Taiyoso.c[row, 2];
                     this.x01 = x1F_Taiyoso.c[row, 1];
                     this.x02 = x1F_Taiyoso.c[row, 3];
-                    Lx_kei_1F.c[row, 0x6d] = coord;
+                    Lx_kei_1F.c[row, 0x6d] = x1F_Taiyoso.c[row, 2];
                     if (this.x02 > 0)
                     {
                         if (Flag.Grid_1 == 910)
@@ -83,7 +81,6 @@ namespace Cyvovex
             int row = 0;
             int col = 0;
             int idx = 0;
-            idx = 0;
             while (idx <= 0x6c)
             {
                 col = 1;
@@ -109,10 +106,9 @@ namespace Cyvovex
             {
                 if (x2F_Taiyoso.c[row, 5] > 0.0)
                 {
-                    int coord = x2F_Taiyoso.c[row, 2];
                     this.x01 = x2F_Taiyoso.c[row, 1];
                     this.x02 = x2F_Taiyoso.c[row, 3];
-                    Lx_kei_2F.c[row, 0x6d] = coord;
+                    Lx_kei_2F.c[row, 0x6d] = x2F_Taiyoso.c[row, 2];
                     if (this.x02 > 0)
                     {
                         if (Flag.Grid_1 == 910)
@@ -142,7 +138,6 @@ namespace Cyvovex
             int row = 0;
             int col = 0;
             int idx = 0;
-            idx = 0;
             while (idx <= 0x6c)
             {
                 col = 1;
@@ -168,10 +163,9 @@ namespace Cyvovex
             {
                 if (x3F_Taiyoso.c[row, 5] > 0.0)
                 {
-                    int coord = x3F_Taiyoso.c[row, 2];
                     this.x01 = x3F_Taiyoso.c[row, 1];
                     this.x02 = x3F_Taiyoso.c[row, 3];
-                    Lx_kei_3F.c[row, 0x6d] = coord;
+                    Lx_kei_3F.c[row, 0x6d] = x3F_Taiyoso.c[row, 2];
                     if (this.x02 > 0)
                     {
                         if (Flag.Grid_1 == 910)
@@ -201,7 +195,6 @@ namespace Cyvovex
             int row = 0;
             int col = 0;
             int idx = 0;
-            idx = 0;
             while (idx <= 0x6c)
             {
                 col = 1;
@@ -227,10 +220,9 @@ namespace Cyvovex
             {
                 if (x4F_Taiyoso.c[row, 5] > 0.0)
                 {
-                    int coord = x4F_Taiyoso.c[row, 2];
                     this.x01 = x4F_Taiyoso.c[row, 1];
                     this.x02 = x4F_Taiyoso.c[row, 3];
-                    Lx_kei_4F.c[row, 0x6d] = coord;
+                    Lx_kei_4F.c[row, 0x6d] = x4F_Taiyoso.c[row, 2];
                     if (this.x02 > 0)
                     {
                         if (Flag.Grid_1 == 910)
@@ -260,7 +252,6 @@ namespace Cyvovex
             int row = 0;
             int col = 0;
             int idx = 0;
-            idx = 0;
             while (idx <= 0x4c)
             {
                 col = 1;
@@ -286,10 +277,9 @@ namespace Cyvovex
             {
                 if (y1F_Taiyoso.c[row, 5] > 0.0)
                 {
-                    int coord = y1F_Taiyoso.c[row, 1];
                     this.y01 = y1F_Taiyoso.c[row, 2];
                     this.y02 = y1F_Taiyoso.c[row, 4];
-                    Ly_kei_1F.c[row, 0x4d] = coord;
+                    Ly_kei_1F.c[row, 0x4d] = y1F_Taiyoso.c[row, 1];
                     if (this.y02 > 0)
                     {
                         if (Flag.Grid_1 == 910)
@@ -320,7 +310,6 @@ namespace Cyvovex
             int row = 0;
             int col = 0;
             int idx = 0;
-            idx = 0;
             while (idx <= 0x4c)
             {
                 col = 1;
@@ -346,10 +335,9 @@ namespace Cyvovex
             {
                 if (y2F_Taiyoso.c[row, 5] > 0.0)
                 {
-                    int coord = y2F_Taiyoso.c[row, 1];
                     this.y01 = y2F_Taiyoso.c[row, 2];
                     this.y02 = y2F_Taiyoso.c[row, 4];
-                    Ly_kei_2F.c[row, 0x4d] = coord;
+                    Ly_kei_2F.c[row, 0x4d] = y2F_Taiyoso.c[row, 1];
                     if (this.y02 > 0)
                     {
                         if (Flag.Grid_1 == 910)
@@ -380,7 +368,6 @@ namespace Cyvovex
             int row = 0;
             int col = 0;
             int idx = 0;
-            idx = 0;
             while (idx <= 0x4c)
             {
                 col = 1;
@@ -406,10 +393,9 @@ namespace Cyvovex
             {
                 if (y3F_Taiyoso.c[row, 5] > 0.0)
                 {
-                    int coord = y3F_Taiyoso.c[row, 1];
                     this.y01 = y3F_Taiyoso.c[row, 2];
                     this.y02 = y3F_Taiyoso.c[row, 4];
-                    Ly_kei_3F.c[row, 0x4d] = coord;
+                    Ly_kei_3F.c[row, 0x4d] = y3F_Taiyoso.c[row, 1];
                     if (this.y02 > 0)
                     {
                         if (Flag.Grid_1 == 910)
@@ -440,7 +426,6 @@ namespace Cyvovex
             int row = 0;
             int col = 0;
             int idx = 0;
-            idx = 0;
             while (idx <= 0x4c)
             {
                 col = 1;
@@ -466,10 +451,9 @@ namespace Cyvovex
             {
                 if (y4F_Taiyoso.c[row, 5] > 0.0)
                 {
-                    int coord = y4F_Taiyoso.c[row, 1];
                     this.y01 = y4F_Taiyoso.c[row, 2];
                     this.y02 = y4F_Taiyoso.c[row, 4];
-                    Ly_kei_4F.c[row, 0x4d] = coord;
+                    Ly_kei_4F.c[row, 0x4d] = y4F_Taiyoso.c[row, 1];
                     if (this.y02 > 0)
                     {
                         if (Flag.Grid_1 == 910)

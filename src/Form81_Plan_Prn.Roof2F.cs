@@ -56,7 +56,7 @@ namespace Cyvovex
 				
 				int FF=0;
 				int FF2 = 0;
-				e.Graphics.DrawString("杢基礎3.0" + "" ,文字7, B黒,横１文字幅*1 ,0);
+				e.Graphics.DrawString("杢基礎3.0" ,文字7, B黒,横１文字幅*1 ,0);
 				e.Graphics.DrawString("計画名:"+ F1.Ippan[3],文字7, B黒,横１文字幅*2+20 ,0);
 
 				System.DateTime 日 = System.DateTime.Now;

@@ -39,13 +39,13 @@ namespace Cyvovex {
 					int tate=40;
 					int nnn=0;
 
-					e.Graphics.DrawString(Convert.ToString("杢基礎3.0"),f11_7,s5,40,0);
-					e.Graphics.DrawString(Convert.ToString("計画名:"+F1.Ippan[3]),f11_7,s5,100,0);
+					e.Graphics.DrawString("杢基礎3.0",f11_7,s5,40,0);
+					e.Graphics.DrawString("計画名:"+F1.Ippan[3],f11_7,s5,100,0);
 					DateTime d = DateTime.Now;
-					e.Graphics.DrawString(Convert.ToString(d.ToString()),f11_7,s5,240,0);
-					e.Graphics.DrawString(Convert.ToString("地階屋根・1階床"),f11,s5,100,2*yoko);
-					e.Graphics.DrawString(Convert.ToString("（計画名　　"+F1.Ippan[3]+"　　　）"),f11,s5,230,2*yoko);
-					e.Graphics.DrawString(Convert.ToString("（ 　5-1　 )"),f11,s5,17*tate,2*yoko);
+					e.Graphics.DrawString(d.ToString(),f11_7,s5,240,0);
+					e.Graphics.DrawString("地階屋根・1階床",f11,s5,100,2*yoko);
+					e.Graphics.DrawString("（計画名　　"+F1.Ippan[3]+"　　　）",f11,s5,230,2*yoko);
+					e.Graphics.DrawString("（ 　5-1　 )",f11,s5,17*tate,2*yoko);
 //枠1
 					for(int i = 0; i <= 27; i ++)
 					{
@@ -54,8 +54,8 @@ namespace Cyvovex {
 					}
 					for(int i = 0; i <= 27; i ++)
 					{
-						e.Graphics.DrawString(Convert.ToString("X" + i),f11_7,s5,90+24 * i,80);
-						e.Graphics.DrawString(Convert.ToString("Y" + i),f11_7,s5,68,738-i * 24);
+						e.Graphics.DrawString("X" + i,f11_7,s5,90+24 * i,80);
+						e.Graphics.DrawString("Y" + i,f11_7,s5,68,738-i * 24);
 					}
 
 					nnn=0;
@@ -171,7 +171,7 @@ namespace Cyvovex {
 					if(nnn==16){e.Graphics.DrawLine(p5,x02-6,y01,x02-6,y02);e.Graphics.DrawRectangle(p6,r.X,r.Y,r.Width-2,r.Height);}
 					}
 
-					e.Graphics.DrawString(Convert.ToString("凡例"),f11_7,s5,96,792);
+					e.Graphics.DrawString("凡例",f11_7,s5,96,792);
 
 					// Legend swatches are 36x18, stacked 24 units apart from y=816. Each uses the
 					// same style as the matching plan rectangles.
@@ -191,7 +191,7 @@ namespace Cyvovex {
 						e.Graphics.FillRectangle(s6,r1.X,r1.Y,r1.Width,r1.Height);
 						e.Graphics.DrawRectangle(P2,r1.X,r1.Y,r1.Width,r1.Height);
 						e.Graphics.DrawString(Convert.ToString(m_2),f11_7,s5,p11);
-						e.Graphics.DrawString(Convert.ToString("B階屋根矩形を示す。矩形内数字は仕様番号"),f11_7,s5,156,816);
+						e.Graphics.DrawString("B階屋根矩形を示す。矩形内数字は仕様番号",f11_7,s5,156,816);
 					}
 					x01=96;y01=840;x02=132;y02=858;
 					Rectangle r2=new Rectangle();
@@ -207,7 +207,7 @@ namespace Cyvovex {
 						e.Graphics.FillRectangle(s7,r2.X,r2.Y,r2.Width,r2.Height);
 						e.Graphics.DrawRectangle(PG1,r2.X,r2.Y,r2.Width,r2.Height);
 						e.Graphics.DrawString(Convert.ToString(m_2),f11_7,s5,p12);
-						e.Graphics.DrawString(Convert.ToString("1階床矩形を示す。矩形内数字は仕様番号"),f11_7,s5,156,840);
+						e.Graphics.DrawString("1階床矩形を示す。矩形内数字は仕様番号",f11_7,s5,156,840);
 					}
 					x01=96;y01=864;x02=132;y02=882;
 					Rectangle r3=new Rectangle();
@@ -220,17 +220,17 @@ namespace Cyvovex {
 					Point p13=new Point(r3.X+2,r3.Y+2);
 					e.Graphics.DrawLine(p5,x01,y02-2,x02,y02-2);
 					e.Graphics.DrawRectangle(p6,r3.X,r3.Y,r3.Width,r3.Height);
-					e.Graphics.DrawString(Convert.ToString("片持バルコニー床矩形を示す。"),f11_7,s5,156,864);
+					e.Graphics.DrawString("片持バルコニー床矩形を示す。",f11_7,s5,156,864);
 
-					e.Graphics.DrawString(Convert.ToString("仕様番号"),f11_7,s5,156,888);
-					e.Graphics.DrawString(Convert.ToString("１：屋根（１）"),f11_7,s5,156,906);
-					e.Graphics.DrawString(Convert.ToString("２：屋根（２）"),f11_7,s5,156,924);
-					e.Graphics.DrawString(Convert.ToString("３：床（１）"),f11_7,s5,156,942);
-					e.Graphics.DrawString(Convert.ToString("４：床（２）"),f11_7,s5,156,960);
-					e.Graphics.DrawString(Convert.ToString("５：片持バルコニー床"),f11_7,s5,156,978);
-					e.Graphics.DrawString(Convert.ToString("６：床下収納"),f11_7,s5,156,996);
-					e.Graphics.DrawString(Convert.ToString("７：ガレージ床"),f11_7,s5,156,1014);
-					e.Graphics.DrawString(Convert.ToString("８：土間床"),f11_7,s5,156,1032);
+					e.Graphics.DrawString("仕様番号",f11_7,s5,156,888);
+					e.Graphics.DrawString("１：屋根（１）",f11_7,s5,156,906);
+					e.Graphics.DrawString("２：屋根（２）",f11_7,s5,156,924);
+					e.Graphics.DrawString("３：床（１）",f11_7,s5,156,942);
+					e.Graphics.DrawString("４：床（２）",f11_7,s5,156,960);
+					e.Graphics.DrawString("５：片持バルコニー床",f11_7,s5,156,978);
+					e.Graphics.DrawString("６：床下収納",f11_7,s5,156,996);
+					e.Graphics.DrawString("７：ガレージ床",f11_7,s5,156,1014);
+					e.Graphics.DrawString("８：土間床",f11_7,s5,156,1032);
 				}
 				// Advanced on every call, so the next PrintPage call moves on to the next page.
 				P_1=P_1+1;
