@@ -36,7 +36,7 @@ namespace Cyvovex
 		// 値が一覧にない番号（"0"）は未選択と表示する。
 		private static readonly string[] Koubai =
 			{ "勾配なし", "3寸", "3.5", "4寸", "4.5", "5寸", "5.5", "6寸", "6.5", "7寸", "8寸", "10寸", "12寸", "妻壁" };
-		public static readonly int[] Sentaku_Slot = { 1, 2, 12, 257, 11, 256, 10, 255, 9, 0xfe, 42, 0x29, 0x57, 44 };
+		public static readonly int[] Sentaku_Slot = { 1, 2, 12, 257, 11, 256, 10, 255, 9, 254, 42, 41, 87, 44 };
 		public static readonly string[] Sentaku_Mei =
 		{
 			"階数", "グリッド", "1階屋根勾配 東西面", "1階屋根勾配 南北面", "2階屋根勾配 東西面", "2階屋根勾配 南北面",

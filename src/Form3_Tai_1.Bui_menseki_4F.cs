@@ -35,35 +35,35 @@ namespace Cyvovex
             // rectangles. Columns 1–4 hold x1, y1, x2, y2, and later columns hold the kind or a
             // derived value such as a perimeter or an area. With more than 20 matching rectangles,
             // this.m runs past the last row.
-            int[,] roof1Rects = new int[0x15, 8];
+            int[,] roof1Rects = new int[21, 8];
             int roof1Count;
-            int[,] roof2Rects = new int[0x15, 8];
+            int[,] roof2Rects = new int[21, 8];
             int roof2Count;
-            int[,] floor1Rects = new int[0x15, 8];
+            int[,] floor1Rects = new int[21, 8];
             int floor1Count;
-            int[,] floor2Rects = new int[0x15, 8];
+            int[,] floor2Rects = new int[21, 8];
             int floor2Count;
-            int[,] storageRects = new int[0x15, 8];
+            int[,] storageRects = new int[21, 8];
             int storageCount;
-            int[,] balconyRects = new int[0x15, 8];
+            int[,] balconyRects = new int[21, 8];
             int balconyCount;
-            int[,] shunoRects = new int[0x15, 8];
+            int[,] shunoRects = new int[21, 8];
             int shunoCount;
-            int[,] kyojuRects = new int[0x15, 8];
+            int[,] kyojuRects = new int[21, 8];
             int kyojuCount;
-            int[,] jimuRects = new int[0x15, 8];
+            int[,] jimuRects = new int[21, 8];
             int jimuCount;
-            int[,] kyoshitsuRects = new int[0x15, 8];
+            int[,] kyoshitsuRects = new int[21, 8];
             int kyoshitsuCount;
-            int[,] uribaRects = new int[0x15, 8];
+            int[,] uribaRects = new int[21, 8];
             int uribaCount;
-            int[,] shukaiKoteiRects = new int[0x15, 8];
+            int[,] shukaiKoteiRects = new int[21, 8];
             int shukaiKoteiCount;
-            int[,] shukaiSonotaRects = new int[0x15, 8];
+            int[,] shukaiSonotaRects = new int[21, 8];
             int shukaiSonotaCount;
-            int[,] gareRects = new int[0x15, 8];
+            int[,] gareRects = new int[21, 8];
             int gareCount;
-            int[,] shokoRects = new int[0x15, 8];
+            int[,] shokoRects = new int[21, 8];
             int shokoCount;
             // Sets the metres-per-cell factor from the grid pitch setting. Any other pitch value
             // leaves Grid_Keisu as it was before this call.
@@ -71,15 +71,15 @@ namespace Cyvovex
             {
                 Grid_Keisu = 0.91;
             }
-            if (Flag.Grid_1 == 0x3e8)
+            if (Flag.Grid_1 == 1000)
             {
                 Grid_Keisu = 1.0;
             }
-            if (Flag.Grid_1 == 0x438)
+            if (Flag.Grid_1 == 1080)
             {
                 Grid_Keisu = 1.08;
             }
-            if (Flag.Grid_1 == 0x4c4)
+            if (Flag.Grid_1 == 1220)
             {
                 Grid_Keisu = 1.22;
             }
@@ -121,7 +121,7 @@ namespace Cyvovex
                         // Horizontal walls are measured along x. The length is truncated to whole
                         // cells by integer division before Grid_Keisu scales it, so a partial cell
                         // adds nothing.
-                        wallLength += (Math.Abs((this.x02 - this.x01) / 0x24)) * Grid_Keisu;
+                        wallLength += (Math.Abs((this.x02 - this.x01) / 36)) * Grid_Keisu;
                     }
                 }
                 for (int i = 1; i <= y4F_Kabe.coun; i++)
@@ -135,7 +135,7 @@ namespace Cyvovex
                     {
                         // Vertical walls are measured along y. Abs keeps the length positive
                         // whichever end was drawn first.
-                        wallLength += (Math.Abs((this.y01 - this.y02) / 0x24)) * Grid_Keisu;
+                        wallLength += (Math.Abs((this.y01 - this.y02) / 36)) * Grid_Keisu;
                     }
                 }
                 // Half of the wall area goes to the upper figure and half to the lower one, and
@@ -154,7 +154,7 @@ namespace Cyvovex
                     kind = x4F_Kabe.ichi[i, 5];
                     if (kind == 2)
                     {
-                        wallLength += (Math.Abs((this.x02 - this.x01) / 0x24)) * Grid_Keisu;
+                        wallLength += (Math.Abs((this.x02 - this.x01) / 36)) * Grid_Keisu;
                     }
                 }
                 for (int i = 1; i <= y4F_Kabe.coun; i++)
@@ -166,7 +166,7 @@ namespace Cyvovex
                     kind = y4F_Kabe.ichi[i, 5];
                     if (kind == 2)
                     {
-                        wallLength += (Math.Abs((this.y01 - this.y02) / 0x24)) * Grid_Keisu;
+                        wallLength += (Math.Abs((this.y01 - this.y02) / 36)) * Grid_Keisu;
                     }
                 }
                 // Openings of type 1 or 2 are added to the length of the second outer-wall figure.
@@ -180,7 +180,7 @@ namespace Cyvovex
                     openingType = x4F_Kaiko.ichi[i, 5];
                     if ((openingType == 1) || (openingType == 2))
                     {
-                        wallLength += (Math.Abs((this.x02 - this.x01) / 0x24)) * Grid_Keisu;
+                        wallLength += (Math.Abs((this.x02 - this.x01) / 36)) * Grid_Keisu;
                     }
                 }
                 for (int i = 1; i <= y4F_Kaiko.coun; i++)
@@ -192,7 +192,7 @@ namespace Cyvovex
                     openingType = y4F_Kaiko.ichi[i, 5];
                     if ((openingType == 1) || (openingType == 2))
                     {
-                        wallLength += (Math.Abs((this.y01 - this.y02) / 0x24)) * Grid_Keisu;
+                        wallLength += (Math.Abs((this.y01 - this.y02) / 36)) * Grid_Keisu;
                     }
                 }
                 Gai_4Fue_Men_2 = ((wallLength * wallHeight) / 2.0) / 1000.0;
@@ -208,7 +208,7 @@ namespace Cyvovex
                     kind = x4F_Kabe.ichi[i, 5];
                     if (kind == 3)
                     {
-                        wallLength += ((this.x02 - this.x01) / 0x24) * Grid_Keisu;
+                        wallLength += ((this.x02 - this.x01) / 36) * Grid_Keisu;
                     }
                 }
                 for (int i = 1; i <= y4F_Kabe.coun; i++)
@@ -220,7 +220,7 @@ namespace Cyvovex
                     kind = y4F_Kabe.ichi[i, 5];
                     if (kind == 3)
                     {
-                        wallLength += (Math.Abs((this.y01 - this.y02) / 0x24)) * Grid_Keisu;
+                        wallLength += (Math.Abs((this.y01 - this.y02) / 36)) * Grid_Keisu;
                     }
                 }
                 Nai_4Fue_Men_1 = ((wallLength * wallHeight) / 2.0) / 1000.0;
@@ -236,7 +236,7 @@ namespace Cyvovex
                     kind = x4F_Kabe.ichi[i, 5];
                     if (kind == 4)
                     {
-                        wallLength += ((this.x02 - this.x01) / 0x24) * Grid_Keisu;
+                        wallLength += ((this.x02 - this.x01) / 36) * Grid_Keisu;
                     }
                 }
                 for (int i = 1; i <= y4F_Kabe.coun; i++)
@@ -248,7 +248,7 @@ namespace Cyvovex
                     kind = y4F_Kabe.ichi[i, 5];
                     if (kind == 4)
                     {
-                        wallLength += (Math.Abs((this.y01 - this.y02) / 0x24)) * Grid_Keisu;
+                        wallLength += (Math.Abs((this.y01 - this.y02) / 36)) * Grid_Keisu;
                     }
                 }
                 // Openings of type 3 or 4 are added to the second inner-wall figure in the same
@@ -262,7 +262,7 @@ namespace Cyvovex
                     openingType = x4F_Kaiko.ichi[i, 5];
                     if ((openingType == 3) || (openingType == 4))
                     {
-                        wallLength += ((this.x02 - this.x01) / 0x24) * Grid_Keisu;
+                        wallLength += ((this.x02 - this.x01) / 36) * Grid_Keisu;
                     }
                 }
                 for (int i = 1; i <= y4F_Kaiko.coun; i++)
@@ -274,7 +274,7 @@ namespace Cyvovex
                     openingType = y4F_Kaiko.ichi[i, 5];
                     if ((openingType == 3) || (openingType == 4))
                     {
-                        wallLength += (Math.Abs((this.y01 - this.y02) / 0x24)) * Grid_Keisu;
+                        wallLength += (Math.Abs((this.y01 - this.y02) / 36)) * Grid_Keisu;
                     }
                 }
                 Nai_4Fue_Men_2 = ((wallLength * wallHeight) / 2.0) / 1000.0;
@@ -329,7 +329,7 @@ namespace Cyvovex
                 }
                 // This is the pitch for the other roof direction, decoded with the same table. An
                 // unlisted label leaves koubai_y unchanged.
-                switch (F1.Ippan[0xfe])
+                switch (F1.Ippan[254])
                 {
                     case "3.5":
                         this.koubai_y = 3.5;
@@ -400,13 +400,13 @@ namespace Cyvovex
                         // Type 1 rises over half the span, as in a ridge at mid-span, so the rise
                         // is span × pitch / 2 / 10. For example, span 3.64 at pitch 4 gives a rise
                         // of 0.728 and a triangle of 0.728 × 3.64 / 2 = 1.325.
-                        span = ((this.x02 - this.x01) / 0x24) * Grid_Keisu;
+                        span = ((this.x02 - this.x01) / 36) * Grid_Keisu;
                         rise = ((span * this.Kobai4Froof) / 2.0) / 10.0;
                         Tsuma_4Fsoto_Men += (rise * span) / 2.0;
                     }
                     if (tsumaType == 2)
                     {
-                        span = ((this.x02 - this.x01) / 0x24) * Grid_Keisu;
+                        span = ((this.x02 - this.x01) / 36) * Grid_Keisu;
                         // Type 2 rises over the whole span, as in a single slope, so the rise is
                         // twice that of type 1 for the same span and pitch.
                         rise = (span * this.Kobai4Froof) / 10.0;
@@ -423,13 +423,13 @@ namespace Cyvovex
                     tsumaOption = y4F_Tsuma.ichi[i, 6];
                     if (tsumaType == 1)
                     {
-                        span = (Math.Abs(this.y01 - this.y02) / 0x24) * Grid_Keisu;
+                        span = (Math.Abs(this.y01 - this.y02) / 36) * Grid_Keisu;
                         rise = ((span * this.Kobai4Froof) / 2.0) / 10.0;
                         Tsuma_4Fsoto_Men += (rise * span) / 2.0;
                     }
                     if (tsumaType == 2)
                     {
-                        span = (Math.Abs(this.y01 - this.y02) / 0x24) * Grid_Keisu;
+                        span = (Math.Abs(this.y01 - this.y02) / 36) * Grid_Keisu;
                         // This vertical type-2 gable uses Kobai4Froof, as the other gable
                         // formulas do.
                         rise = (span * this.Kobai4Froof) / 10.0;
@@ -447,13 +447,13 @@ namespace Cyvovex
                     tsumaOption = x4F_Tsuma.ichi[i, 6];
                     if (tsumaType == 3)
                     {
-                        span = ((this.x02 - this.x01) / 0x24) * Grid_Keisu;
+                        span = ((this.x02 - this.x01) / 36) * Grid_Keisu;
                         rise = ((span * this.Kobai4Froof) / 2.0) / 10.0;
                         Tsuma_4Fuchi_Men += (rise * span) / 2.0;
                     }
                     if (tsumaType == 4)
                     {
-                        span = ((this.x02 - this.x01) / 0x24) * Grid_Keisu;
+                        span = ((this.x02 - this.x01) / 36) * Grid_Keisu;
                         rise = (span * this.Kobai4Froof) / 10.0;
                         Tsuma_4Fuchi_Men += (rise * span) / 2.0;
                     }
@@ -468,13 +468,13 @@ namespace Cyvovex
                     tsumaOption = y4F_Tsuma.ichi[i, 6];
                     if (tsumaType == 3)
                     {
-                        span = (Math.Abs(this.y01 - this.y02) / 0x24) * Grid_Keisu;
+                        span = (Math.Abs(this.y01 - this.y02) / 36) * Grid_Keisu;
                         rise = ((span * this.Kobai4Froof) / 2.0) / 10.0;
                         Tsuma_4Fuchi_Men += (rise * span) / 2.0;
                     }
                     if (tsumaType == 4)
                     {
-                        span = (Math.Abs(this.y01 - this.y02) / 0x24) * Grid_Keisu;
+                        span = (Math.Abs(this.y01 - this.y02) / 36) * Grid_Keisu;
                         rise = (span * this.Kobai4Froof) / 10.0;
                         Tsuma_4Fuchi_Men += (rise * span) / 2.0;
                     }
@@ -485,15 +485,15 @@ namespace Cyvovex
                 {
                     Grid_Keisu = 0.91;
                 }
-                if (Flag.Grid_1 == 0x3e8)
+                if (Flag.Grid_1 == 1000)
                 {
                     Grid_Keisu = 1.0;
                 }
-                if (Flag.Grid_1 == 0x438)
+                if (Flag.Grid_1 == 1080)
                 {
                     Grid_Keisu = 1.08;
                 }
-                if (Flag.Grid_1 == 0x4c4)
+                if (Flag.Grid_1 == 1220)
                 {
                     Grid_Keisu = 1.22;
                 }
@@ -524,7 +524,7 @@ namespace Cyvovex
                 // Moves a rectangle up into an empty slot just before it. This single pass moves
                 // each record by at most one row. Column 5 moves too, but it is overwritten with
                 // the perimeter below.
-                for (int i = 1; i <= 0x13; i++)
+                for (int i = 1; i <= 19; i++)
                 {
                     if ((roof1Rects[i, 1] == 0) && (roof1Rects[i + 1, 1] > 0))
                     {
@@ -538,7 +538,7 @@ namespace Cyvovex
                 roof1Count = 0;
                 // A slot counts only when x1 > 0. A rectangle whose left edge is at x = 0 is
                 // therefore not counted.
-                for (int i = 1; i <= 0x14; i++)
+                for (int i = 1; i <= 20; i++)
                 {
                     if (roof1Rects[i, 1] > 0)
                     {
@@ -765,15 +765,15 @@ namespace Cyvovex
                 {
                     Grid_Keisu = 0.91;
                 }
-                if (Flag.Grid_1 == 0x3e8)
+                if (Flag.Grid_1 == 1000)
                 {
                     Grid_Keisu = 1.0;
                 }
-                if (Flag.Grid_1 == 0x438)
+                if (Flag.Grid_1 == 1080)
                 {
                     Grid_Keisu = 1.08;
                 }
-                if (Flag.Grid_1 == 0x4c4)
+                if (Flag.Grid_1 == 1220)
                 {
                     Grid_Keisu = 1.22;
                 }
@@ -798,7 +798,7 @@ namespace Cyvovex
                 }
                 // Same compaction as for roof 1, but only columns 1–4 move. Column 5 is rewritten
                 // with the perimeter afterwards, so nothing is lost.
-                for (int i = 1; i <= 0x13; i++)
+                for (int i = 1; i <= 19; i++)
                 {
                     if ((roof2Rects[i, 1] == 0) && (roof2Rects[i + 1, 1] > 0))
                     {
@@ -810,7 +810,7 @@ namespace Cyvovex
                     }
                 }
                 roof2Count = 0;
-                for (int i = 1; i <= 0x14; i++)
+                for (int i = 1; i <= 20; i++)
                 {
                     if (roof2Rects[i, 1] > 0)
                     {
@@ -1041,7 +1041,7 @@ namespace Cyvovex
                 // slot from as far as 20 rows down.
                 for (int i = 1; i <= 20; i++)
                 {
-                    for (int j = 1; j <= 0x13; j++)
+                    for (int j = 1; j <= 19; j++)
                     {
                         if ((floor1Rects[j, 1] == 0) && (floor1Rects[j + 1, 1] > 0))
                         {
@@ -1107,7 +1107,7 @@ namespace Cyvovex
                 }
                 for (int i = 1; i <= 20; i++)
                 {
-                    for (int j = 1; j <= 0x13; j++)
+                    for (int j = 1; j <= 19; j++)
                     {
                         if ((floor2Rects[j, 1] == 0) && (floor2Rects[j + 1, 1] > 0))
                         {
@@ -1174,7 +1174,7 @@ namespace Cyvovex
                 Men_Balco_4F = Math.Floor((double)((Men_Balco_4F * 100.0) + 0.5)) / 100.0;
                 for (int i = 1; i <= 20; i++)
                 {
-                    for (int j = 1; j <= 0x13; j++)
+                    for (int j = 1; j <= 19; j++)
                     {
                         if ((balconyRects[j, 1] == 0) && (balconyRects[j + 1, 1] > 0))
                         {
@@ -1276,7 +1276,7 @@ namespace Cyvovex
                 }
                 for (int i = 1; i <= 20; i++)
                 {
-                    for (int j = 1; j <= 0x13; j++)
+                    for (int j = 1; j <= 19; j++)
                     {
                         if ((shunoRects[j, 1] == 0) && (shunoRects[j + 1, 1] > 0))
                         {
@@ -1337,7 +1337,7 @@ namespace Cyvovex
                 }
                 for (int i = 1; i <= 20; i++)
                 {
-                    for (int j = 1; j <= 0x13; j++)
+                    for (int j = 1; j <= 19; j++)
                     {
                         if ((kyojuRects[j, 1] == 0) && (kyojuRects[j + 1, 1] > 0))
                         {
@@ -1400,7 +1400,7 @@ namespace Cyvovex
                 }
                 for (int i = 1; i <= 20; i++)
                 {
-                    for (int j = 1; j <= 0x13; j++)
+                    for (int j = 1; j <= 19; j++)
                     {
                         if ((jimuRects[j, 1] == 0) && (jimuRects[j + 1, 1] > 0))
                         {
@@ -1461,7 +1461,7 @@ namespace Cyvovex
                 }
                 for (int i = 1; i <= 20; i++)
                 {
-                    for (int j = 1; j <= 0x13; j++)
+                    for (int j = 1; j <= 19; j++)
                     {
                         if ((kyoshitsuRects[j, 1] == 0) && (kyoshitsuRects[j + 1, 1] > 0))
                         {
@@ -1522,7 +1522,7 @@ namespace Cyvovex
                 }
                 for (int i = 1; i <= 20; i++)
                 {
-                    for (int j = 1; j <= 0x13; j++)
+                    for (int j = 1; j <= 19; j++)
                     {
                         if ((uribaRects[j, 1] == 0) && (uribaRects[j + 1, 1] > 0))
                         {
@@ -1583,7 +1583,7 @@ namespace Cyvovex
                 }
                 for (int i = 1; i <= 20; i++)
                 {
-                    for (int j = 1; j <= 0x13; j++)
+                    for (int j = 1; j <= 19; j++)
                     {
                         if ((shukaiKoteiRects[j, 1] == 0) && (shukaiKoteiRects[j + 1, 1] > 0))
                         {
@@ -1645,7 +1645,7 @@ namespace Cyvovex
                 }
                 for (int i = 1; i <= 20; i++)
                 {
-                    for (int j = 1; j <= 0x13; j++)
+                    for (int j = 1; j <= 19; j++)
                     {
                         if ((shukaiSonotaRects[j, 1] == 0) && (shukaiSonotaRects[j + 1, 1] > 0))
                         {
@@ -1704,7 +1704,7 @@ namespace Cyvovex
                 }
                 for (int i = 1; i <= 20; i++)
                 {
-                    for (int j = 1; j <= 0x13; j++)
+                    for (int j = 1; j <= 19; j++)
                     {
                         if ((gareRects[j, 1] == 0) && (gareRects[j + 1, 1] > 0))
                         {
@@ -1765,7 +1765,7 @@ namespace Cyvovex
                 }
                 for (int i = 1; i <= 20; i++)
                 {
-                    for (int j = 1; j <= 0x13; j++)
+                    for (int j = 1; j <= 19; j++)
                     {
                         if ((shokoRects[j, 1] == 0) && (shokoRects[j + 1, 1] > 0))
                         {
@@ -1801,7 +1801,7 @@ namespace Cyvovex
                 F4R_Men_shoko = Math.Floor((double)((F4R_Men_shoko * 100.0) + 0.5)) / 100.0;
                 // Clears column 2 of the table before it is refilled. Every storey has a block of
                 // 28 rows: 4F uses rows 0–27, 3F rows 28–55, 2F rows 56–83 and 1F rows 84–107.
-                for (int i = 0; i <= 0x4c; i++)
+                for (int i = 0; i <= 76; i++)
                 {
                     for (int j = 0; j <= 2; j++)
                     {
@@ -1828,100 +1828,100 @@ namespace Cyvovex
                 this.L_H_Menseki[13, 2] = Men_BalcoYuki_4F;
                 this.L_H_Menseki[14, 2] = F4R_Men_balco;
                 this.L_H_Menseki[15, 2] = F4R_Men_shuno;
-                this.L_H_Menseki[0x10, 2] = F4R_Men_kyoju;
-                this.L_H_Menseki[0x11, 2] = F4R_Men_jimu;
-                this.L_H_Menseki[0x12, 2] = F4R_Men_kyoshitsu;
-                this.L_H_Menseki[0x13, 2] = F4R_Men_uriba;
+                this.L_H_Menseki[16, 2] = F4R_Men_kyoju;
+                this.L_H_Menseki[17, 2] = F4R_Men_jimu;
+                this.L_H_Menseki[18, 2] = F4R_Men_kyoshitsu;
+                this.L_H_Menseki[19, 2] = F4R_Men_uriba;
                 this.L_H_Menseki[20, 2] = F4R_Men_shukai_kotei;
-                this.L_H_Menseki[0x15, 2] = F4R_Men_shukai_sonota;
-                this.L_H_Menseki[0x16, 2] = F4R_Men_gare;
-                this.L_H_Menseki[0x17, 2] = F4R_Men_shoko;
-                this.L_H_Menseki[0x18, 2] = Gai_4Fshita_Men_1;
-                this.L_H_Menseki[0x19, 2] = Gai_4Fshita_Men_2;
-                this.L_H_Menseki[0x1a, 2] = Nai_4Fshita_Men_1;
-                this.L_H_Menseki[0x1b, 2] = Nai_4Fshita_Men_2;
+                this.L_H_Menseki[21, 2] = F4R_Men_shukai_sonota;
+                this.L_H_Menseki[22, 2] = F4R_Men_gare;
+                this.L_H_Menseki[23, 2] = F4R_Men_shoko;
+                this.L_H_Menseki[24, 2] = Gai_4Fshita_Men_1;
+                this.L_H_Menseki[25, 2] = Gai_4Fshita_Men_2;
+                this.L_H_Menseki[26, 2] = Nai_4Fshita_Men_1;
+                this.L_H_Menseki[27, 2] = Nai_4Fshita_Men_2;
                 // The lower storeys are copied from their current field values. Those values are
                 // computed elsewhere, so they must be up to date before this call.
-                this.L_H_Menseki[0x1c, 2] = Gai_3Fue_Men_1;
-                this.L_H_Menseki[0x1d, 2] = Gai_3Fue_Men_2;
+                this.L_H_Menseki[28, 2] = Gai_3Fue_Men_1;
+                this.L_H_Menseki[29, 2] = Gai_3Fue_Men_2;
                 this.L_H_Menseki[30, 2] = Nai_3Fue_Men_1;
-                this.L_H_Menseki[0x1f, 2] = Nai_3Fue_Men_2;
-                this.L_H_Menseki[0x20, 2] = Tsuma_3Fsoto_Men;
-                this.L_H_Menseki[0x21, 2] = Tsuma_3Fuchi_Men;
-                this.L_H_Menseki[0x22, 2] = Men_Roof_3F_1;
-                this.L_H_Menseki[0x23, 2] = Men_Roof_3F_2;
-                this.L_H_Menseki[0x24, 2] = Men_R_yuka_3F_1;
-                this.L_H_Menseki[0x25, 2] = Men_R_yuka_3F_2;
-                this.L_H_Menseki[0x26, 2] = Men_Balco_3F;
-                this.L_H_Menseki[0x27, 2] = Men_Shuno_3F;
-                this.L_H_Menseki[0x28, 2] = Men_YaneYuki_3F;
-                this.L_H_Menseki[0x29, 2] = Men_BalcoYuki_3F;
-                this.L_H_Menseki[0x2a, 2] = F3R_Men_balco;
-                this.L_H_Menseki[0x2b, 2] = F3R_Men_shuno;
-                this.L_H_Menseki[0x2c, 2] = F3R_Men_kyoju;
-                this.L_H_Menseki[0x2d, 2] = F3R_Men_jimu;
-                this.L_H_Menseki[0x2e, 2] = F3R_Men_kyoshitsu;
-                this.L_H_Menseki[0x2f, 2] = F3R_Men_uriba;
-                this.L_H_Menseki[0x30, 2] = F3R_Men_shukai_kotei;
-                this.L_H_Menseki[0x31, 2] = F3R_Men_shukai_sonota;
+                this.L_H_Menseki[31, 2] = Nai_3Fue_Men_2;
+                this.L_H_Menseki[32, 2] = Tsuma_3Fsoto_Men;
+                this.L_H_Menseki[33, 2] = Tsuma_3Fuchi_Men;
+                this.L_H_Menseki[34, 2] = Men_Roof_3F_1;
+                this.L_H_Menseki[35, 2] = Men_Roof_3F_2;
+                this.L_H_Menseki[36, 2] = Men_R_yuka_3F_1;
+                this.L_H_Menseki[37, 2] = Men_R_yuka_3F_2;
+                this.L_H_Menseki[38, 2] = Men_Balco_3F;
+                this.L_H_Menseki[39, 2] = Men_Shuno_3F;
+                this.L_H_Menseki[40, 2] = Men_YaneYuki_3F;
+                this.L_H_Menseki[41, 2] = Men_BalcoYuki_3F;
+                this.L_H_Menseki[42, 2] = F3R_Men_balco;
+                this.L_H_Menseki[43, 2] = F3R_Men_shuno;
+                this.L_H_Menseki[44, 2] = F3R_Men_kyoju;
+                this.L_H_Menseki[45, 2] = F3R_Men_jimu;
+                this.L_H_Menseki[46, 2] = F3R_Men_kyoshitsu;
+                this.L_H_Menseki[47, 2] = F3R_Men_uriba;
+                this.L_H_Menseki[48, 2] = F3R_Men_shukai_kotei;
+                this.L_H_Menseki[49, 2] = F3R_Men_shukai_sonota;
                 this.L_H_Menseki[50, 2] = F3R_Men_gare;
-                this.L_H_Menseki[0x33, 2] = F3R_Men_shoko;
-                this.L_H_Menseki[0x34, 2] = Gai_3Fshita_Men_1;
-                this.L_H_Menseki[0x35, 2] = Gai_3Fshita_Men_2;
-                this.L_H_Menseki[0x36, 2] = Nai_3Fshita_Men_1;
-                this.L_H_Menseki[0x37, 2] = Nai_3Fshita_Men_2;
-                this.L_H_Menseki[0x38, 2] = Gai_2Fue_Men_1;
-                this.L_H_Menseki[0x39, 2] = Gai_2Fue_Men_2;
-                this.L_H_Menseki[0x3a, 2] = Nai_2Fue_Men_1;
-                this.L_H_Menseki[0x3b, 2] = Nai_2Fue_Men_2;
+                this.L_H_Menseki[51, 2] = F3R_Men_shoko;
+                this.L_H_Menseki[52, 2] = Gai_3Fshita_Men_1;
+                this.L_H_Menseki[53, 2] = Gai_3Fshita_Men_2;
+                this.L_H_Menseki[54, 2] = Nai_3Fshita_Men_1;
+                this.L_H_Menseki[55, 2] = Nai_3Fshita_Men_2;
+                this.L_H_Menseki[56, 2] = Gai_2Fue_Men_1;
+                this.L_H_Menseki[57, 2] = Gai_2Fue_Men_2;
+                this.L_H_Menseki[58, 2] = Nai_2Fue_Men_1;
+                this.L_H_Menseki[59, 2] = Nai_2Fue_Men_2;
                 this.L_H_Menseki[60, 2] = Tsuma_2Fsoto_Men;
-                this.L_H_Menseki[0x3d, 2] = Tsuma_2Fuchi_Men;
-                this.L_H_Menseki[0x3e, 2] = Men_Roof_2F_1;
-                this.L_H_Menseki[0x3f, 2] = Men_Roof_2F_2;
-                this.L_H_Menseki[0x40, 2] = Men_R_yuka_2F_1;
-                this.L_H_Menseki[0x41, 2] = Men_R_yuka_2F_2;
-                this.L_H_Menseki[0x42, 2] = Men_Balco_2F;
-                this.L_H_Menseki[0x43, 2] = Men_Shuno_2F;
-                this.L_H_Menseki[0x44, 2] = Men_YaneYuki_2F;
-                this.L_H_Menseki[0x45, 2] = Men_BalcoYuki_2F;
+                this.L_H_Menseki[61, 2] = Tsuma_2Fuchi_Men;
+                this.L_H_Menseki[62, 2] = Men_Roof_2F_1;
+                this.L_H_Menseki[63, 2] = Men_Roof_2F_2;
+                this.L_H_Menseki[64, 2] = Men_R_yuka_2F_1;
+                this.L_H_Menseki[65, 2] = Men_R_yuka_2F_2;
+                this.L_H_Menseki[66, 2] = Men_Balco_2F;
+                this.L_H_Menseki[67, 2] = Men_Shuno_2F;
+                this.L_H_Menseki[68, 2] = Men_YaneYuki_2F;
+                this.L_H_Menseki[69, 2] = Men_BalcoYuki_2F;
                 this.L_H_Menseki[70, 2] = F2R_Men_balco;
-                this.L_H_Menseki[0x47, 2] = F2R_Men_shuno;
-                this.L_H_Menseki[0x48, 2] = F2R_Men_kyoju;
-                this.L_H_Menseki[0x49, 2] = F2R_Men_jimu;
-                this.L_H_Menseki[0x4a, 2] = F2R_Men_kyoshitsu;
-                this.L_H_Menseki[0x4b, 2] = F2R_Men_uriba;
-                this.L_H_Menseki[0x4c, 2] = F2R_Men_shukai_kotei;
-                this.L_H_Menseki[0x4d, 2] = F2R_Men_shukai_sonota;
-                this.L_H_Menseki[0x4e, 2] = F2R_Men_gare;
-                this.L_H_Menseki[0x4f, 2] = F2R_Men_shoko;
+                this.L_H_Menseki[71, 2] = F2R_Men_shuno;
+                this.L_H_Menseki[72, 2] = F2R_Men_kyoju;
+                this.L_H_Menseki[73, 2] = F2R_Men_jimu;
+                this.L_H_Menseki[74, 2] = F2R_Men_kyoshitsu;
+                this.L_H_Menseki[75, 2] = F2R_Men_uriba;
+                this.L_H_Menseki[76, 2] = F2R_Men_shukai_kotei;
+                this.L_H_Menseki[77, 2] = F2R_Men_shukai_sonota;
+                this.L_H_Menseki[78, 2] = F2R_Men_gare;
+                this.L_H_Menseki[79, 2] = F2R_Men_shoko;
                 this.L_H_Menseki[80, 2] = Gai_2Fshita_Men_1;
-                this.L_H_Menseki[0x51, 2] = Gai_2Fshita_Men_2;
-                this.L_H_Menseki[0x52, 2] = Nai_2Fshita_Men_1;
-                this.L_H_Menseki[0x53, 2] = Nai_2Fshita_Men_2;
-                this.L_H_Menseki[0x54, 2] = Gai_1Fue_Men_1;
-                this.L_H_Menseki[0x55, 2] = Gai_1Fue_Men_2;
-                this.L_H_Menseki[0x56, 2] = Nai_1Fue_Men_1;
-                this.L_H_Menseki[0x57, 2] = Nai_1Fue_Men_2;
-                this.L_H_Menseki[0x58, 2] = Tsuma_1Fsoto_Men;
-                this.L_H_Menseki[0x59, 2] = Tsuma_1Fuchi_Men;
+                this.L_H_Menseki[81, 2] = Gai_2Fshita_Men_2;
+                this.L_H_Menseki[82, 2] = Nai_2Fshita_Men_1;
+                this.L_H_Menseki[83, 2] = Nai_2Fshita_Men_2;
+                this.L_H_Menseki[84, 2] = Gai_1Fue_Men_1;
+                this.L_H_Menseki[85, 2] = Gai_1Fue_Men_2;
+                this.L_H_Menseki[86, 2] = Nai_1Fue_Men_1;
+                this.L_H_Menseki[87, 2] = Nai_1Fue_Men_2;
+                this.L_H_Menseki[88, 2] = Tsuma_1Fsoto_Men;
+                this.L_H_Menseki[89, 2] = Tsuma_1Fuchi_Men;
                 this.L_H_Menseki[90, 2] = Men_Roof_1F_1;
-                this.L_H_Menseki[0x5b, 2] = Men_Roof_1F_2;
-                this.L_H_Menseki[0x5c, 2] = Men_R_yuka_1F_1;
-                this.L_H_Menseki[0x5d, 2] = Men_R_yuka_1F_2;
-                this.L_H_Menseki[0x5e, 2] = Men_Balco_1F;
-                this.L_H_Menseki[0x5f, 2] = Men_Shuno_1F;
-                this.L_H_Menseki[0x60, 2] = Men_YaneYuki_1F;
-                this.L_H_Menseki[0x61, 2] = Men_BalcoYuki_1F;
-                this.L_H_Menseki[0x62, 2] = F1R_Men_balco;
-                this.L_H_Menseki[0x63, 2] = F1R_Men_shuno;
+                this.L_H_Menseki[91, 2] = Men_Roof_1F_2;
+                this.L_H_Menseki[92, 2] = Men_R_yuka_1F_1;
+                this.L_H_Menseki[93, 2] = Men_R_yuka_1F_2;
+                this.L_H_Menseki[94, 2] = Men_Balco_1F;
+                this.L_H_Menseki[95, 2] = Men_Shuno_1F;
+                this.L_H_Menseki[96, 2] = Men_YaneYuki_1F;
+                this.L_H_Menseki[97, 2] = Men_BalcoYuki_1F;
+                this.L_H_Menseki[98, 2] = F1R_Men_balco;
+                this.L_H_Menseki[99, 2] = F1R_Men_shuno;
                 this.L_H_Menseki[100, 2] = F1R_Men_kyoju;
-                this.L_H_Menseki[0x65, 2] = F1R_Men_jimu;
-                this.L_H_Menseki[0x66, 2] = F1R_Men_kyoshitsu;
-                this.L_H_Menseki[0x67, 2] = F1R_Men_uriba;
-                this.L_H_Menseki[0x68, 2] = F1R_Men_shukai_kotei;
-                this.L_H_Menseki[0x69, 2] = F1R_Men_shukai_sonota;
-                this.L_H_Menseki[0x6a, 2] = F1R_Men_gare;
-                this.L_H_Menseki[0x6b, 2] = F1R_Men_shoko;
+                this.L_H_Menseki[101, 2] = F1R_Men_jimu;
+                this.L_H_Menseki[102, 2] = F1R_Men_kyoshitsu;
+                this.L_H_Menseki[103, 2] = F1R_Men_uriba;
+                this.L_H_Menseki[104, 2] = F1R_Men_shukai_kotei;
+                this.L_H_Menseki[105, 2] = F1R_Men_shukai_sonota;
+                this.L_H_Menseki[106, 2] = F1R_Men_gare;
+                this.L_H_Menseki[107, 2] = F1R_Men_shoko;
             }
         }
     }

@@ -46,8 +46,8 @@ namespace Cyvovex
                 whiteBrush = new SolidBrush(Color.White);
                 // These two spacings only place the header. The title sits at y = 2 * 18 = 36, and
                 // the page label at x = 17 * 40 = 680.
-                int rowHeight = 0x12;
-                int columnWidth = 0x28;
+                int rowHeight = 18;
+                int columnWidth = 40;
                 int openingType = 0;
                 int wallType = 0;
                 e.Graphics.DrawString("杢基礎3.0", smallFont, blackBrush, (float) 40f, 0f);
@@ -58,28 +58,28 @@ namespace Cyvovex
                 e.Graphics.DrawString(now.ToString(), smallFont, blackBrush, (float) 240f, 0f);
                 e.Graphics.DrawString("4階キープラン", titleFont, blackBrush, (float) 100f, ((float) 2) * rowHeight);
                 e.Graphics.DrawString("（計画名\u3000\u3000" + F1.Ippan[3] + "\u3000\u3000\u3000）", headerFont, blackBrush, (float) 230f, ((float) 2) * rowHeight);
-                e.Graphics.DrawString("（ \u30004-4\u3000 )", headerFont, blackBrush, 0x11 * columnWidth, ((float) 2) * rowHeight);
+                e.Graphics.DrawString("（ \u30004-4\u3000 )", headerFont, blackBrush, 17 * columnWidth, ((float) 2) * rowHeight);
                 // 28 dotted lines, one every 24 px from 96 to 96 + 24 * 27 = 744. They start 4 px
                 // early, at 92, so the lines cross at the top-left corner.
-                for (int i = 0; i <= 0x1b; i++)
+                for (int i = 0; i <= 27; i++)
                 {
-                    e.Graphics.DrawLine(gridPen, 0x5c, 0x60 + (0x18 * i), 0x2e8, 0x60 + (0x18 * i));
+                    e.Graphics.DrawLine(gridPen, 92, 96 + (24 * i), 744, 96 + (24 * i));
                 }
-                for (int j = 0; j <= 0x1b; j++)
+                for (int j = 0; j <= 27; j++)
                 {
-                    e.Graphics.DrawLine(gridPen, 0x60 + (0x18 * j), 0x5c, 0x60 + (0x18 * j), 0x2e8);
+                    e.Graphics.DrawLine(gridPen, 96 + (24 * j), 92, 96 + (24 * j), 744);
                 }
                 // X labels sit 6 px left of each vertical line (90 + 24k), so the text lands
                 // roughly centred on it.
-                for (int k = 0; k <= 0x1b; k++)
+                for (int k = 0; k <= 27; k++)
                 {
-                    e.Graphics.DrawString("X" + k.ToString(), smallFont, blackBrush, 0x5a + (0x18 * k), 80f);
+                    e.Graphics.DrawString("X" + k.ToString(), smallFont, blackBrush, 90 + (24 * k), 80f);
                 }
                 // Y labels count upward from the bottom. Y0 is at 744 - 6 = 738 and Y27 at 738 -
                 // 648 = 90.
-                for (int m = 0; m <= 0x1b; m++)
+                for (int m = 0; m <= 27; m++)
                 {
-                    e.Graphics.DrawString("Y" + m.ToString(), smallFont, blackBrush, 68f, 0x2e2 - (m * 0x18));
+                    e.Graphics.DrawString("Y" + m.ToString(), smallFont, blackBrush, 68f, 738 - (m * 24));
                 }
                 // X-direction openings. Rows run from 1 to coun, so row 0 is never read, and a
                 // count of 0 draws nothing. Columns 1-4 are the two end points and column 5 is the
@@ -95,10 +95,10 @@ namespace Cyvovex
                     // the first grid line, and plan y 1008 maps to 744, the last one. One plan
                     // step of 36 becomes 24 px, for example x 108 gives floor(36 * 0.667 + 0.5) +
                     // 96 = 120.
-                    this.x01 = ((int) Math.Floor((double) (((this.x001 - 0x48) * 0.667) + 0.5))) + 0x60;
-                    this.y01 = 0x2e8 - ((int) Math.Floor((double) (((0x3f0 - this.y001) * 0.667) + 0.5)));
-                    this.x02 = ((int) Math.Floor((double) (((this.x002 - 0x48) * 0.667) + 0.5))) + 0x60;
-                    this.y02 = 0x2e8 - ((int) Math.Floor((double) (((0x3f0 - this.y002) * 0.667) + 0.5)));
+                    this.x01 = ((int) Math.Floor((double) (((this.x001 - 72) * 0.667) + 0.5))) + 96;
+                    this.y01 = 744 - ((int) Math.Floor((double) (((1008 - this.y001) * 0.667) + 0.5)));
+                    this.x02 = ((int) Math.Floor((double) (((this.x002 - 72) * 0.667) + 0.5))) + 96;
+                    this.y02 = 744 - ((int) Math.Floor((double) (((1008 - this.y002) * 0.667) + 0.5)));
                     // Types 1, 2 and 5 use the outer pen and types 3, 4 and 6 the inner pen. In
                     // the legend, 1/3 are sweep-out, 2/4 window and 5/6 full openings. Any other
                     // type draws nothing.
@@ -180,10 +180,10 @@ namespace Cyvovex
                     this.x002 = y4F_Kaiko.ichi[yOpening, 3];
                     this.y002 = y4F_Kaiko.ichi[yOpening, 4];
                     openingType = y4F_Kaiko.ichi[yOpening, 5];
-                    this.x01 = ((int) Math.Floor((double) (((this.x001 - 0x48) * 0.667) + 0.5))) + 0x60;
-                    this.y01 = 0x2e8 - ((int) Math.Floor((double) (((0x3f0 - this.y001) * 0.667) + 0.5)));
-                    this.x02 = ((int) Math.Floor((double) (((this.x002 - 0x48) * 0.667) + 0.5))) + 0x60;
-                    this.y02 = 0x2e8 - ((int) Math.Floor((double) (((0x3f0 - this.y002) * 0.667) + 0.5)));
+                    this.x01 = ((int) Math.Floor((double) (((this.x001 - 72) * 0.667) + 0.5))) + 96;
+                    this.y01 = 744 - ((int) Math.Floor((double) (((1008 - this.y001) * 0.667) + 0.5)));
+                    this.x02 = ((int) Math.Floor((double) (((this.x002 - 72) * 0.667) + 0.5))) + 96;
+                    this.y02 = 744 - ((int) Math.Floor((double) (((1008 - this.y002) * 0.667) + 0.5)));
                     if (openingType == 1)
                     {
                         // Here the ends are shifted by 3 px in y: the first point moves up and the
@@ -263,10 +263,10 @@ namespace Cyvovex
                     this.x002 = x4F_Kabe.ichi[xWall, 3];
                     this.y002 = x4F_Kabe.ichi[xWall, 4];
                     wallType = x4F_Kabe.ichi[xWall, 5];
-                    this.x01 = ((int) Math.Floor((double) (((this.x001 - 0x48) * 0.667) + 0.5))) + 0x60;
-                    this.y01 = 0x2e8 - ((int) Math.Floor((double) (((0x3f0 - this.y001) * 0.667) + 0.5)));
-                    this.x02 = ((int) Math.Floor((double) (((this.x002 - 0x48) * 0.667) + 0.5))) + 0x60;
-                    this.y02 = 0x2e8 - ((int) Math.Floor((double) (((0x3f0 - this.y002) * 0.667) + 0.5)));
+                    this.x01 = ((int) Math.Floor((double) (((this.x001 - 72) * 0.667) + 0.5))) + 96;
+                    this.y01 = 744 - ((int) Math.Floor((double) (((1008 - this.y001) * 0.667) + 0.5)));
+                    this.x02 = ((int) Math.Floor((double) (((this.x002 - 72) * 0.667) + 0.5))) + 96;
+                    this.y02 = 744 - ((int) Math.Floor((double) (((1008 - this.y002) * 0.667) + 0.5)));
                     if ((wallType == 1) || (wallType == 2))
                     {
                         e.Graphics.DrawLine(outerWallPen, this.x01 + 3, this.y01, this.x02 - 3, this.y02);
@@ -289,23 +289,23 @@ namespace Cyvovex
                     this.x002 = y4F_Kabe.ichi[yWall, 3];
                     this.y002 = y4F_Kabe.ichi[yWall, 4];
                     wallType = y4F_Kabe.ichi[yWall, 5];
-                    this.x01 = ((int) Math.Floor((double) (((this.x001 - 0x48) * 0.667) + 0.5))) + 0x60;
-                    this.y01 = 0x2e8 - ((int) Math.Floor((double) (((0x3f0 - this.y001) * 0.667) + 0.5)));
-                    this.x02 = ((int) Math.Floor((double) (((this.x002 - 0x48) * 0.667) + 0.5))) + 0x60;
-                    this.y02 = 0x2e8 - ((int) Math.Floor((double) (((0x3f0 - this.y002) * 0.667) + 0.5)));
+                    this.x01 = ((int) Math.Floor((double) (((this.x001 - 72) * 0.667) + 0.5))) + 96;
+                    this.y01 = 744 - ((int) Math.Floor((double) (((1008 - this.y001) * 0.667) + 0.5)));
+                    this.x02 = ((int) Math.Floor((double) (((this.x002 - 72) * 0.667) + 0.5))) + 96;
+                    this.y02 = 744 - ((int) Math.Floor((double) (((1008 - this.y002) * 0.667) + 0.5)));
                     if ((wallType == 1) || (wallType == 2))
                     {
                         e.Graphics.DrawLine(outerWallPen, this.x01, this.y01 - 3, this.x02, this.y02 + 3);
                         // On Y walls the label sits 18 px above the first end point, to the right
                         // of the line, instead of below it.
-                        e.Graphics.FillRectangle(whiteBrush, this.x01 + 2, this.y01 - 0x12, 12, 12);
-                        e.Graphics.DrawString("(" + wallType.ToString() + ")", tinyFont, blackBrush, this.x01 + 2, this.y01 - 0x12);
+                        e.Graphics.FillRectangle(whiteBrush, this.x01 + 2, this.y01 - 18, 12, 12);
+                        e.Graphics.DrawString("(" + wallType.ToString() + ")", tinyFont, blackBrush, this.x01 + 2, this.y01 - 18);
                     }
                     if ((wallType == 3) || (wallType == 4))
                     {
                         e.Graphics.DrawLine(innerWallPen, this.x01, this.y01 - 3, this.x02, this.y02 + 3);
-                        e.Graphics.FillRectangle(whiteBrush, this.x01 + 2, this.y01 - 0x12, 12, 12);
-                        e.Graphics.DrawString("(" + wallType.ToString() + ")", tinyFont, blackBrush, this.x01 + 2, this.y01 - 0x10);
+                        e.Graphics.FillRectangle(whiteBrush, this.x01 + 2, this.y01 - 18, 12, 12);
+                        e.Graphics.DrawString("(" + wallType.ToString() + ")", tinyFont, blackBrush, this.x01 + 2, this.y01 - 16);
                     }
                 }
                 int columnType = 0;
@@ -318,10 +318,10 @@ namespace Cyvovex
                         this.x001 = F4_Hashira.ichi[column, 1];
                         this.y001 = F4_Hashira.ichi[column, 2];
                         columnType = F4_Hashira.ichi[column, 3];
-                        this.x01 = ((int) Math.Floor((double) (((this.x001 - 0x48) * 0.667) + 0.5))) + 0x60;
-                        this.y01 = 0x2e8 - ((int) Math.Floor((double) (((0x3f0 - this.y001) * 0.667) + 0.5)));
-                        this.x02 = ((int) Math.Floor((double) (((this.x002 - 0x48) * 0.667) + 0.5))) + 0x60;
-                        this.y02 = 0x2e8 - ((int) Math.Floor((double) (((0x3f0 - this.y002) * 0.667) + 0.5)));
+                        this.x01 = ((int) Math.Floor((double) (((this.x001 - 72) * 0.667) + 0.5))) + 96;
+                        this.y01 = 744 - ((int) Math.Floor((double) (((1008 - this.y001) * 0.667) + 0.5)));
+                        this.x02 = ((int) Math.Floor((double) (((this.x002 - 72) * 0.667) + 0.5))) + 96;
+                        this.y02 = 744 - ((int) Math.Floor((double) (((1008 - this.y002) * 0.667) + 0.5)));
                         if (columnType == 1)
                         {
                             // A 7 px square centred on the point, spanning 3 px left or above to 3
@@ -332,7 +332,7 @@ namespace Cyvovex
                         {
                             e.Graphics.DrawRectangle(columnPen, this.x01 - 3, this.y01 - 3, 7, 7);
                             // Type 2 adds an 18 px circle around the same centre.
-                            e.Graphics.DrawEllipse(columnPen, this.x01 - 9, this.y01 - 9, 0x12, 0x12);
+                            e.Graphics.DrawEllipse(columnPen, this.x01 - 9, this.y01 - 9, 18, 18);
                         }
                     }
                 }
@@ -344,10 +344,10 @@ namespace Cyvovex
                     this.x001 = int.Parse(F4_Room.ichi[room, 1]);
                     this.y001 = int.Parse(F4_Room.ichi[room, 2]);
                     roomName = F4_Room.ichi[room, 3];
-                    this.x01 = ((int) Math.Floor((double) (((this.x001 - 0x48) * 0.667) + 0.5))) + 0x60;
-                    this.y01 = 0x2e8 - ((int) Math.Floor((double) (((0x3f0 - this.y001) * 0.667) + 0.5)));
-                    this.x02 = ((int) Math.Floor((double) (((this.x002 - 0x48) * 0.667) + 0.5))) + 0x60;
-                    this.y02 = 0x2e8 - ((int) Math.Floor((double) (((0x3f0 - this.y002) * 0.667) + 0.5)));
+                    this.x01 = ((int) Math.Floor((double) (((this.x001 - 72) * 0.667) + 0.5))) + 96;
+                    this.y01 = 744 - ((int) Math.Floor((double) (((1008 - this.y001) * 0.667) + 0.5)));
+                    this.x02 = ((int) Math.Floor((double) (((this.x002 - 72) * 0.667) + 0.5))) + 96;
+                    this.y02 = 744 - ((int) Math.Floor((double) (((1008 - this.y002) * 0.667) + 0.5)));
                     // The name's top-left corner is placed at the point, so the text runs right
                     // and down from it.
                     e.Graphics.DrawString(roomName, tinyFont, blackBrush, x01, y01);
@@ -356,16 +356,16 @@ namespace Cyvovex
                 // the text starts at x 156, to the right of the 96-132 sample.
                 e.Graphics.DrawString("凡例", smallFont, blackBrush, 96f, 792f);
                 // Outer wall sample at y 816, next to the text row at 808.
-                e.Graphics.DrawLine(outerWallPen, 0x60, 0x330, 0x84, 0x330);
-                e.Graphics.DrawString("(1)", tinyFont, blackBrush, 0x6c, 0x332);
+                e.Graphics.DrawLine(outerWallPen, 96, 816, 132, 816);
+                e.Graphics.DrawString("(1)", tinyFont, blackBrush, 108, 818);
                 e.Graphics.DrawString("外周壁を示す。（）内数字は仕様番号", smallFont, blackBrush, 156f, 808f);
-                e.Graphics.DrawLine(innerWallPen, 0x60, 840, 0x84, 840);
-                e.Graphics.DrawString("(3)", tinyFont, blackBrush, 0x6c, 0x34a);
+                e.Graphics.DrawLine(innerWallPen, 96, 840, 132, 840);
+                e.Graphics.DrawString("(3)", tinyFont, blackBrush, 108, 842);
                 e.Graphics.DrawString("間仕切壁を示す。（）内数字は仕様番号", smallFont, blackBrush, 156f, 832f);
-                this.x01 = 0x60;
-                this.x02 = 0x84;
-                this.y01 = 0x360;
-                this.y02 = 0x360;
+                this.x01 = 96;
+                this.x02 = 132;
+                this.y01 = 864;
+                this.y02 = 864;
                 e.Graphics.DrawLine(outerOpeningPen, this.x01, this.y01, this.x02, this.y02);
                 if (this.x02 > this.x01)
                 {
@@ -378,10 +378,10 @@ namespace Cyvovex
                 e.Graphics.DrawLine(outerOpeningPen, this.x03 - 2, this.y01 + 4, this.x03 - 2, this.y02 - 4);
                 e.Graphics.DrawLine(outerOpeningPen, this.x03 + 3, this.y01 + 4, this.x03 + 3, this.y02 - 4);
                 e.Graphics.DrawString("掃出し開口を示す。（外壁）", smallFont, blackBrush, 156f, 856f);
-                this.x01 = 0x60;
-                this.x02 = 0x84;
-                this.y01 = 0x378;
-                this.y02 = 0x378;
+                this.x01 = 96;
+                this.x02 = 132;
+                this.y01 = 888;
+                this.y02 = 888;
                 e.Graphics.DrawLine(outerOpeningPen, this.x01, this.y01, this.x02, this.y02);
                 if (this.x02 > this.x01)
                 {
@@ -393,10 +393,10 @@ namespace Cyvovex
                 }
                 e.Graphics.DrawLine(outerOpeningPen, this.x03, this.y01 + 4, this.x03, this.y02 - 4);
                 e.Graphics.DrawString("マド型開口を示す。（外壁）", smallFont, blackBrush, 156f, 880f);
-                this.x01 = 0x60;
-                this.x02 = 0x84;
-                this.y01 = 0x390;
-                this.y02 = 0x390;
+                this.x01 = 96;
+                this.x02 = 132;
+                this.y01 = 912;
+                this.y02 = 912;
                 e.Graphics.DrawLine(outerOpeningPen, this.x01, this.y01, this.x02, this.y02);
                 if (this.x02 > this.x01)
                 {
@@ -407,10 +407,10 @@ namespace Cyvovex
                     this.x03 = this.x02 + ((this.x01 - this.x02) / 2);
                 }
                 e.Graphics.DrawString("全開口を示す。（外壁）", smallFont, blackBrush, 156f, 904f);
-                this.x01 = 0x60;
-                this.x02 = 0x84;
-                this.y01 = 0x3a8;
-                this.y02 = 0x3a8;
+                this.x01 = 96;
+                this.x02 = 132;
+                this.y01 = 936;
+                this.y02 = 936;
                 e.Graphics.DrawLine(innerOpeningPen, this.x01, this.y01, this.x02, this.y02);
                 if (this.x02 > this.x01)
                 {
@@ -423,10 +423,10 @@ namespace Cyvovex
                 e.Graphics.DrawLine(innerOpeningPen, this.x03 - 2, this.y01 + 4, this.x03 - 2, this.y02 - 4);
                 e.Graphics.DrawLine(innerOpeningPen, this.x03 + 3, this.y01 + 4, this.x03 + 3, this.y02 - 4);
                 e.Graphics.DrawString("掃出し開口を示す。（内壁）", smallFont, blackBrush, 156f, 928f);
-                this.x01 = 0x60;
-                this.x02 = 0x84;
-                this.y01 = 0x3c0;
-                this.y02 = 0x3c0;
+                this.x01 = 96;
+                this.x02 = 132;
+                this.y01 = 960;
+                this.y02 = 960;
                 e.Graphics.DrawLine(innerOpeningPen, this.x01, this.y01, this.x02, this.y02);
                 if (this.x02 > this.x01)
                 {
@@ -438,10 +438,10 @@ namespace Cyvovex
                 }
                 e.Graphics.DrawLine(innerOpeningPen, this.x03, this.y01 + 4, this.x03, this.y02 - 4);
                 e.Graphics.DrawString("マド型開口を示す。（内壁）", smallFont, blackBrush, 156f, 952f);
-                this.x01 = 0x60;
-                this.x02 = 0x84;
-                this.y01 = 0x3d8;
-                this.y02 = 0x3d8;
+                this.x01 = 96;
+                this.x02 = 132;
+                this.y01 = 984;
+                this.y02 = 984;
                 e.Graphics.DrawLine(innerOpeningPen, this.x01, this.y01, this.x02, this.y02);
                 if (this.x02 > this.x01)
                 {
@@ -454,10 +454,10 @@ namespace Cyvovex
                 e.Graphics.DrawString("全開口を示す。（内壁）", smallFont, blackBrush, 156f, 976f);
                 // The column sample is centred at (108, 1008), on the same 24 px row spacing as
                 // the lines above it.
-                this.x01 = 0x6c;
-                this.x02 = 0x84;
-                this.y01 = 0x3f0;
-                this.y02 = 0x3f0;
+                this.x01 = 108;
+                this.x02 = 132;
+                this.y01 = 1008;
+                this.y02 = 1008;
                 e.Graphics.DrawRectangle(columnPen, this.x01 - 3, this.y01 - 3, 7, 7);
                 e.Graphics.DrawString("柱を示す。", smallFont, blackBrush, 156f, 1000f);
             }
