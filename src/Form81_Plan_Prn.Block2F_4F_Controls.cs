@@ -64,7 +64,7 @@ namespace Cyvovex
                 int mozi_T33 = 40;
 
                 //データを印刷する
-                e.Graphics.DrawString("杢基礎3.0", printFont7, b1, 40, 0);
+                e.Graphics.DrawString("杢基礎3.0", printFont7, b1, mozi_T33, 0);
 
                 //計画名
                 e.Graphics.DrawString("計画名:" + F1.Ippan[3], printFont7, b1, 100, 0);
@@ -279,7 +279,7 @@ namespace Cyvovex
                 int mozi_T33 = 40;
 
                 //データを印刷する
-                e.Graphics.DrawString("杢基礎3.0", printFont7, b1, 40, 0);
+                e.Graphics.DrawString("杢基礎3.0", printFont7, b1, mozi_T33, 0);
 
                 //計画名
                 e.Graphics.DrawString("計画名:" + F1.Ippan[3], printFont7, b1, 100, 0);
@@ -470,7 +470,7 @@ namespace Cyvovex
                 int mozi_T33 = 40;
 
                 //データを印刷する
-                e.Graphics.DrawString("杢基礎3.0", printFont7, b1, 40, 0);
+                e.Graphics.DrawString("杢基礎3.0", printFont7, b1, mozi_T33, 0);
 
                 //計画名
                 e.Graphics.DrawString("計画名:" + F1.Ippan[3], printFont7, b1, 100, 0);

@@ -50,7 +50,7 @@ namespace Cyvovex
                 int columnWidth = 40;
                 int openingType = 0;
                 int wallType = 0;
-                e.Graphics.DrawString("杢基礎3.0", smallFont, blackBrush, (float) 40f, 0f);
+                e.Graphics.DrawString("杢基礎3.0", smallFont, blackBrush, columnWidth, 0);
                 e.Graphics.DrawString("計画名:" + F1.Ippan[3], smallFont, blackBrush, (float) 100f, 0f);
                 DateTime now = DateTime.Now;
                 // The print time is formatted with the current culture, so its layout follows the

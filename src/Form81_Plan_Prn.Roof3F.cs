@@ -53,7 +53,7 @@ namespace Cyvovex
                 int columnWidth = 40;
                 int i = 0;
 
-                e.Graphics.DrawString("杢基礎3.0", fn2, brush1, 40, 0);
+                e.Graphics.DrawString("杢基礎3.0", fn2, brush1, columnWidth, 0);
                 e.Graphics.DrawString("計画名:" + F1.Ippan[3], fn2, brush1, 100, 0);
                 DateTime dt = DateTime.Now;
                 // This stamps the print time in the current culture's default format.

@@ -47,7 +47,7 @@ namespace Cyvovex
                 int BA = 0;
                 int DA0 = 0;
 
-                e.Graphics.DrawString("杢基礎3.0", S350, m_3, 40, 0);
+                e.Graphics.DrawString("杢基礎3.0", S350, m_3, columnWidth, 0);
 
                 e.Graphics.DrawString("計画名:" + F1.Ippan[3], S350, m_3, 100, 0);
 
@@ -473,7 +473,7 @@ namespace Cyvovex
                 int rowHeight = 18;
                 int columnWidth = 40;
 
-                e.Graphics.DrawString("杢基礎3.0", S350, m_3, 40, 0);
+                e.Graphics.DrawString("杢基礎3.0", S350, m_3, columnWidth, 0);
                 e.Graphics.DrawString("計画名:" + F1.Ippan[3], S350, m_3, 100, 0);
                 DateTime dt = System.DateTime.Now;
                 e.Graphics.DrawString(dt.ToString(), S350, m_3, 240, 0);
@@ -619,7 +619,7 @@ namespace Cyvovex
                 int rowHeight = 18;
                 int columnWidth = 40;
 
-                e.Graphics.DrawString("杢基礎3.0", S350, m_3, 40, 0);
+                e.Graphics.DrawString("杢基礎3.0", S350, m_3, columnWidth, 0);
                 e.Graphics.DrawString("計画名:" + F1.Ippan[3], S350, m_3, 100, 0);
                 DateTime dt = System.DateTime.Now;
                 e.Graphics.DrawString(dt.ToString(), S350, m_3, 240, 0);

@@ -39,7 +39,7 @@ namespace Cyvovex {
 					int tate=40;
 					int nnn=0;
 
-					e.Graphics.DrawString("杢基礎3.0",f11_7,s5,40,0);
+					e.Graphics.DrawString("杢基礎3.0",f11_7,s5,tate,0);
 					e.Graphics.DrawString("計画名:"+F1.Ippan[3],f11_7,s5,100,0);
 					DateTime d = DateTime.Now;
 					e.Graphics.DrawString(d.ToString(),f11_7,s5,240,0);

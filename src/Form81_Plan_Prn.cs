@@ -211,7 +211,7 @@ namespace Cyvovex
 				SolidBrush solidBrush4 = new SolidBrush(Color.White);
 				int yoko = 18;
 				int tate = 40;
-				e.Graphics.DrawString("杢基礎3.0", font2, solidBrush1, 40f, 0f);
+				e.Graphics.DrawString("杢基礎3.0", font2, solidBrush1, tate, 0);
 				e.Graphics.DrawString("計画名:" + F1.Ippan[3], font2, solidBrush1, 100f, 0f);
 				DateTime dateTime = DateTime.Now;
 				e.Graphics.DrawString(dateTime.ToString(), font2, solidBrush1, 240f, 0f);

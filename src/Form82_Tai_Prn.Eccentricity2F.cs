@@ -45,7 +45,7 @@ namespace Cyvovex
 //-----------------------------------------------------------------------------
 if(P_1==9 && P_2==0){
 
-            e.Graphics.DrawString("杢基礎3.0", printFont1, fillBrush1, 40, 0);
+            e.Graphics.DrawString("杢基礎3.0", printFont1, fillBrush1, columnWidth, 0);
             e.Graphics.DrawString("計画名:"+F1.Ippan[3], printFont1, fillBrush1, 100, 0);
             DateTime dt1 = DateTime.Now;
             e.Graphics.DrawString(dt1.ToString(), printFont1, fillBrush1, 240, 0);
@@ -134,7 +134,7 @@ if(P_1==9 && P_2==0){
 //-----------------------------------------------------------------------------
         if(P_1==9 && P_2==2){
 
-            e.Graphics.DrawString("杢基礎3.0", printFont1, fillBrush1, 40, 0);
+            e.Graphics.DrawString("杢基礎3.0", printFont1, fillBrush1, columnWidth, 0);
             e.Graphics.DrawString("計画名:"+F1.Ippan[3], printFont1, fillBrush1, 100, 0);
             DateTime dt2 = DateTime.Now;
             e.Graphics.DrawString(dt2.ToString(), printFont1, fillBrush1, 240, 0);
@@ -207,7 +207,7 @@ if(P_1==9 && P_2==0){
 //....TYPE0003_偏心余裕率...........................................................
 //-----------------------------------------------------------------------------
 if(P_1==9 && P_2==3){
-            e.Graphics.DrawString("杢基礎3.0", printFont1, fillBrush1, 40, 0);
+            e.Graphics.DrawString("杢基礎3.0", printFont1, fillBrush1, columnWidth, 0);
             e.Graphics.DrawString("計画名:"+F1.Ippan[3], printFont1, fillBrush1, 100, 0);
             DateTime dt3 = DateTime.Now;
             e.Graphics.DrawString(dt3.ToString(), printFont1, fillBrush1, 240, 0);

@@ -54,7 +54,7 @@ namespace Cyvovex
 
                 if (P_2 == 0)
                 {
-                    e.Graphics.DrawString("杢基礎3.0", font, blackBrush, 40, 0);
+                    e.Graphics.DrawString("杢基礎3.0", font, blackBrush, columnWidth, 0);
                     e.Graphics.DrawString("計画名:" + F1.Ippan[3], font, blackBrush, 100, 0);
                     DateTime now = DateTime.Now;
                     e.Graphics.DrawString(now.ToString(), font, blackBrush, 240, 0);
@@ -104,7 +104,7 @@ namespace Cyvovex
 
                 if (P_2 == 2)
                 {
-                    e.Graphics.DrawString("杢基礎3.0", font, blackBrush, 40, 0);
+                    e.Graphics.DrawString("杢基礎3.0", font, blackBrush, columnWidth, 0);
                     e.Graphics.DrawString("計画名:" + F1.Ippan[3], font, blackBrush, 100, 0);
                     DateTime now = DateTime.Now;
                     e.Graphics.DrawString(now.ToString(), font, blackBrush, 240, 0);

@@ -71,7 +71,7 @@ namespace Cyvovex
                 //印刷する
                 if (true)
                 {
-                    e.Graphics.DrawString("杢基礎3.0", font02, brush01, 40, 0);
+                    e.Graphics.DrawString("杢基礎3.0", font02, brush01, yokomax, 0);
                     e.Graphics.DrawString("計画名:" + F1.Ippan[3] , font02, brush01, 100, 0);
                     DateTime dt = DateTime.Now;
                     e.Graphics.DrawString(dt.ToString(), font02, brush01, 240, 0);

@@ -64,7 +64,7 @@ namespace Cyvovex {
 
 				const int Kijyun = 40;
 				int Shurui = 0;
-				e.Graphics.DrawString("杢基礎3.0", font5, brush2, 40, 0);
+				e.Graphics.DrawString("杢基礎3.0", font5, brush2, Kijyun, 0);
 				e.Graphics.DrawString("計画名:" + F1.Ippan[3], font5, brush2, 100, 0);
 				System.DateTime dt = DateTime.Now;
 				e.Graphics.DrawString( dt.ToString(), font5, brush2, 240, 0);

@@ -61,7 +61,7 @@ namespace Cyvovex
 
 
                     //-------------------------------------
-                    e.Graphics.DrawString("杢基礎3.0", font7, myBrush_1, 40, 0);
+                    e.Graphics.DrawString("杢基礎3.0", font7, myBrush_1, retsu, 0);
                     e.Graphics.DrawString("計画名:" + F1.Ippan[3], font7, myBrush_1, 100, 0);
                     System.DateTime dt = System.DateTime.Now;
                     // Uses the local time, formatted by the current culture.
