@@ -778,7 +778,7 @@ namespace Cyvovex
 			Tai_Ippan_ni_Henkan();
 
 			// The six facing strengths are saved in Ippan entries 125 to 130 as double.ToString()
-			// text, which the loader reads back with double.Parse.
+			// text, which the loader reads back with double.TryParse.
 			F1.Ippan[125]= Flag.Menzai[1].ToString();
 			F1.Ippan[126]=Flag.Menzai[2].ToString();
 			F1.Ippan[127]=Flag.Menzai[3].ToString();
@@ -806,15 +806,14 @@ namespace Cyvovex
 			// Item 263 is copied again here even though the loop above already includes it.
 			F1.Ippan[263]=f.item[263];
 
-			// Entries 125 to 130 of Ippan are parsed straight into Menzai[1..6], so each must hold
-			// a number string. An empty or non-numeric entry makes double.Parse throw before any
-			// text box is filled.
-			Flag.Menzai[1]=double.Parse(F1.Ippan[125]);
-			Flag.Menzai[2]=double.Parse(F1.Ippan[126]);
-			Flag.Menzai[3]=double.Parse(F1.Ippan[127]);
-			Flag.Menzai[4]=double.Parse(F1.Ippan[128]);
-			Flag.Menzai[5]=double.Parse(F1.Ippan[129]);
-			Flag.Menzai[6]=double.Parse(F1.Ippan[130]);
+			// Entries 125 to 130 of Ippan are parsed straight into Menzai[1..6]. An empty or
+			// non-numeric entry, such as a lone "-" that a key release stored, gives 0.
+			double.TryParse(F1.Ippan[125], out Flag.Menzai[1]);
+			double.TryParse(F1.Ippan[126], out Flag.Menzai[2]);
+			double.TryParse(F1.Ippan[127], out Flag.Menzai[3]);
+			double.TryParse(F1.Ippan[128], out Flag.Menzai[4]);
+			double.TryParse(F1.Ippan[129], out Flag.Menzai[5]);
+			double.TryParse(F1.Ippan[130], out Flag.Menzai[6]);
 
 			
 			// A zero strength is shown as "0" rather than an empty box, so saving again writes 0
@@ -931,11 +930,10 @@ namespace Cyvovex
 		/// 抗力要素テキストに保存する*/
 		public void Tai_Ippan_ni_Henkan()
 		{
-			// An empty box counts as strength 0. Any other text must parse as a double, or
-			// double.Parse throws.
+			// An empty box, or text that is not a number, counts as strength 0.
 			if (textBox1.Text!="") 
 			{
-				Flag.Menzai[1]=double.Parse(textBox1.Text );
+				double.TryParse(textBox1.Text, out Flag.Menzai[1]);
 			}
 
 			if (textBox1.Text=="") 
@@ -945,7 +943,7 @@ namespace Cyvovex
 
 			if (textBox2.Text!="") 
 			{
-				Flag.Menzai[2]=double.Parse(textBox2.Text );
+				double.TryParse(textBox2.Text, out Flag.Menzai[2]);
 			}
 
 			if (textBox2.Text=="") 
@@ -955,7 +953,7 @@ namespace Cyvovex
 
 			if (textBox3.Text!="") 
 			{
-				Flag.Menzai[3]=double.Parse(textBox3.Text );
+				double.TryParse(textBox3.Text, out Flag.Menzai[3]);
 			}
 
 			if (textBox3.Text=="") 
@@ -965,7 +963,7 @@ namespace Cyvovex
 
 			if (textBox4.Text!="") 
 			{
-				Flag.Menzai[4]=double.Parse(textBox4.Text );
+				double.TryParse(textBox4.Text, out Flag.Menzai[4]);
 			}
 
 			if (textBox4.Text=="") 
@@ -975,7 +973,7 @@ namespace Cyvovex
 
 			if (textBox5.Text!="") 
 			{
-				Flag.Menzai[5]=double.Parse(textBox5.Text );
+				double.TryParse(textBox5.Text, out Flag.Menzai[5]);
 			}
 
 			if (textBox5.Text=="") 
@@ -985,7 +983,7 @@ namespace Cyvovex
 
 			if (textBox6.Text!="") 
 			{
-				Flag.Menzai[6]=double.Parse(textBox6.Text );
+				double.TryParse(textBox6.Text, out Flag.Menzai[6]);
 			}
 
 			if (textBox6.Text=="") 
@@ -1343,11 +1341,11 @@ namespace Cyvovex
 		/// <param name="e"></param>
 		private void textBox1_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			// This runs on every key release, so each keystroke must leave text that parses as a
-			// double. A lone "-" or "." would throw.
+			// This runs on every key release, so the text may be partial, such as a lone "-" or
+			// ".". Text that is not a number counts as 0, as an empty box does.
 			if (textBox1.Text!="") 
 			{
-				Flag.Menzai[1]=double.Parse(textBox1.Text );
+				double.TryParse(textBox1.Text, out Flag.Menzai[1]);
 			}
 
 			if (textBox1.Text=="") 
@@ -1367,7 +1365,7 @@ namespace Cyvovex
 		{
 			if (textBox2.Text!="") 
 			{
-				Flag.Menzai[2]=double.Parse(textBox2.Text );
+				double.TryParse(textBox2.Text, out Flag.Menzai[2]);
 			}
 
 			if (textBox2.Text=="") 
@@ -1385,7 +1383,7 @@ namespace Cyvovex
 		{
 			if (textBox3.Text!="") 
 			{
-				Flag.Menzai[3]=double.Parse(textBox3.Text );
+				double.TryParse(textBox3.Text, out Flag.Menzai[3]);
 			}
 
 			if (textBox3.Text=="") 
@@ -1403,7 +1401,7 @@ namespace Cyvovex
 		{
 			if (textBox4.Text!="") 
 			{
-				Flag.Menzai[4]=double.Parse(textBox4.Text );
+				double.TryParse(textBox4.Text, out Flag.Menzai[4]);
 			}
 
 			if (textBox4.Text=="") 
@@ -1421,7 +1419,7 @@ namespace Cyvovex
 		{
 			if (textBox5.Text!="") 
 			{
-				Flag.Menzai[5]=double.Parse(textBox5.Text );
+				double.TryParse(textBox5.Text, out Flag.Menzai[5]);
 			}
 
 			if (textBox5.Text=="") 
@@ -1439,7 +1437,7 @@ namespace Cyvovex
 		{
 			if (textBox6.Text!="") 
 			{
-				Flag.Menzai[6]=double.Parse(textBox6.Text );
+				double.TryParse(textBox6.Text, out Flag.Menzai[6]);
 			}
 
 			if (textBox6.Text=="") 

@@ -188,6 +188,22 @@ namespace Cyvovex.Tests
 		}
 
 		[Fact]
+		public void PartialStrengthTextCountsAsZeroOnKeyReleaseSaveAndOpen()
+		{
+			var form = Open();
+			Ui.Get<TextBox>(form, "textBox1").Text = "-";
+			Ui.Call(form, "textBox1_KeyUp", null, null);
+			Assert.Equal(0, Flag.Menzai[1]);
+			form.Close();                               // Tai_Hozon
+			Assert.Equal("0", f.item[125]);
+			f.item[125] = "-";                          // as the menu's save writes it while the screen is open
+			form = new Form3_Tai_1();
+			form.Show();
+			Assert.Equal("0", Ui.Get<TextBox>(form, "textBox1").Text);
+			form.Close();
+		}
+
+		[Fact]
 		public void ComputationGivesWallQuantityAndSeismicMargin()
 		{
 			var form = Open();
