@@ -155,16 +155,16 @@ namespace Cyvovex
 			if(this.radioButton300.Checked==true)
 			{
 				Flag.Scroll=1;
-				this.pictureBox31.Top+= e.Delta/2;
+				this.Block_pictureBox.Top+= e.Delta/2;
 			}
 			if(this.radioButton400.Checked==true)
 			{
 				Flag.Scroll=2;
-				this.pictureBox31.Left+= e.Delta/2;
+				this.Block_pictureBox.Left+= e.Delta/2;
 			
 			}
 
-			this.pictureBox31.Refresh();
+			this.Block_pictureBox.Refresh();
 			}
 		}
 

@@ -130,6 +130,19 @@ namespace Cyvovex.Tests
 		}
 
 		[Fact]
+		public void WheelScrollsTheBlocksSubTabShown()
+		{
+			var form = Open(2);
+			Tab(form, "tabControl30", 1);
+			var foundation = Ui.Get<PictureBox>(form, "pictureBox31");
+			var storey = Ui.Get<PictureBox>(form, "pictureBox32");
+			int foundationTop = foundation.Top, storeyTop = storey.Top;
+			Ui.Call(form, "Form2_MouseWheel", null, new MouseEventArgs(MouseButtons.None, 0, 0, 0, 120));
+			Assert.Equal(storeyTop + 60, storey.Top);
+			Assert.Equal(foundationTop, foundation.Top);
+		}
+
+		[Fact]
 		public void RightClickBetweenTheCornersKeepsTheBlockStart()
 		{
 			var form = Open(2);
