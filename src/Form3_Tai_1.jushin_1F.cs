@@ -26,7 +26,7 @@ namespace Cyvovex
 
         for (int i = 0; i <= 7; i++)
         {
-            for (int j = 0; j <= 21; j++)
+            for (int j = 0; j <= 81; j++)
             {
                 Gx_1F.c[i, j] = 0;
             }
@@ -153,10 +153,11 @@ namespace Cyvovex
         for (int i = 0; i <= 5; i++)
         {
             // Upper-floor rows are appended after the 1F rows in floor order. Only columns 0 to 5
-            // are copied.
+            // are copied, and only rows marked with their floor: the upper tables are packed, so
+            // a block without weight lets the floor above or the total move into them.
             for (int j = 1; j <= F2_Block_1.coun; j++)
             {
-                Gx_1F.c[i, F1_Block_1.coun + j] = Gx_2F.c[i, j];
+                if (Gx_2F.c[0, j] == 2) Gx_1F.c[i, F1_Block_1.coun + j] = Gx_2F.c[i, j];
             }
         }
 
@@ -164,7 +165,7 @@ namespace Cyvovex
         {
             for (int j = 1; j <= F3_Block_1.coun; j++)
             {
-                Gx_1F.c[i, F1_Block_1.coun + F2_Block_1.coun + j] = Gx_3F.c[i, j];
+                if (Gx_3F.c[0, j] == 3) Gx_1F.c[i, F1_Block_1.coun + F2_Block_1.coun + j] = Gx_3F.c[i, j];
             }
         }
 
@@ -172,7 +173,7 @@ namespace Cyvovex
         {
             for (int j = 1; j <= F4_Block_1.coun; j++)
             {
-                Gx_1F.c[i, F1_Block_1.coun + F2_Block_1.coun + F3_Block_1.coun + j] = Gx_4F.c[i, j];
+                if (Gx_4F.c[0, j] == 4) Gx_1F.c[i, F1_Block_1.coun + F2_Block_1.coun + F3_Block_1.coun + j] = Gx_4F.c[i, j];
             }
         }
         /* 2F～4F側終り */
@@ -187,7 +188,7 @@ namespace Cyvovex
         Gx_1F.c[3, 81] = Math.Floor(Gx_1F.c[3, 81] * 100 + 0.5) / 100;
         
         // The centre of gravity is total moment divided by total weight. The division is skipped
-        // when the total weight is zero, so the centre keeps whatever row 81 held.
+        // when the total weight is zero, so the centre stays 0.
         if (Gx_1F.c[3, 81] > 0)
         {
 			Gx_1F.c[6, 81] = Gx_1F.c[5, 81] / Gx_1F.c[3, 81];
@@ -282,7 +283,7 @@ namespace Cyvovex
 
        for (int i = 0; i <= 7; i++)
         {
-            for (int j = 0; j <= 21; j++)
+            for (int j = 0; j <= 81; j++)
             {
                 Gy_1F.c[i, j] = 0;
             }
@@ -403,7 +404,7 @@ namespace Cyvovex
         {
             for (int j = 1; j <= F2_Block_1.coun; j++)
             {
-                Gy_1F.c[i, F1_Block_1.coun + j] = Gy_2F.c[i, j];
+                if (Gy_2F.c[0, j] == 2) Gy_1F.c[i, F1_Block_1.coun + j] = Gy_2F.c[i, j];
             }
         }
 
@@ -411,7 +412,7 @@ namespace Cyvovex
         {
             for (int j = 1; j <= F3_Block_1.coun; j++)
             {
-                Gy_1F.c[i, F1_Block_1.coun + F2_Block_1.coun + j] = Gy_3F.c[i, j];
+                if (Gy_3F.c[0, j] == 3) Gy_1F.c[i, F1_Block_1.coun + F2_Block_1.coun + j] = Gy_3F.c[i, j];
             }
         }
 
@@ -419,7 +420,7 @@ namespace Cyvovex
         {
             for (int j = 1; j <= F4_Block_1.coun; j++)
             {
-                Gy_1F.c[i, F1_Block_1.coun + F2_Block_1.coun + F3_Block_1.coun + j] = Gy_4F.c[i, j];
+                if (Gy_4F.c[0, j] == 4) Gy_1F.c[i, F1_Block_1.coun + F2_Block_1.coun + F3_Block_1.coun + j] = Gy_4F.c[i, j];
             }
         }
         /* 2F～4F側終り */

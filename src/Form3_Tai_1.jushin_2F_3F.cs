@@ -20,7 +20,7 @@ namespace Cyvovex
 			int b,c,d;
 			for (var a=0; a<=7; a++)
 			{
-				for (var b1=0; b1<=21; b1++)
+				for (var b1=0; b1<=61; b1++)
 				{
 					Gx_2F.c[a,b1]=0;
 				}
@@ -77,20 +77,20 @@ namespace Cyvovex
 			for (var g=1; g<=F2_Block_1.coun; g++) {Gx_2F.c[0,g]=2.0;}
 			// The rows of the floor above are appended after this floor's blocks, so the total
 			// covers every floor this one carries. Gx_3F and Gx_4F must already be filled when
-			// this method runs.
+			// this method runs. Those tables are packed, so a block without weight lets the floor
+			// above or the total move into a floor's rows: only rows marked with the floor are taken.
 			for (var h=0;h<=5;h++) {for (var i=1; i<=F3_Block_1.coun; i++)
 			{
-				Gx_2F.c[h,F2_Block_1.coun+i]=Gx_3F.c[h,i];}}
+				if (Gx_3F.c[0,i]==3.0) Gx_2F.c[h,F2_Block_1.coun+i]=Gx_3F.c[h,i];}}
 			for (var j=0;j<=5;j++) {for (var k=1; k<=F4_Block_1.coun; k++)
 			{
-				Gx_2F.c[j,F2_Block_1.coun+F3_Block_1.coun+k]=Gx_4F.c[j,k];}}
-			// Row 61 collects the totals. The sums start from whatever row 61 already holds.
+				if (Gx_4F.c[0,k]==4.0) Gx_2F.c[j,F2_Block_1.coun+F3_Block_1.coun+k]=Gx_4F.c[j,k];}}
+			// Row 61 collects the totals; the clearing above set it to 0.
 			for (var l = 0;l<=F2_Block_1.coun+F3_Block_1.coun+F4_Block_1.coun;l++) {
 				Gx_2F.c[3,61]=Gx_2F.c[3,61]+Gx_2F.c[3,l]; Gx_2F.c[5,61]=Gx_2F.c[5,61]+Gx_2F.c[5,l];}
 			Gx_2F.c[3,61]=Math.Floor(Gx_2F.c[3,61]*100+0.5)/100;
 			// The centre of gravity is the sum of moments over the sum of weights. With no weight
-			// the guard stops a division by zero and the result stays at whatever column 6 of row
-			// 61 already held.
+			// the guard stops a division by zero and the result stays 0.
 			if (Gx_2F.c[3,61]>0){Gx_2F.c[6,61]=Gx_2F.c[5,61]/Gx_2F.c[3,61];}
 			Gx_2F.c[6,61]=Math.Floor(Gx_2F.c[6,61]*100+0.5)/100;pp.gx_2F=Gx_2F.c[6,61];
 			// Each pass moves every row with a weight up over an empty row just before it. 61
@@ -140,7 +140,7 @@ namespace Cyvovex
 			dataGrid26.Columns[6].Width=55;
 			for (var i1=0; i1<=7; i1++)
 			{
-				for (var j1=0; j1<=21; j1++)
+				for (var j1=0; j1<=61; j1++)
 				{
 				Gy_2F.c[i1,j1]=0;
 				}
@@ -193,10 +193,10 @@ namespace Cyvovex
 			for (var m1=1; m1<=F2_Block_1.coun; m1++) {Gy_2F.c[0,m1]=2.0;}
 			for (var n1=0;n1<=5;n1++) {for (var o1=1; o1<=F3_Block_1.coun; o1++)
 			{
-				Gy_2F.c[n1,F2_Block_1.coun+o1]=Gy_3F.c[n1,o1];}}
+				if (Gy_3F.c[0,o1]==3.0) Gy_2F.c[n1,F2_Block_1.coun+o1]=Gy_3F.c[n1,o1];}}
 			for (var p1=0;p1<=5;p1++) {for (var q1=1; q1<=F4_Block_1.coun; q1++)
 			{
-				Gy_2F.c[p1,F2_Block_1.coun+F3_Block_1.coun+q1]=Gy_4F.c[p1,q1];}}
+				if (Gy_4F.c[0,q1]==4.0) Gy_2F.c[p1,F2_Block_1.coun+F3_Block_1.coun+q1]=Gy_4F.c[p1,q1];}}
             // Same totalling as the x table, using y distances. The result is stored in pp.gy_2F.
             for (var r1 = 0;r1<=F2_Block_1.coun+F3_Block_1.coun+F4_Block_1.coun;r1++) {
 				Gy_2F.c[3,61]=Gy_2F.c[3,61]+Gy_2F.c[3,r1]; Gy_2F.c[5,61]=Gy_2F.c[5,61]+Gy_2F.c[5,r1];}
@@ -248,7 +248,7 @@ namespace Cyvovex
 			int b,c;
 			for (var a=0; a<=7; a++)
 			{
-				for (var b1=0; b1<=21; b1++)
+				for (var b1=0; b1<=41; b1++)
 				{
 					Gx_3F.c[a,b1]=0;
 				}
@@ -293,8 +293,8 @@ namespace Cyvovex
 			// appended.
 			for (var f=0; f<= F3_Block_1.coun; f++) {Gx_3F.c[0,f]=3.0;}
 			// The 4F rows are placed after the 3F blocks, so the 3F result includes the floor
-			// above.
-			for (var g =0;g<=5;g++) {for (var h =1; h<=F4_Block_1.coun; h++) {Gx_3F.c[g,F3_Block_1.coun+h]=Gx_4F.c[g,h];}}
+			// above. Only rows marked 4 are taken, as the packed 4F table may hold its total there.
+			for (var g =0;g<=5;g++) {for (var h =1; h<=F4_Block_1.coun; h++) {if (Gx_4F.c[0,h]==4.0) Gx_3F.c[g,F3_Block_1.coun+h]=Gx_4F.c[g,h];}}
 			// Row 41 holds the totals for this floor. Here the running weight sum is rounded to
 			// two decimals after every addition, not only once at the end.
 			for (var i= 1;i<=F3_Block_1.coun+F4_Block_1.coun;i++) {Gx_3F.c[3,41]=Gx_3F.c[3,41]+Gx_3F.c[3,i];
@@ -345,7 +345,7 @@ namespace Cyvovex
 			dataGrid36.Columns[6].Width=55;
 			for (var i1=0; i1<=7; i1++)
 			{
-				for (var j1=0; j1<=21; j1++)
+				for (var j1=0; j1<=41; j1++)
 				{
 					Gy_3F.c[i1,j1]=0;
 				}
@@ -396,7 +396,7 @@ namespace Cyvovex
 				Gy_3F.c[5,l1]=Gy_3F.c[3,l1]*Gy_3F.c[4,l1];Gy_3F.c[5,l1]=Math.Floor(Gy_3F.c[5,l1]*100+0.5)/100;
 			}
 			for (var m1=1; m1<=F3_Block_1.coun; m1++) {Gy_3F.c[0,m1]=3.0;}
-			for (var n1 =0;n1<=5;n1++) {for (var o1 =1; o1<=F4_Block_1.coun; o1++) {Gy_3F.c[n1,F3_Block_1.coun+o1]=Gy_4F.c[n1 ,o1];}}
+			for (var n1 =0;n1<=5;n1++) {for (var o1 =1; o1<=F4_Block_1.coun; o1++) {if (Gy_4F.c[0,o1]==4.0) Gy_3F.c[n1,F3_Block_1.coun+o1]=Gy_4F.c[n1 ,o1];}}
 			// The y totals are built the same way as the x totals. The result goes to pp.gy_3F.
 			for (var p1 = 1;p1<=F3_Block_1.coun+F4_Block_1.coun;p1++) {Gy_3F.c[3,41]=Gy_3F.c[3,41]+Gy_3F.c[3 ,p1];
 				                                                                 Gy_3F.c[3,41]=Math.Floor(Gy_3F.c[3,41]*100+0.5)/100;

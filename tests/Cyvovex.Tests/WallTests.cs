@@ -204,6 +204,30 @@ namespace Cyvovex.Tests
 		}
 
 		[Fact]
+		public void CentreOfGravityTablesTakeNoRowsOfAnEarlierRunNorOfAWeightlessBlock()
+		{
+			var form = Open();
+			Flag.Grid_1 = 1000;
+			// blocks of 2 x 2 grids at 2.0 kN/m2 weigh 8; twenty on the fourth storey, one on each other
+			foreach (var (box, n) in new[] { (F1_Block_1.ichi, 1), (F2_Block_1.ichi, 1), (F3_Block_1.ichi, 1), (F4_Block_1.ichi, 20) })
+				for (int i = 1; i <= n; i++) { box[i, 1] = 72; box[i, 2] = 1008; box[i, 3] = 144; box[i, 4] = 936; box[i, 5] = 1; }
+			F1_Block_1.coun = F2_Block_1.coun = F3_Block_1.coun = 1;
+			F4_Block_1.coun = 20;
+			void Run() { foreach (var m in new[] { "jushin_4F", "jushin_3F", "jushin_2F", "jushin_1F" }) Ui.Call(form, m); }
+			Run();
+			// then nineteen 4F blocks go, and a 3F block without width is added: it weighs nothing
+			F4_Block_1.coun = 1;
+			F3_Block_1.ichi[2, 1] = 72; F3_Block_1.ichi[2, 2] = 36; F3_Block_1.ichi[2, 3] = 72; F3_Block_1.ichi[2, 4] = 36;
+			F3_Block_1.coun = 2;
+			Run();
+			Assert.Equal(new[] { "計", "0", "0", "16" }, Cells(form, "dataGrid35", 2, 4));
+			Assert.Equal(new[] { "計", "0", "0", "24" }, Cells(form, "dataGrid25", 3, 4));
+			Assert.Equal(new[] { "計", "0", "0", "32" }, Cells(form, "dataGrid15", 4, 4));
+			Assert.Equal(5, Ui.Get<DataGridView>(form, "dataGrid15").RowCount);
+			form.Close();
+		}
+
+		[Fact]
 		public void ComputationGivesWallQuantityAndSeismicMargin()
 		{
 			var form = Open();
