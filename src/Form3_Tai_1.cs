@@ -306,9 +306,9 @@ namespace Cyvovex
                     // storey, so the cost grows as openings times elements.
                     for (int j = 1; j <= x2F_Taiyoso.coun; j++)
                     {
-                        // Case 1: the opening starts before the element and ends inside it, on the
-                        // same Y line.
-                        if (x2F_Kaiko.ichi[i, 1] < x2F_Taiyoso.c[j, 1]
+                        // Case 1: the opening starts before or at the element's start and ends
+                        // inside it, on the same Y line.
+                        if (x2F_Kaiko.ichi[i, 1] <= x2F_Taiyoso.c[j, 1]
                             && x2F_Kaiko.ichi[i, 3] > x2F_Taiyoso.c[j, 1]
                             && x2F_Kaiko.ichi[i, 2] == x2F_Taiyoso.c[j, 2]
                             && x2F_Kaiko.ichi[i, 3] < x2F_Taiyoso.c[j, 3])
@@ -325,11 +325,12 @@ namespace Cyvovex
                             }
                         }
 
-                        // Case 2: the opening starts inside the element and runs past its end.
+                        // Case 2: the opening starts inside the element and runs to or past its
+                        // end.
                         if (x2F_Kaiko.ichi[i, 1] > x2F_Taiyoso.c[j, 1]
                             && x2F_Kaiko.ichi[i, 1] < x2F_Taiyoso.c[j, 3]
                             && x2F_Kaiko.ichi[i, 2] == x2F_Taiyoso.c[j, 2]
-                            && x2F_Kaiko.ichi[i, 3] > x2F_Taiyoso.c[j, 3])
+                            && x2F_Kaiko.ichi[i, 3] >= x2F_Taiyoso.c[j, 3])
                         {
                             if (x2F_Kaiko.ichi[i, 1] > 0)
                             {
@@ -340,12 +341,11 @@ namespace Cyvovex
                             }
                         }
 
-                        // Case 3: the opening encloses the element, starting before it and ending
-                        // after it. An opening that exactly matches the element's ends meets none
-                        // of the three cases.
-                        if (x2F_Kaiko.ichi[i, 1] < x2F_Taiyoso.c[j, 1]
+                        // Case 3: the opening covers the element, from its start or before to its
+                        // end or after; an opening that exactly matches the element is one.
+                        if (x2F_Kaiko.ichi[i, 1] <= x2F_Taiyoso.c[j, 1]
                             && x2F_Kaiko.ichi[i, 2] == x2F_Taiyoso.c[j, 2]
-                            && x2F_Kaiko.ichi[i, 3] > x2F_Taiyoso.c[j, 3]
+                            && x2F_Kaiko.ichi[i, 3] >= x2F_Taiyoso.c[j, 3]
                             && x2F_Kaiko.ichi[i, 3] > x2F_Taiyoso.c[j, 1])
                         {
                             if (x2F_Kaiko.ichi[i, 1] > 0)
@@ -369,7 +369,7 @@ namespace Cyvovex
                         if (y2F_Kaiko.ichi[i, 2] < y2F_Taiyoso.c[j, 2]
                             && y2F_Kaiko.ichi[i, 2] > y2F_Taiyoso.c[j, 4]
                             && y2F_Kaiko.ichi[i, 3] == y2F_Taiyoso.c[j, 3]
-                            && y2F_Kaiko.ichi[i, 4] < y2F_Taiyoso.c[j, 4])
+                            && y2F_Kaiko.ichi[i, 4] <= y2F_Taiyoso.c[j, 4])
                         {
                             // For Y openings, a zero in column 4 marks an empty slot.
                             if (y2F_Kaiko.ichi[i, 4] > 0)
@@ -381,7 +381,7 @@ namespace Cyvovex
                             }
                         }
 
-                        if (y2F_Kaiko.ichi[i, 2] > y2F_Taiyoso.c[j, 2]
+                        if (y2F_Kaiko.ichi[i, 2] >= y2F_Taiyoso.c[j, 2]
                             && y2F_Kaiko.ichi[i, 4] < y2F_Taiyoso.c[j, 2]
                             && y2F_Kaiko.ichi[i, 3] == y2F_Taiyoso.c[j, 3]
                             && y2F_Kaiko.ichi[i, 4] > y2F_Taiyoso.c[j, 4])
@@ -396,9 +396,9 @@ namespace Cyvovex
                         }
 
                         // This third Y case tests only three conditions, unlike the X case.
-                        if (y2F_Kaiko.ichi[i, 2] > y2F_Taiyoso.c[j, 2]
+                        if (y2F_Kaiko.ichi[i, 2] >= y2F_Taiyoso.c[j, 2]
                             && y2F_Kaiko.ichi[i, 3] == y2F_Taiyoso.c[j, 3]
-                            && y2F_Kaiko.ichi[i, 4] < y2F_Taiyoso.c[j, 4])
+                            && y2F_Kaiko.ichi[i, 4] <= y2F_Taiyoso.c[j, 4])
                         {
                             if (y2F_Kaiko.ichi[i, 4] > 0)
                             {
@@ -546,7 +546,7 @@ namespace Cyvovex
                 {
                     for (int j = 1; j <= x3F_Taiyoso.coun; j++)
                     {
-                        if (x3F_Kaiko.ichi[i, 1] < x3F_Taiyoso.c[j, 1]
+                        if (x3F_Kaiko.ichi[i, 1] <= x3F_Taiyoso.c[j, 1]
                             && x3F_Kaiko.ichi[i, 3] > x3F_Taiyoso.c[j, 1]
                             && x3F_Kaiko.ichi[i, 2] == x3F_Taiyoso.c[j, 2]
                             && x3F_Kaiko.ichi[i, 3] < x3F_Taiyoso.c[j, 3])
@@ -564,7 +564,7 @@ namespace Cyvovex
                         if (x3F_Kaiko.ichi[i, 1] > x3F_Taiyoso.c[j, 1]
                             && x3F_Kaiko.ichi[i, 1] < x3F_Taiyoso.c[j, 3]
                             && x3F_Kaiko.ichi[i, 2] == x3F_Taiyoso.c[j, 2]
-                            && x3F_Kaiko.ichi[i, 3] > x3F_Taiyoso.c[j, 3])
+                            && x3F_Kaiko.ichi[i, 3] >= x3F_Taiyoso.c[j, 3])
                         {
                             if (x3F_Kaiko.ichi[i, 1] > 0)
                             {
@@ -575,9 +575,9 @@ namespace Cyvovex
                             }
                         }
 
-                        if (x3F_Kaiko.ichi[i, 1] < x3F_Taiyoso.c[j, 1]
+                        if (x3F_Kaiko.ichi[i, 1] <= x3F_Taiyoso.c[j, 1]
                             && x3F_Kaiko.ichi[i, 2] == x3F_Taiyoso.c[j, 2]
-                            && x3F_Kaiko.ichi[i, 3] > x3F_Taiyoso.c[j, 3]
+                            && x3F_Kaiko.ichi[i, 3] >= x3F_Taiyoso.c[j, 3]
                             && x3F_Kaiko.ichi[i, 3] > x3F_Taiyoso.c[j, 1])
                         {
                             if (x3F_Kaiko.ichi[i, 1] > 0)
@@ -599,7 +599,7 @@ namespace Cyvovex
                         if (y3F_Kaiko.ichi[i, 2] < y3F_Taiyoso.c[j, 2]
                             && y3F_Kaiko.ichi[i, 2] > y3F_Taiyoso.c[j, 4]
                             && y3F_Kaiko.ichi[i, 3] == y3F_Taiyoso.c[j, 3]
-                            && y3F_Kaiko.ichi[i, 4] < y3F_Taiyoso.c[j, 4])
+                            && y3F_Kaiko.ichi[i, 4] <= y3F_Taiyoso.c[j, 4])
                         {
                             if (y3F_Kaiko.ichi[i, 4] > 0)
                             {
@@ -610,7 +610,7 @@ namespace Cyvovex
                             }
                         }
 
-                        if (y3F_Kaiko.ichi[i, 2] > y3F_Taiyoso.c[j, 2]
+                        if (y3F_Kaiko.ichi[i, 2] >= y3F_Taiyoso.c[j, 2]
                             && y3F_Kaiko.ichi[i, 4] < y3F_Taiyoso.c[j, 2]
                             && y3F_Kaiko.ichi[i, 3] == y3F_Taiyoso.c[j, 3]
                             && y3F_Kaiko.ichi[i, 4] > y3F_Taiyoso.c[j, 4])
@@ -624,9 +624,9 @@ namespace Cyvovex
                             }
                         }
 
-                        if (y3F_Kaiko.ichi[i, 2] > y3F_Taiyoso.c[j, 2]
+                        if (y3F_Kaiko.ichi[i, 2] >= y3F_Taiyoso.c[j, 2]
                             && y3F_Kaiko.ichi[i, 3] == y3F_Taiyoso.c[j, 3]
-                            && y3F_Kaiko.ichi[i, 4] < y3F_Taiyoso.c[j, 4])
+                            && y3F_Kaiko.ichi[i, 4] <= y3F_Taiyoso.c[j, 4])
                         {
                             if (y3F_Kaiko.ichi[i, 4] > 0)
                             {
@@ -773,7 +773,7 @@ namespace Cyvovex
                 {
                     for (int j = 1; j <= x4F_Taiyoso.coun; j++)
                     {
-                        if (x4F_Kaiko.ichi[i, 1] < x4F_Taiyoso.c[j, 1]
+                        if (x4F_Kaiko.ichi[i, 1] <= x4F_Taiyoso.c[j, 1]
                             && x4F_Kaiko.ichi[i, 3] > x4F_Taiyoso.c[j, 1]
                             && x4F_Kaiko.ichi[i, 2] == x4F_Taiyoso.c[j, 2]
                             && x4F_Kaiko.ichi[i, 3] < x4F_Taiyoso.c[j, 3])
@@ -791,7 +791,7 @@ namespace Cyvovex
                         if (x4F_Kaiko.ichi[i, 1] > x4F_Taiyoso.c[j, 1]
                             && x4F_Kaiko.ichi[i, 1] < x4F_Taiyoso.c[j, 3]
                             && x4F_Kaiko.ichi[i, 2] == x4F_Taiyoso.c[j, 2]
-                            && x4F_Kaiko.ichi[i, 3] > x4F_Taiyoso.c[j, 3])
+                            && x4F_Kaiko.ichi[i, 3] >= x4F_Taiyoso.c[j, 3])
                         {
                             if (x4F_Kaiko.ichi[i, 1] > 0)
                             {
@@ -802,9 +802,9 @@ namespace Cyvovex
                             }
                         }
 
-                        if (x4F_Kaiko.ichi[i, 1] < x4F_Taiyoso.c[j, 1]
+                        if (x4F_Kaiko.ichi[i, 1] <= x4F_Taiyoso.c[j, 1]
                             && x4F_Kaiko.ichi[i, 2] == x4F_Taiyoso.c[j, 2]
-                            && x4F_Kaiko.ichi[i, 3] > x4F_Taiyoso.c[j, 3]
+                            && x4F_Kaiko.ichi[i, 3] >= x4F_Taiyoso.c[j, 3]
                             && x4F_Kaiko.ichi[i, 3] > x4F_Taiyoso.c[j, 1])
                         {
                             if (x4F_Kaiko.ichi[i, 1] > 0)
@@ -826,7 +826,7 @@ namespace Cyvovex
                         if (y4F_Kaiko.ichi[i, 2] < y4F_Taiyoso.c[j, 2]
                             && y4F_Kaiko.ichi[i, 2] > y4F_Taiyoso.c[j, 4]
                             && y4F_Kaiko.ichi[i, 3] == y4F_Taiyoso.c[j, 3]
-                            && y4F_Kaiko.ichi[i, 4] < y4F_Taiyoso.c[j, 4])
+                            && y4F_Kaiko.ichi[i, 4] <= y4F_Taiyoso.c[j, 4])
                         {
                             if (y4F_Kaiko.ichi[i, 4] > 0)
                             {
@@ -837,7 +837,7 @@ namespace Cyvovex
                             }
                         }
 
-                        if (y4F_Kaiko.ichi[i, 2] > y4F_Taiyoso.c[j, 2]
+                        if (y4F_Kaiko.ichi[i, 2] >= y4F_Taiyoso.c[j, 2]
                             && y4F_Kaiko.ichi[i, 4] < y4F_Taiyoso.c[j, 2]
                             && y4F_Kaiko.ichi[i, 3] == y4F_Taiyoso.c[j, 3]
                             && y4F_Kaiko.ichi[i, 4] > y4F_Taiyoso.c[j, 4])
@@ -851,9 +851,9 @@ namespace Cyvovex
                             }
                         }
 
-                        if (y4F_Kaiko.ichi[i, 2] > y4F_Taiyoso.c[j, 2]
+                        if (y4F_Kaiko.ichi[i, 2] >= y4F_Taiyoso.c[j, 2]
                             && y4F_Kaiko.ichi[i, 3] == y4F_Taiyoso.c[j, 3]
-                            && y4F_Kaiko.ichi[i, 4] < y4F_Taiyoso.c[j, 4])
+                            && y4F_Kaiko.ichi[i, 4] <= y4F_Taiyoso.c[j, 4])
                         {
                             if (y4F_Kaiko.ichi[i, 4] > 0)
                             {
@@ -909,10 +909,10 @@ namespace Cyvovex
                 {
                     for (int j = 1; j <= x1F_Br.coun; j++)
                     {
-                        besu[i + j, 1] = x1F_Br.ichi[j, 1];
-                        besu[i + j, 2] = x1F_Br.ichi[j, 2];
-                        besu[i + j, 3] = x1F_Br.ichi[j, 3];
-                        besu[i + j, 4] = x1F_Br.ichi[j, 4];
+                        besu[x1F_Wall.coun + j, 1] = x1F_Br.ichi[j, 1];
+                        besu[x1F_Wall.coun + j, 2] = x1F_Br.ichi[j, 2];
+                        besu[x1F_Wall.coun + j, 3] = x1F_Br.ichi[j, 3];
+                        besu[x1F_Wall.coun + j, 4] = x1F_Br.ichi[j, 4];
                     }
                 }
 
@@ -923,10 +923,10 @@ namespace Cyvovex
                 {
                     for (int j = 1; j <= x1F_Tsuchi.coun; j++)
                     {
-                        besu[i + j, 1] = x1F_Tsuchi.ichi[j, 1];
-                        besu[i + j, 2] = x1F_Tsuchi.ichi[j, 2];
-                        besu[i + j, 3] = x1F_Tsuchi.ichi[j, 3];
-                        besu[i + j, 4] = x1F_Tsuchi.ichi[j, 4];
+                        besu[x1F_Wall.coun + x1F_Br.coun + j, 1] = x1F_Tsuchi.ichi[j, 1];
+                        besu[x1F_Wall.coun + x1F_Br.coun + j, 2] = x1F_Tsuchi.ichi[j, 2];
+                        besu[x1F_Wall.coun + x1F_Br.coun + j, 3] = x1F_Tsuchi.ichi[j, 3];
+                        besu[x1F_Wall.coun + x1F_Br.coun + j, 4] = x1F_Tsuchi.ichi[j, 4];
                     }
                 }
 
@@ -1015,10 +1015,10 @@ namespace Cyvovex
                 {
                     for (int j = 1; j <= y1F_Br.coun; j++)
                     {
-                        besu2[i + j, 1] = y1F_Br.ichi[j, 1];
-                        besu2[i + j, 2] = y1F_Br.ichi[j, 2];
-                        besu2[i + j, 3] = y1F_Br.ichi[j, 3];
-                        besu2[i + j, 4] = y1F_Br.ichi[j, 4];
+                        besu2[y1F_Wall.coun + j, 1] = y1F_Br.ichi[j, 1];
+                        besu2[y1F_Wall.coun + j, 2] = y1F_Br.ichi[j, 2];
+                        besu2[y1F_Wall.coun + j, 3] = y1F_Br.ichi[j, 3];
+                        besu2[y1F_Wall.coun + j, 4] = y1F_Br.ichi[j, 4];
                     }
                 }
 
@@ -1028,10 +1028,10 @@ namespace Cyvovex
                 {
                     for (int j = 1; j <= y1F_Tsuchi.coun; j++)
                     {
-                        besu2[i + j, 1] = y1F_Tsuchi.ichi[j, 1];
-                        besu2[i + j, 2] = y1F_Tsuchi.ichi[j, 2];
-                        besu2[i + j, 3] = y1F_Tsuchi.ichi[j, 3];
-                        besu2[i + j, 4] = y1F_Tsuchi.ichi[j, 4];
+                        besu2[y1F_Wall.coun + y1F_Br.coun + j, 1] = y1F_Tsuchi.ichi[j, 1];
+                        besu2[y1F_Wall.coun + y1F_Br.coun + j, 2] = y1F_Tsuchi.ichi[j, 2];
+                        besu2[y1F_Wall.coun + y1F_Br.coun + j, 3] = y1F_Tsuchi.ichi[j, 3];
+                        besu2[y1F_Wall.coun + y1F_Br.coun + j, 4] = y1F_Tsuchi.ichi[j, 4];
                     }
                 }
 
@@ -1125,10 +1125,10 @@ namespace Cyvovex
                 {
                     for (int j = 1; j <= x2F_Br.coun; j++)
                     {
-                        besu[i + j, 1] = x2F_Br.ichi[j, 1];
-                        besu[i + j, 2] = x2F_Br.ichi[j, 2];
-                        besu[i + j, 3] = x2F_Br.ichi[j, 3];
-                        besu[i + j, 4] = x2F_Br.ichi[j, 4];
+                        besu[x2F_Wall.coun + j, 1] = x2F_Br.ichi[j, 1];
+                        besu[x2F_Wall.coun + j, 2] = x2F_Br.ichi[j, 2];
+                        besu[x2F_Wall.coun + j, 3] = x2F_Br.ichi[j, 3];
+                        besu[x2F_Wall.coun + j, 4] = x2F_Br.ichi[j, 4];
                     }
                 }
 
@@ -1138,10 +1138,10 @@ namespace Cyvovex
                 {
                     for (int j = 1; j <= x2F_Tsuchi.coun; j++)
                     {
-                        besu[i + j, 1] = x2F_Tsuchi.ichi[j, 1];
-                        besu[i + j, 2] = x2F_Tsuchi.ichi[j, 2];
-                        besu[i + j, 3] = x2F_Tsuchi.ichi[j, 3];
-                        besu[i + j, 4] = x2F_Tsuchi.ichi[j, 4];
+                        besu[x2F_Wall.coun + x2F_Br.coun + j, 1] = x2F_Tsuchi.ichi[j, 1];
+                        besu[x2F_Wall.coun + x2F_Br.coun + j, 2] = x2F_Tsuchi.ichi[j, 2];
+                        besu[x2F_Wall.coun + x2F_Br.coun + j, 3] = x2F_Tsuchi.ichi[j, 3];
+                        besu[x2F_Wall.coun + x2F_Br.coun + j, 4] = x2F_Tsuchi.ichi[j, 4];
                     }
                 }
 
@@ -1218,10 +1218,10 @@ namespace Cyvovex
                 {
                     for (int j = 1; j <= y2F_Br.coun; j++)
                     {
-                        besu2[i + j, 1] = y2F_Br.ichi[j, 1];
-                        besu2[i + j, 2] = y2F_Br.ichi[j, 2];
-                        besu2[i + j, 3] = y2F_Br.ichi[j, 3];
-                        besu2[i + j, 4] = y2F_Br.ichi[j, 4];
+                        besu2[y2F_Wall.coun + j, 1] = y2F_Br.ichi[j, 1];
+                        besu2[y2F_Wall.coun + j, 2] = y2F_Br.ichi[j, 2];
+                        besu2[y2F_Wall.coun + j, 3] = y2F_Br.ichi[j, 3];
+                        besu2[y2F_Wall.coun + j, 4] = y2F_Br.ichi[j, 4];
                     }
                 }
 
@@ -1231,10 +1231,10 @@ namespace Cyvovex
                 {
                     for (int j = 1; j <= y2F_Tsuchi.coun; j++)
                     {
-                        besu2[i + j, 1] = y2F_Tsuchi.ichi[j, 1];
-                        besu2[i + j, 2] = y2F_Tsuchi.ichi[j, 2];
-                        besu2[i + j, 3] = y2F_Tsuchi.ichi[j, 3];
-                        besu2[i + j, 4] = y2F_Tsuchi.ichi[j, 4];
+                        besu2[y2F_Wall.coun + y2F_Br.coun + j, 1] = y2F_Tsuchi.ichi[j, 1];
+                        besu2[y2F_Wall.coun + y2F_Br.coun + j, 2] = y2F_Tsuchi.ichi[j, 2];
+                        besu2[y2F_Wall.coun + y2F_Br.coun + j, 3] = y2F_Tsuchi.ichi[j, 3];
+                        besu2[y2F_Wall.coun + y2F_Br.coun + j, 4] = y2F_Tsuchi.ichi[j, 4];
                     }
                 }
 
@@ -1323,10 +1323,10 @@ namespace Cyvovex
                 {
                     for (int j = 1; j <= x3F_Br.coun; j++)
                     {
-                        besu[i + j, 1] = x3F_Br.ichi[j, 1];
-                        besu[i + j, 2] = x3F_Br.ichi[j, 2];
-                        besu[i + j, 3] = x3F_Br.ichi[j, 3];
-                        besu[i + j, 4] = x3F_Br.ichi[j, 4];
+                        besu[x3F_Wall.coun + j, 1] = x3F_Br.ichi[j, 1];
+                        besu[x3F_Wall.coun + j, 2] = x3F_Br.ichi[j, 2];
+                        besu[x3F_Wall.coun + j, 3] = x3F_Br.ichi[j, 3];
+                        besu[x3F_Wall.coun + j, 4] = x3F_Br.ichi[j, 4];
                     }
                 }
 
@@ -1336,10 +1336,10 @@ namespace Cyvovex
                 {
                     for (int j = 1; j <= x3F_Tsuchi.coun; j++)
                     {
-                        besu[i + j, 1] = x3F_Tsuchi.ichi[j, 1];
-                        besu[i + j, 2] = x3F_Tsuchi.ichi[j, 2];
-                        besu[i + j, 3] = x3F_Tsuchi.ichi[j, 3];
-                        besu[i + j, 4] = x3F_Tsuchi.ichi[j, 4];
+                        besu[x3F_Wall.coun + x3F_Br.coun + j, 1] = x3F_Tsuchi.ichi[j, 1];
+                        besu[x3F_Wall.coun + x3F_Br.coun + j, 2] = x3F_Tsuchi.ichi[j, 2];
+                        besu[x3F_Wall.coun + x3F_Br.coun + j, 3] = x3F_Tsuchi.ichi[j, 3];
+                        besu[x3F_Wall.coun + x3F_Br.coun + j, 4] = x3F_Tsuchi.ichi[j, 4];
                     }
                 }
 
@@ -1415,10 +1415,10 @@ namespace Cyvovex
                 {
                     for (int j = 1; j <= y3F_Br.coun; j++)
                     {
-                        besu2[i + j, 1] = y3F_Br.ichi[j, 1];
-                        besu2[i + j, 2] = y3F_Br.ichi[j, 2];
-                        besu2[i + j, 3] = y3F_Br.ichi[j, 3];
-                        besu2[i + j, 4] = y3F_Br.ichi[j, 4];
+                        besu2[y3F_Wall.coun + j, 1] = y3F_Br.ichi[j, 1];
+                        besu2[y3F_Wall.coun + j, 2] = y3F_Br.ichi[j, 2];
+                        besu2[y3F_Wall.coun + j, 3] = y3F_Br.ichi[j, 3];
+                        besu2[y3F_Wall.coun + j, 4] = y3F_Br.ichi[j, 4];
                     }
                 }
 
@@ -1428,10 +1428,10 @@ namespace Cyvovex
                 {
                     for (int j = 1; j <= y3F_Tsuchi.coun; j++)
                     {
-                        besu2[i + j, 1] = y3F_Tsuchi.ichi[j, 1];
-                        besu2[i + j, 2] = y3F_Tsuchi.ichi[j, 2];
-                        besu2[i + j, 3] = y3F_Tsuchi.ichi[j, 3];
-                        besu2[i + j, 4] = y3F_Tsuchi.ichi[j, 4];
+                        besu2[y3F_Wall.coun + y3F_Br.coun + j, 1] = y3F_Tsuchi.ichi[j, 1];
+                        besu2[y3F_Wall.coun + y3F_Br.coun + j, 2] = y3F_Tsuchi.ichi[j, 2];
+                        besu2[y3F_Wall.coun + y3F_Br.coun + j, 3] = y3F_Tsuchi.ichi[j, 3];
+                        besu2[y3F_Wall.coun + y3F_Br.coun + j, 4] = y3F_Tsuchi.ichi[j, 4];
                     }
                 }
 
@@ -1518,10 +1518,10 @@ namespace Cyvovex
                 {
                     for (int j = 1; j <= x4F_Br.coun; j++)
                     {
-                        besu[i + j, 1] = x4F_Br.ichi[j, 1];
-                        besu[i + j, 2] = x4F_Br.ichi[j, 2];
-                        besu[i + j, 3] = x4F_Br.ichi[j, 3];
-                        besu[i + j, 4] = x4F_Br.ichi[j, 4];
+                        besu[x4F_Wall.coun + j, 1] = x4F_Br.ichi[j, 1];
+                        besu[x4F_Wall.coun + j, 2] = x4F_Br.ichi[j, 2];
+                        besu[x4F_Wall.coun + j, 3] = x4F_Br.ichi[j, 3];
+                        besu[x4F_Wall.coun + j, 4] = x4F_Br.ichi[j, 4];
                     }
                 }
 
@@ -1531,10 +1531,10 @@ namespace Cyvovex
                 {
                     for (int j = 1; j <= x4F_Tsuchi.coun; j++)
                     {
-                        besu[i + j, 1] = x4F_Tsuchi.ichi[j, 1];
-                        besu[i + j, 2] = x4F_Tsuchi.ichi[j, 2];
-                        besu[i + j, 3] = x4F_Tsuchi.ichi[j, 3];
-                        besu[i + j, 4] = x4F_Tsuchi.ichi[j, 4];
+                        besu[x4F_Wall.coun + x4F_Br.coun + j, 1] = x4F_Tsuchi.ichi[j, 1];
+                        besu[x4F_Wall.coun + x4F_Br.coun + j, 2] = x4F_Tsuchi.ichi[j, 2];
+                        besu[x4F_Wall.coun + x4F_Br.coun + j, 3] = x4F_Tsuchi.ichi[j, 3];
+                        besu[x4F_Wall.coun + x4F_Br.coun + j, 4] = x4F_Tsuchi.ichi[j, 4];
                     }
                 }
 
@@ -1612,10 +1612,10 @@ namespace Cyvovex
                 {
                     for (int j = 1; j <= y4F_Br.coun; j++)
                     {
-                        besu2[i + j, 1] = y4F_Br.ichi[j, 1];
-                        besu2[i + j, 2] = y4F_Br.ichi[j, 2];
-                        besu2[i + j, 3] = y4F_Br.ichi[j, 3];
-                        besu2[i + j, 4] = y4F_Br.ichi[j, 4];
+                        besu2[y4F_Wall.coun + j, 1] = y4F_Br.ichi[j, 1];
+                        besu2[y4F_Wall.coun + j, 2] = y4F_Br.ichi[j, 2];
+                        besu2[y4F_Wall.coun + j, 3] = y4F_Br.ichi[j, 3];
+                        besu2[y4F_Wall.coun + j, 4] = y4F_Br.ichi[j, 4];
                     }
                 }
 
@@ -1625,10 +1625,10 @@ namespace Cyvovex
                 {
                     for (int j = 1; j <= y4F_Tsuchi.coun; j++)
                     {
-                        besu2[i + j, 1] = y4F_Tsuchi.ichi[j, 1];
-                        besu2[i + j, 2] = y4F_Tsuchi.ichi[j, 2];
-                        besu2[i + j, 3] = y4F_Tsuchi.ichi[j, 3];
-                        besu2[i + j, 4] = y4F_Tsuchi.ichi[j, 4];
+                        besu2[y4F_Wall.coun + y4F_Br.coun + j, 1] = y4F_Tsuchi.ichi[j, 1];
+                        besu2[y4F_Wall.coun + y4F_Br.coun + j, 2] = y4F_Tsuchi.ichi[j, 2];
+                        besu2[y4F_Wall.coun + y4F_Br.coun + j, 3] = y4F_Tsuchi.ichi[j, 3];
+                        besu2[y4F_Wall.coun + y4F_Br.coun + j, 4] = y4F_Tsuchi.ichi[j, 4];
                     }
                 }
 

@@ -188,6 +188,27 @@ namespace Cyvovex.Tests
 		}
 
 		[Fact]
+		public void BraceAndClayWallOffTheBlockEdgeAreReported()
+		{
+			var form = Open();
+			Plan();
+			Walls(form);
+			Ui.Get<RadioButton>(form, "radioButton51").Checked = true;
+			Ui.Get<RadioButton>(form, "radioButton3").Checked = true;
+			Ui.Get<ListBox>(form, "listBox3").SelectedIndex = 1;
+			Ui.Answer(() => Draw(form, 72, 972, 216, 972));       // 1F X brace, after the two 1F X walls
+			Ui.Get<RadioButton>(form, "radioButton52").Checked = true;
+			Ui.Get<RadioButton>(form, "radioButton4").Checked = true;
+			Ui.Get<ListBox>(form, "listBox4").SelectedIndex = 3;
+			Ui.Answer(() => Draw(form, 108, 1008, 108, 900));     // 2F Y clay wall, after the two 2F Y walls
+			Ui.Click(form, "button1_Click");
+			var report = Ui.Get<TextBox>(form, "textBox7").Text;
+			Assert.Contains("Ｘ方向1階耐力壁がX0,Y1で構造ブロックの外周辺にありません。", report);
+			Assert.Contains("Ｙ方向2階耐力壁がX1,Y0で構造ブロックの外周辺にありません。", report);
+			form.Close();
+		}
+
+		[Fact]
 		public void PartialStrengthTextCountsAsZeroOnKeyReleaseSaveAndOpen()
 		{
 			var form = Open();
