@@ -145,7 +145,7 @@ namespace Cyvovex
 						// multiplied by the storey height, then divided by 2 and by 1000. For
 						// example, 10 m of wall at a height of 2700 gives 10 * 2700 / 2 / 1000 =
 						// 13.5.
-						take_1   =take_1+System.Math.Abs( (x02 - x01)/36)*Grid_Keisu;
+						take_1   =take_1+System.Math.Abs( (x02 - x01)/36.0)*Grid_Keisu;
 					}
 				}
 
@@ -159,7 +159,7 @@ namespace Cyvovex
 
 					if(index1 == 1)
 					{
-						take_1   =take_1+System.Math.Abs( (y01 - y02)/36)*Grid_Keisu;
+						take_1   =take_1+System.Math.Abs( (y01 - y02)/36.0)*Grid_Keisu;
 					}
 				}
 
@@ -183,7 +183,7 @@ namespace Cyvovex
 
 					if(index1 == 2)
 					{
-						take_1   =take_1+System.Math.Abs( (x02 - x01)/36)*Grid_Keisu;
+						take_1   =take_1+System.Math.Abs( (x02 - x01)/36.0)*Grid_Keisu;
 					}
 				}
 
@@ -197,7 +197,7 @@ namespace Cyvovex
 
 					if(index1 == 2)
 					{
-						take_1   =take_1+System.Math.Abs((y01 - y02)/36)*Grid_Keisu;
+						take_1   =take_1+System.Math.Abs((y01 - y02)/36.0)*Grid_Keisu;
 					}
 				}
 
@@ -213,7 +213,7 @@ namespace Cyvovex
 
 					if(index1 == 1 || index1 == 2)
 					{
-						take_1   =take_1+System.Math.Abs((x02- x01)/36)*Grid_Keisu;
+						take_1   =take_1+System.Math.Abs((x02- x01)/36.0)*Grid_Keisu;
 					}
 				}
 
@@ -227,7 +227,7 @@ namespace Cyvovex
 
 					if(index1 == 1 || index1 == 2)
 					{
-						take_1   =take_1+System.Math.Abs((y01 - y02)/36)*Grid_Keisu;
+						take_1   =take_1+System.Math.Abs((y01 - y02)/36.0)*Grid_Keisu;
 					}
 				}
 
@@ -251,7 +251,7 @@ namespace Cyvovex
 					{
 						// Here the x span is not wrapped in Abs, so a segment drawn right to left
 						// subtracts its length.
-						take_1   =take_1+(x02 - x01)/36*Grid_Keisu;
+						take_1   =take_1+(x02 - x01)/36.0*Grid_Keisu;
 					}
 				}
 
@@ -265,7 +265,7 @@ namespace Cyvovex
 
 					if(index1 == 3)
 					{
-						take_1   =take_1+ System.Math.Abs((y01 - y02)/36)*Grid_Keisu;
+						take_1   =take_1+ System.Math.Abs((y01 - y02)/36.0)*Grid_Keisu;
 					}
 				}
 
@@ -286,7 +286,7 @@ namespace Cyvovex
 
 					if(index1 == 4)
 					{
-						take_1   =take_1+(x02 - x01)/36*Grid_Keisu;
+						take_1   =take_1+(x02 - x01)/36.0*Grid_Keisu;
 					}
 				}
 
@@ -300,7 +300,7 @@ namespace Cyvovex
 
 					if(index1 == 4)
 					{
-						take_1   =take_1+System.Math.Abs((y01 - y02)/36)*Grid_Keisu;
+						take_1   =take_1+System.Math.Abs((y01 - y02)/36.0)*Grid_Keisu;
 					}
 				}
 
@@ -317,7 +317,7 @@ namespace Cyvovex
 
 					if(index1 == 3 || index1 == 4)
 					{
-						take_1   =take_1   +(x02 - x01)/36*Grid_Keisu;
+						take_1   =take_1   +(x02 - x01)/36.0*Grid_Keisu;
 					}
 				}
 
@@ -331,7 +331,7 @@ namespace Cyvovex
 
 					if(index1 == 3 || index1 == 4)
 					{
-						take_1   =take_1   +System.Math.Abs((y01 - y02)/36)*Grid_Keisu;
+						take_1   =take_1   +System.Math.Abs((y01 - y02)/36.0)*Grid_Keisu;
 					}
 				}
 
@@ -512,14 +512,14 @@ namespace Cyvovex
 						// Gable triangle: its rise is span * pitch / 10, halved for kind 1 (e.g.
 						// 3.64 m at pitch 4 gives a rise of 0.728), and the area added is rise *
 						// span / 2.
-						take_1           = ((x02 - x01)/36)*Grid_Keisu;
+						take_1           = ((x02 - x01)/36.0)*Grid_Keisu;
 						mennseki_taru = take_1 * Kobai1Froof / 2 / 10;
 						Tsuma_1Fsoto_Men   =Tsuma_1Fsoto_Men   +mennseki_taru * take_1 /2;
 					}
 
 					if(index1 == 2 )
 					{
-						take_1           = ((x02 - x01)/36)*Grid_Keisu;
+						take_1           = ((x02 - x01)/36.0)*Grid_Keisu;
 						mennseki_taru = take_1 * Kobai1Froof / 10;
 						Tsuma_1Fsoto_Men   =Tsuma_1Fsoto_Men   +mennseki_taru * take_1 /2;
 					}
@@ -536,7 +536,7 @@ namespace Cyvovex
 
 					if(index1 == 1  )
 					{
-						take_1           = ((y01 - y02)/36)*Grid_Keisu;
+						take_1           = ((y01 - y02)/36.0)*Grid_Keisu;
 						mennseki_taru = take_1 * Kobai1Froof / 2 / 10;
 						// As with the x-direction outer gables, this area is already in square
 						// metres.
@@ -545,7 +545,7 @@ namespace Cyvovex
 
 					if(index1 == 2  )
 					{
-						take_1           = ((y01 - y02)/36)*Grid_Keisu;
+						take_1           = ((y01 - y02)/36.0)*Grid_Keisu;
 						mennseki_taru = take_1 * Kobai1Froof / 10;
 						Tsuma_1Fsoto_Men   =Tsuma_1Fsoto_Men   +mennseki_taru * take_1 /2;
 					}
@@ -564,14 +564,14 @@ namespace Cyvovex
 
 					if(index1 == 3 )
 					{
-						take_1           = ((x02 - x01)/36)*Grid_Keisu;
+						take_1           = ((x02 - x01)/36.0)*Grid_Keisu;
 						mennseki_taru = take_1 * Kobai1Froof / 2 / 10;
 						Tsuma_1Fuchi_Men   =Tsuma_1Fuchi_Men   +mennseki_taru * take_1 /2;
 					}
 
 					if(index1 == 4)
 					{
-						take_1           = ((x02 - x01)/36)*Grid_Keisu;
+						take_1           = ((x02 - x01)/36.0)*Grid_Keisu;
 						mennseki_taru = take_1 * Kobai1Froof / 10;
 						Tsuma_1Fuchi_Men   =Tsuma_1Fuchi_Men   +mennseki_taru * take_1 /2;
 					}
@@ -588,14 +588,14 @@ namespace Cyvovex
 
 					if(index1 == 3)
 					{
-						take_1           = ((y01 - y02)/36)*Grid_Keisu;
+						take_1           = ((y01 - y02)/36.0)*Grid_Keisu;
 						mennseki_taru = take_1 * Kobai1Froof / 2 / 10;
 						Tsuma_1Fuchi_Men   =Tsuma_1Fuchi_Men   +mennseki_taru * take_1 /2;
 					}
 
 					if(index1 == 4)
 					{
-						take_1           = ((y01 - y02)/36)*Grid_Keisu;
+						take_1           = ((y01 - y02)/36.0)*Grid_Keisu;
 						mennseki_taru = take_1 * Kobai1Froof / 10;
 						Tsuma_1Fuchi_Men  = Tsuma_1Fuchi_Men + mennseki_taru * take_1 / 2;
 					}
@@ -685,7 +685,7 @@ namespace Cyvovex
 
 					// Plan area in square grids times Grid_Keisu squared. For example, 72 by 108
 					// units is 2 by 3 grids, which gives 6 * 0.91 * 0.91 = 4.97 after rounding.
-					Men_Roof_1F_1 = Men_Roof_1F_1 +(x02-x01) * System.Math.Abs((y01 - y02))/ (36* 36)*Grid_Keisu*Grid_Keisu;
+					Men_Roof_1F_1 = Men_Roof_1F_1 +(x02-x01) * System.Math.Abs((y01 - y02))/ (36.0* 36)*Grid_Keisu*Grid_Keisu;
 				}
 
 
@@ -736,11 +736,10 @@ namespace Cyvovex
 							{
 								if(y01<= y001 && y02< y002)
 								{
-									// These overlap values come out negative (for example y01 -
-									// y002 with y01 <= y001), so subtracting them adds length. The
-									// sign convention must stay matched with the y orientation of
-									// the stored coordinates.
-									x801 = (y01 -  y002);
+									// The shared length of the two edges. Rectangles on the same
+									// x line whose y ranges lie apart give a negative value, which
+									// counts as 0: they share no edge.
+									x801 = System.Math.Max(y01 -  y002, 0);
 								}
 
 								if(y01< y001 && y02 == y002)
@@ -763,7 +762,7 @@ namespace Cyvovex
 
 								if(y01>y001 && y02 >= y002)
 								{
-									x801 = (y001 - y02);
+									x801 = System.Math.Max(y001 - y02, 0);
 								}
 
 
@@ -791,7 +790,7 @@ namespace Cyvovex
 							{
 								if(y01<= y001 && y02< y002)
 								{
-									y802 = (y01 - y002);
+									y802 = System.Math.Max(y01 - y002, 0);
 								}
 
 								if(y01< y001 && y02==y002)
@@ -810,7 +809,7 @@ namespace Cyvovex
 
 								if(y01>y001 && y02 >= y002)
 								{
-									y802 = y001 - y02;
+									y802 = System.Math.Max(y001 - y02, 0);
 								}
 
 
@@ -836,7 +835,7 @@ namespace Cyvovex
 							{
 								if(x01>= x001 && x02> x002)
 								{
-									x802 = x002 - x01;
+									x802 = System.Math.Max(x002 - x01, 0);
 								}
 
 								if(x01> x001 && x02 == x002)
@@ -858,7 +857,7 @@ namespace Cyvovex
 
 								if(x01<x001 && x02 <= x002)
 								{
-									x802 = x02 - x001;
+									x802 = System.Math.Max(x02 - x001, 0);
 								}
 
 
@@ -885,7 +884,7 @@ namespace Cyvovex
 							{
 								if(x01>= x001 && x02> x002)
 								{
-									y901 = (x002 - x01);
+									y901 = System.Math.Max(x002 - x01, 0);
 								}
 
 								if(x01> x001 && x02 == x002)
@@ -906,7 +905,7 @@ namespace Cyvovex
 
 								if(x01<x001 && x02 <= x002)
 								{
-									y901 = x02 - x001;
+									y901 = System.Math.Max(x02 - x001, 0);
 								}
 
 								if(x01 == x001 && x02< x002)
@@ -941,11 +940,11 @@ namespace Cyvovex
 				// With no rectangles or no free edge, no eaves area is added.
 				if(t>0)
 				{
-					// t / 36 is integer division of the perimeter, so 100 units count as 2 grids.
+					// t / 36 turns the perimeter into grids, so 90 units count as 2.5 grids.
 					// The eaves strip is (free edge length + 4 * overhang) * overhang, where the 4
 					// squares fill the corners. For example, 144 units with an overhang of 0.6
 					// gives (4 * 0.91 + 2.4) * 0.6 = 3.624, which rounds to 3.62.
-					mennseki_taru        = t/36*Grid_Keisu + pc.Nokinode1F*4;
+					mennseki_taru        = t/36.0*Grid_Keisu + pc.Nokinode1F*4;
 					mennseki_taru *= pc.Nokinode1F;
 
 				}
@@ -1037,7 +1036,7 @@ namespace Cyvovex
 					x02=roof_pos2[i,3];
 					y02=roof_pos2[i,4];
 
-					Men_Roof_1F_2 = Men_Roof_1F_2 +(x02-x01) * System.Math.Abs((y01 - y02))/ (36* 36)*Grid_Keisu*Grid_Keisu;
+					Men_Roof_1F_2 = Men_Roof_1F_2 +(x02-x01) * System.Math.Abs((y01 - y02))/ (36.0* 36)*Grid_Keisu*Grid_Keisu;
 				}
 
 				Men_Roof_1F_2   = System.Math.Floor(Men_Roof_1F_2*100 + 0.5)/100;
@@ -1081,7 +1080,7 @@ namespace Cyvovex
 							{
 								if(y01<= y001 && y02< y002)
 								{
-									x801 = (y01 - y002);
+									x801 = System.Math.Max(y01 - y002, 0);
 								}
 
 								if(y01< y001 && y02==y002)
@@ -1104,7 +1103,7 @@ namespace Cyvovex
 
 								if(y01>y001 && y02 >= y002)
 								{
-									x801 = (y001 - y02);
+									x801 = System.Math.Max(y001 - y02, 0);
 								}
 
 
@@ -1133,7 +1132,7 @@ namespace Cyvovex
 							{
 								if(y01<= y001 && y02< y002)
 								{
-									y802 = (y01 - y002);
+									y802 = System.Math.Max(y01 - y002, 0);
 								}
 
 								if(y01< y001 && y02==y002)
@@ -1152,7 +1151,7 @@ namespace Cyvovex
 
 								if(y01>y001 && y02 >= y002)
 								{
-									y802 = (y001 - y02);
+									y802 = System.Math.Max(y001 - y02, 0);
 								}
 
 
@@ -1181,7 +1180,7 @@ namespace Cyvovex
 							{
 								if(x01>= x001 && x02> x002)
 								{
-									x802 = x002 - x01;
+									x802 = System.Math.Max(x002 - x01, 0);
 								}
 
 								if(x01> x001 && x02==x002)
@@ -1203,7 +1202,7 @@ namespace Cyvovex
 
 								if(x01<x001 && x02 <= x002)
 								{
-									x802 = x02 - x001;
+									x802 = System.Math.Max(x02 - x001, 0);
 								}
 
 
@@ -1232,7 +1231,7 @@ namespace Cyvovex
 							{
 								if(x01>= x001 && x02> x002)
 								{
-									y901 = (x002 - x01);
+									y901 = System.Math.Max(x002 - x01, 0);
 								}
 
 								if(x01> x001 && x02==x002)
@@ -1253,7 +1252,7 @@ namespace Cyvovex
 
 								if(x01<x001  && x02 <= x002)
 								{
-									y901 = x02 - x001;
+									y901 = System.Math.Max(x02 - x001, 0);
 								}
 
 								if(x01 == x001 && x02< x002)
@@ -1290,7 +1289,7 @@ namespace Cyvovex
 
 				if(t>0)
 				{
-					mennseki_taru        = t/36*Grid_Keisu + pc.Nokinode1F*4;
+					mennseki_taru        = t/36.0*Grid_Keisu + pc.Nokinode1F*4;
 					mennseki_taru        *= pc.Nokinode1F;
 				}
 
@@ -1374,9 +1373,9 @@ namespace Cyvovex
 
 				for(i = 1;i <= Roof_Base;i ++)
 				{
-					// The division by 36 * 36 is integer division, so only whole square grids
-					// count. For example, 3000 square units gives 2, not 2.31.
-					Men_R_yuka_1F_1   = Men_R_yuka_1F_1 +( roof_pos1[i,6]/ (36* 36) )*Grid_Keisu*Grid_Keisu;
+					// Dividing by 36 * 36 gives square grids, halves and quarters included. For
+					// example, 3000 square units gives 2.31.
+					Men_R_yuka_1F_1   = Men_R_yuka_1F_1 +( roof_pos1[i,6]/ (36.0* 36) )*Grid_Keisu*Grid_Keisu;
 				}
 
 				Men_R_yuka_1F_1   = System.Math.Floor(Men_R_yuka_1F_1*100 + 0.5)/100;
@@ -1452,7 +1451,7 @@ namespace Cyvovex
 
 				for(i = 1;i <= Roof_Tuma;i ++)
 				{
-					Men_R_yuka_1F_2   = Men_R_yuka_1F_2 +( ro_yuka_ue[i,6]/ (36* 36) )*Grid_Keisu*Grid_Keisu;
+					Men_R_yuka_1F_2   = Men_R_yuka_1F_2 +( ro_yuka_ue[i,6]/ (36.0* 36) )*Grid_Keisu*Grid_Keisu;
 				}
 
 				Men_R_yuka_1F_2   = System.Math.Floor(Men_R_yuka_1F_2*100 + 0.5)/100;
@@ -1491,7 +1490,7 @@ namespace Cyvovex
 					// The balcony area is summed from every listed rectangle, including those that
 					// the index1 > 0 filter leaves out of R_beranda. R_beranda and hb are not used
 					// for the area.
-					Men_Balco_1F = Men_Balco_1F +System.Math.Abs((x02-x01) *System.Math.Abs( y01 - y02)/ (36* 36))*Grid_Keisu*Grid_Keisu;
+					Men_Balco_1F = Men_Balco_1F +System.Math.Abs((x02-x01) *System.Math.Abs( y01 - y02)/ (36.0* 36))*Grid_Keisu*Grid_Keisu;
 				}
 
 				Men_Balco_1F   = System.Math.Floor(Men_Balco_1F*100 + 0.5)/100;
@@ -1570,7 +1569,7 @@ namespace Cyvovex
 
 					if(index1 == 6)
 					{
-						Men_Shuno_1F = Men_Shuno_1F +System.Math.Abs((x02-x01) *System.Math.Abs( y01 - y02)/ (36* 36))*Grid_Keisu*Grid_Keisu;
+						Men_Shuno_1F = Men_Shuno_1F +System.Math.Abs((x02-x01) *System.Math.Abs( y01 - y02)/ (36.0* 36))*Grid_Keisu*Grid_Keisu;
 					}
 				}
 
@@ -1663,7 +1662,7 @@ namespace Cyvovex
 
 				for(i = 1;i <= hb;i ++)
 				{
-					F1R_Men_shuno = F1R_Men_shuno +  F1R_1dan[i,6]/ (36* 36)*Grid_Keisu*Grid_Keisu;
+					F1R_Men_shuno = F1R_Men_shuno +  F1R_1dan[i,6]/ (36.0* 36)*Grid_Keisu*Grid_Keisu;
 				}
 
 				F1R_Men_shuno   = System.Math.Floor(F1R_Men_shuno*100 + 0.5)/100;
@@ -1740,7 +1739,7 @@ namespace Cyvovex
 
 				for(i = 1;i <= hb;i ++)
 				{
-					F1R_Men_kyoju = F1R_Men_kyoju +F1R_2dan[ i,5]/ (36* 36)*Grid_Keisu*Grid_Keisu;
+					F1R_Men_kyoju = F1R_Men_kyoju +F1R_2dan[ i,5]/ (36.0* 36)*Grid_Keisu*Grid_Keisu;
 				}
 
 				F1R_Men_kyoju   = System.Math.Floor(F1R_Men_kyoju*100 + 0.5)/100;
@@ -1817,7 +1816,7 @@ namespace Cyvovex
 
 				for(i = 1;i <= hb;i ++)
 				{
-					F1R_Men_jimu = F1R_Men_jimu +F1R_3san[ i,5]/ (36* 36)*Grid_Keisu*Grid_Keisu;
+					F1R_Men_jimu = F1R_Men_jimu +F1R_3san[ i,5]/ (36.0* 36)*Grid_Keisu*Grid_Keisu;
 				}
 
 				F1R_Men_jimu   = System.Math.Floor(F1R_Men_jimu*100 + 0.5)/100;
@@ -1896,7 +1895,7 @@ namespace Cyvovex
 
 				for(i = 1;i <= hb;i ++)
 				{
-					F1R_Men_kyoshitsu   = F1R_Men_kyoshitsu +F1R_4dan[i,5]/ (36* 36)*Grid_Keisu*Grid_Keisu;
+					F1R_Men_kyoshitsu   = F1R_Men_kyoshitsu +F1R_4dan[i,5]/ (36.0* 36)*Grid_Keisu*Grid_Keisu;
 				}
 
 				F1R_Men_kyoshitsu   = System.Math.Floor(F1R_Men_kyoshitsu*100 + 0.5)/100;
@@ -1974,7 +1973,7 @@ namespace Cyvovex
 
 				for(i = 1;i <= hb;i ++)
 				{
-					F1R_Men_uriba       = F1R_Men_uriba +F1R_5dan[i,5]/ (36* 36)*Grid_Keisu*Grid_Keisu;
+					F1R_Men_uriba       = F1R_Men_uriba +F1R_5dan[i,5]/ (36.0* 36)*Grid_Keisu*Grid_Keisu;
 				}
 
 				F1R_Men_uriba   = System.Math.Floor(F1R_Men_uriba*100 + 0.5)/100;
@@ -2055,7 +2054,7 @@ namespace Cyvovex
 
 				for(i = 1;i <= hb;i ++)
 				{
-					F1R_Men_shukai_kotei       = F1R_Men_shukai_kotei + F1R_6dan[i,5]/ (36* 36)*Grid_Keisu*Grid_Keisu;
+					F1R_Men_shukai_kotei       = F1R_Men_shukai_kotei + F1R_6dan[i,5]/ (36.0* 36)*Grid_Keisu*Grid_Keisu;
 				}
 
 				F1R_Men_shukai_kotei   = System.Math.Floor(F1R_Men_shukai_kotei*100 + 0.5)/100;
@@ -2137,7 +2136,7 @@ namespace Cyvovex
 
 				for(i = 1;i <= hb;i ++)
 				{
-					F1R_Men_shukai_sonota       = F1R_Men_shukai_sonota + F1R_7dan[i,5]/ (36* 36)*Grid_Keisu*Grid_Keisu;
+					F1R_Men_shukai_sonota       = F1R_Men_shukai_sonota + F1R_7dan[i,5]/ (36.0* 36)*Grid_Keisu*Grid_Keisu;
 				}
 
 				F1R_Men_shukai_sonota   = System.Math.Floor(F1R_Men_shukai_sonota*100 + 0.5)/100;
@@ -2214,7 +2213,7 @@ namespace Cyvovex
 
 				for(i = 1;i <= hh;i ++)
 				{
-					F1R_Men_gare        = F1R_Men_gare + F1R_8dan[i,5]/ (36* 36)*Grid_Keisu*Grid_Keisu;
+					F1R_Men_gare        = F1R_Men_gare + F1R_8dan[i,5]/ (36.0* 36)*Grid_Keisu*Grid_Keisu;
 				}
 
 
@@ -2292,7 +2291,7 @@ namespace Cyvovex
 
 				for(i = 1;i <= z;i ++)
 				{
-					F1R_Men_shoko       = F1R_Men_shoko+ F1R_9dan[i,5]/ (36* 36)*Grid_Keisu*Grid_Keisu;
+					F1R_Men_shoko       = F1R_Men_shoko+ F1R_9dan[i,5]/ (36.0* 36)*Grid_Keisu*Grid_Keisu;
 				}
 
 				F1R_Men_shoko   = System.Math.Floor(F1R_Men_shoko*100 + 0.5)/100;

@@ -117,7 +117,7 @@ namespace Cyvovex
                     ykei2 = x2F_Kabe.ichi[i, 5]; // 室の属性
                     if (ykei2 == 1)
                     {
-                        kabeLength = kabeLength + Math.Abs((x02 - x01) / 36) * Grid_Keisu;
+                        kabeLength = kabeLength + Math.Abs((x02 - x01) / 36.0) * Grid_Keisu;
                     }
                 }
 
@@ -130,7 +130,7 @@ namespace Cyvovex
                     ykei2 = y2F_Kabe.ichi[i, 5]; // 室の属性
                     if (ykei2 == 1)
                     {
-                        kabeLength = kabeLength + Math.Abs((y01 - y02) / 36) * Grid_Keisu;
+                        kabeLength = kabeLength + Math.Abs((y01 - y02) / 36.0) * Grid_Keisu;
                     }
                 }
                 // Half of the wall area goes to the upper figure and half to the lower one. For
@@ -152,7 +152,7 @@ namespace Cyvovex
                     ykei2 = x2F_Kabe.ichi[i, 5]; // 室の属性
                     if (ykei2 == 2)
                     {
-                        kabeLength = kabeLength + Math.Abs((x02 - x01) / 36) * Grid_Keisu;
+                        kabeLength = kabeLength + Math.Abs((x02 - x01) / 36.0) * Grid_Keisu;
                     }
                 }
 
@@ -165,7 +165,7 @@ namespace Cyvovex
                     ykei2 = y2F_Kabe.ichi[i, 5]; // 室の属性
                     if (ykei2 == 2)
                     {
-                        kabeLength = kabeLength + Math.Abs((y01 - y02) / 36) * Grid_Keisu;
+                        kabeLength = kabeLength + Math.Abs((y01 - y02) / 36.0) * Grid_Keisu;
                     }
                 }
 
@@ -180,7 +180,7 @@ namespace Cyvovex
                     ykei01 = x2F_Kaiko.ichi[i, 5]; // 室の属性
                     if (ykei01 == 1 || ykei01 == 2)
                     {
-                        kabeLength = kabeLength + Math.Abs((x02 - x01) / 36) * Grid_Keisu;
+                        kabeLength = kabeLength + Math.Abs((x02 - x01) / 36.0) * Grid_Keisu;
                     }
                 }
                 for (i = 1; i <= y2F_Kaiko.coun; i = i + 1)
@@ -192,7 +192,7 @@ namespace Cyvovex
                     ykei01 = y2F_Kaiko.ichi[i, 5]; // 室の属性
                     if (ykei01 == 1 || ykei01 == 2)
                     {
-                        kabeLength = kabeLength + Math.Abs((y01 - y02) / 36) * Grid_Keisu;
+                        kabeLength = kabeLength + Math.Abs((y01 - y02) / 36.0) * Grid_Keisu;
                     }
                 }
 
@@ -215,7 +215,7 @@ namespace Cyvovex
                     ykei2 = x2F_Kabe.ichi[i, 5]; // 室の属性
                     if (ykei2 == 3)
                     {
-                        kabeLength = kabeLength + (x02 - x01) / 36 * Grid_Keisu;
+                        kabeLength = kabeLength + (x02 - x01) / 36.0 * Grid_Keisu;
                     }
                 }
 
@@ -228,7 +228,7 @@ namespace Cyvovex
                     ykei2 = y2F_Kabe.ichi[i, 5]; // 室の属性
                     if (ykei2 == 3)
                     {
-                        kabeLength = kabeLength + Math.Abs((y01 - y02) / 36) * Grid_Keisu;
+                        kabeLength = kabeLength + Math.Abs((y01 - y02) / 36.0) * Grid_Keisu;
                     }
                 }
 
@@ -249,7 +249,7 @@ namespace Cyvovex
                     ykei2 = x2F_Kabe.ichi[i, 5]; // 室の属性
                     if (ykei2 == 4)
                     {
-                        kabeLength = kabeLength + (x02 - x01) / 36 * Grid_Keisu;
+                        kabeLength = kabeLength + (x02 - x01) / 36.0 * Grid_Keisu;
                     }
                 }
 
@@ -262,7 +262,7 @@ namespace Cyvovex
                     ykei2 = y2F_Kabe.ichi[i, 5]; // 室の属性
                     if (ykei2 == 4)
                     {
-                        kabeLength = kabeLength + Math.Abs((y01 - y02) / 36) * Grid_Keisu;
+                        kabeLength = kabeLength + Math.Abs((y01 - y02) / 36.0) * Grid_Keisu;
                     }
                 }
 
@@ -279,7 +279,7 @@ namespace Cyvovex
                     ykei01 = x2F_Kaiko.ichi[i, 5]; // 室の属性
                     if (ykei01 == 3 || ykei01 == 4)
                     {
-                        kabeLength = kabeLength + (x02 - x01) / 36 * Grid_Keisu;
+                        kabeLength = kabeLength + (x02 - x01) / 36.0 * Grid_Keisu;
                     }
                 }
                 for (i = 1; i <= y2F_Kaiko.coun; i = i + 1)
@@ -291,7 +291,7 @@ namespace Cyvovex
                     ykei01 = y2F_Kaiko.ichi[i, 5]; // 室の属性
                     if (ykei01 == 3 || ykei01 == 4)
                     {
-                        kabeLength = kabeLength + Math.Abs((y01 - y02) / 36) * Grid_Keisu;
+                        kabeLength = kabeLength + Math.Abs((y01 - y02) / 36.0) * Grid_Keisu;
                     }
                 }
 
@@ -437,7 +437,7 @@ namespace Cyvovex
                         // Worked example: a span of 144 units with Grid_Keisu 1.00 gives 4. With
                         // pitch 4, height = 4 × 4 / 2 / 10 = 0.8, and the area added is 0.8 × 4 /
                         // 2 = 1.6.
-                        kabeLength = (x02 - x01) / 36 * Grid_Keisu;
+                        kabeLength = (x02 - x01) / 36.0 * Grid_Keisu;
                         height = kabeLength * Kobai2Froof / 2 / 10;
                         // No / 1000 is applied in this x-direction sum. The y-direction sums below
                         // do not apply it either.
@@ -448,7 +448,7 @@ namespace Cyvovex
 
                         // Attribute 2 is a lean-to gable. The full span is the run, so the rise is
                         // double that of attribute 1 for the same span.
-                        kabeLength = (x02 - x01) / 36 * Grid_Keisu;
+                        kabeLength = (x02 - x01) / 36.0 * Grid_Keisu;
                         height = kabeLength * Kobai2Froof / 10;
                         Tsuma_2Fsoto_Men = Tsuma_2Fsoto_Men + height * kabeLength / 2;
                     }
@@ -467,13 +467,13 @@ namespace Cyvovex
                     {
                         // The y-direction gable length takes y01 - y02 without Math.Abs. The order
                         // of the line ends sets the sign.
-                        kabeLength = (y01 - y02) / 36 * Grid_Keisu;
+                        kabeLength = (y01 - y02) / 36.0 * Grid_Keisu;
                         height = kabeLength * Kobai2Froof / 2 / 10;
                         Tsuma_2Fsoto_Men = Tsuma_2Fsoto_Men + height * kabeLength / 2;
                     }
                     if (ykei2 == 2)
                     {
-                        kabeLength = (y01 - y02) / 36 * Grid_Keisu;
+                        kabeLength = (y01 - y02) / 36.0 * Grid_Keisu;
                         height = kabeLength * Kobai2Froof / 10;
                         Tsuma_2Fsoto_Men = Tsuma_2Fsoto_Men + height * kabeLength / 2;
                     }
@@ -499,14 +499,14 @@ namespace Cyvovex
                     if (ykei2 == 3)
                     {
 
-                        kabeLength = (x02 - x01) / 36 * Grid_Keisu;
+                        kabeLength = (x02 - x01) / 36.0 * Grid_Keisu;
                         height = kabeLength * Kobai2Froof / 2 / 10;
                         Tsuma_2Fuchi_Men = Tsuma_2Fuchi_Men + height * kabeLength / 2;
                     }
                     if (ykei2 == 4)
                     {
 
-                        kabeLength = (x02 - x01) / 36 * Grid_Keisu;
+                        kabeLength = (x02 - x01) / 36.0 * Grid_Keisu;
                         height = kabeLength * Kobai2Froof / 10;
                         Tsuma_2Fuchi_Men = Tsuma_2Fuchi_Men + height * kabeLength / 2;
                     }
@@ -524,14 +524,14 @@ namespace Cyvovex
 
                         // Here the y span is made positive before the division, so line direction
                         // does not matter.
-                        kabeLength = Math.Abs(y01 - y02) / 36 * Grid_Keisu;
+                        kabeLength = Math.Abs(y01 - y02) / 36.0 * Grid_Keisu;
                         height = kabeLength * Kobai2Froof / 2 / 10;
                         Tsuma_2Fuchi_Men = Tsuma_2Fuchi_Men + height * kabeLength / 2;
                     }
                     if (ykei2 == 4)
                     {
 
-                        kabeLength = Math.Abs(y01 - y02) / 36 * Grid_Keisu;
+                        kabeLength = Math.Abs(y01 - y02) / 36.0 * Grid_Keisu;
                         height = kabeLength * Kobai2Froof / 10;
                         Tsuma_2Fuchi_Men = Tsuma_2Fuchi_Men + height * kabeLength / 2;
                     }
@@ -617,7 +617,7 @@ namespace Cyvovex
                     // Area in square modules is width × height / 36 / 36 × Grid_Keisu². Width is
                     // taken as x02 - x01 without Math.Abs, so it assumes x02 ≥ x01. For example,
                     // 144 × 108 units at 0.91 gives 4 × 3 × 0.8281 ≈ 9.94.
-                    Men_Roof_2F_1 = Men_Roof_2F_1 + (x02 - x01) * Math.Abs(y01 - y02) / 36 / 36 * Grid_Keisu * Grid_Keisu;
+                    Men_Roof_2F_1 = Men_Roof_2F_1 + (x02 - x01) * Math.Abs(y01 - y02) / 36.0 / 36 * Grid_Keisu * Grid_Keisu;
 
                 }
 
@@ -673,7 +673,7 @@ namespace Cyvovex
                             {
                                 if ((y01 <= y001) && (y02 < y002))
                                 { //左上、左下ケア
-                                    overlap1 = y01 - y002;
+                                    overlap1 = Math.Max(y01 - y002, 0);
                                 }
 
                                 if ((y01 < y001) && (y02 == y002))
@@ -695,7 +695,7 @@ namespace Cyvovex
 
                                 if ((y01 > y001) && (y02 >= y002))
                                 {
-                                    overlap1 = y001 - y02;
+                                    overlap1 = Math.Max(y001 - y02, 0);
                                 }
 
                                 if ((y01 == y001) && (y02 > y002))
@@ -721,7 +721,7 @@ namespace Cyvovex
                             {
                                 if ((y01 <= y001) && (y02 < y002))
                                 { //左上、左下ケア
-                                    overlap2 = y01 - y002;
+                                    overlap2 = Math.Max(y01 - y002, 0);
                                 }
 
                                 if ((y01 < y001) && (y02 == y002))
@@ -741,7 +741,7 @@ namespace Cyvovex
 
                                 if ((y01 > y001) && (y02 >= y002))
                                 {
-                                    overlap2 = y001 - y02;
+                                    overlap2 = Math.Max(y001 - y02, 0);
                                 }
 
                                 if ((y01 == y001) && (y02 > y002))
@@ -764,7 +764,7 @@ namespace Cyvovex
                             {
                                 if ((x01 >= x001) && (x02 > x002))
                                 { //左上、左下ケア
-                                    overlap3 = x002 - x01;
+                                    overlap3 = Math.Max(x002 - x01, 0);
                                 }
 
                                 if ((x01 > x001) && (x02 == x002))
@@ -786,7 +786,7 @@ namespace Cyvovex
 
                                 if ((x01 < x001) && (x02 <= x002))
                                 {
-                                    overlap3 = x02 - x001;
+                                    overlap3 = Math.Max(x02 - x001, 0);
                                 }
 
                                 if ((x01 == x001) && (x02 < x002))
@@ -810,7 +810,7 @@ namespace Cyvovex
                             {
                                 if ((x01 >= x001) && (x02 > x002))
                                 { //左上、左下ケア
-                                    overlap4 = x002 - x01;
+                                    overlap4 = Math.Max(x002 - x01, 0);
                                 }
 
                                 if ((x01 > x001) && (x02 == x002))
@@ -830,7 +830,7 @@ namespace Cyvovex
 
                                 if ((x01 < x001) && (x02 <= x002))
                                 {
-                                    overlap4 = x02 - x001;
+                                    overlap4 = Math.Max(x02 - x001, 0);
                                 }
 
                                 if ((x01 == x001) && (x02 < x002))
@@ -872,7 +872,7 @@ namespace Cyvovex
                     // The eaves strip is (outline length + 4 corners × overhang) × overhang. For
                     // example, 1440 units gives 40 × 0.91 = 36.4. With Nokinode2F 0.6, the area is
                     // (36.4 + 2.4) × 0.6 = 23.28.
-                    nokiMen = (perimeter / 36 * Grid_Keisu + pc.Nokinode2F * 4) * pc.Nokinode2F;
+                    nokiMen = (perimeter / 36.0 * Grid_Keisu + pc.Nokinode2F * 4) * pc.Nokinode2F;
                 }
 
                 nokiMen = Math.Floor(nokiMen * 100 + 0.5) / 100;
@@ -955,7 +955,7 @@ namespace Cyvovex
                     x02 = yane2[j, 3];
                     y02 = yane2[j, 4];
 
-                    Men_Roof_2F_2 = Men_Roof_2F_2 + (x02 - x01) * Math.Abs(y01 - y02) / 36 / 36 * Grid_Keisu * Grid_Keisu;
+                    Men_Roof_2F_2 = Men_Roof_2F_2 + (x02 - x01) * Math.Abs(y01 - y02) / 36.0 / 36 * Grid_Keisu * Grid_Keisu;
 
                 }
 
@@ -1002,7 +1002,7 @@ namespace Cyvovex
                             {
                                 if ((y01 <= y001) && (y02 < y002))
                                 { //左上、左下ケア
-                                    overlap1 = y01 - y002;
+                                    overlap1 = Math.Max(y01 - y002, 0);
                                 }
 
                                 if ((y01 < y001) && (y02 == y002))
@@ -1022,7 +1022,7 @@ namespace Cyvovex
 
                                 if ((y01 > y001) && (y02 >= y002))
                                 {
-                                    overlap1 = y001 - y02;
+                                    overlap1 = Math.Max(y001 - y02, 0);
                                 }
 
                                 if ((y01 == y001) && (y02 > y002))
@@ -1046,7 +1046,7 @@ namespace Cyvovex
                             {
                                 if ((y01 <= y001) && (y02 < y002))
                                 { //左上、左下ケア
-                                    overlap2 = y01 - y002;
+                                    overlap2 = Math.Max(y01 - y002, 0);
                                 }
 
                                 if ((y01 < y001) && (y02 == y002))
@@ -1066,7 +1066,7 @@ namespace Cyvovex
 
                                 if ((y01 > y001) && (y02 >= y002))
                                 {
-                                    overlap2 = y001 - y02;
+                                    overlap2 = Math.Max(y001 - y02, 0);
                                 }
 
                                 if ((y01 == y001) && (y02 > y002))
@@ -1089,7 +1089,7 @@ namespace Cyvovex
                             {
                                 if ((x01 >= x001) && (x02 > x002))
                                 { //左上、左下ケア
-                                    overlap3 = x002 - x01;
+                                    overlap3 = Math.Max(x002 - x01, 0);
                                 }
 
                                 if ((x01 > x001) && (x02 == x002))
@@ -1109,7 +1109,7 @@ namespace Cyvovex
 
                                 if ((x01 < x001) && (x02 <= x002))
                                 {
-                                    overlap3 = x02 - x001;
+                                    overlap3 = Math.Max(x02 - x001, 0);
                                 }
 
                                 if ((x01 == x001) && (x02 < x002))
@@ -1133,7 +1133,7 @@ namespace Cyvovex
                             {
                                 if ((x01 >= x001) && (x02 > x002))
                                 { //左上、左下ケア
-                                    overlap4 = x002 - x01;
+                                    overlap4 = Math.Max(x002 - x01, 0);
                                 }
 
                                 if ((x01 > x001) && (x02 == x002))
@@ -1153,7 +1153,7 @@ namespace Cyvovex
 
                                 if ((x01 < x001) && (x02 <= x002))
                                 {
-                                    overlap4 = x02 - x001;
+                                    overlap4 = Math.Max(x02 - x001, 0);
                                 }
 
                                 if ((x01 == x001) && (x02 < x002))
@@ -1189,7 +1189,7 @@ namespace Cyvovex
                 if (perimeter > 0)
                 {
 
-                    nokiMen = (perimeter / 36 * Grid_Keisu + pc.Nokinode2F * 4) * pc.Nokinode2F;
+                    nokiMen = (perimeter / 36.0 * Grid_Keisu + pc.Nokinode2F * 4) * pc.Nokinode2F;
                 }
 
                 nokiMen = Math.Floor(nokiMen * 100 + 0.5) / 100;
@@ -1276,7 +1276,7 @@ namespace Cyvovex
                 {
                     // yaneura1[i, 6] is an int, so / 36 / 36 divides in whole numbers before
                     // Grid_Keisu is applied. For example, 1300 / 36 = 36, and 36 / 36 = 1.
-                    Men_R_yuka_2F_1 = Men_R_yuka_2F_1 + yaneura1[i, 6] / 36 / 36 * Grid_Keisu * Grid_Keisu;
+                    Men_R_yuka_2F_1 = Men_R_yuka_2F_1 + yaneura1[i, 6] / 36.0 / 36 * Grid_Keisu * Grid_Keisu;
                 }
 
                 Men_R_yuka_2F_1 = Math.Floor(Men_R_yuka_2F_1 * 100 + 0.5) / 100;
@@ -1352,7 +1352,7 @@ namespace Cyvovex
                 for (i = 1; i <= yaneura2Count; i = i + 1)
                 {
                     // The same whole-number division applies as for attic floor 1.
-                    Men_R_yuka_2F_2 = Men_R_yuka_2F_2 + yaneura2[i, 6] / 36 / 36 * Grid_Keisu * Grid_Keisu;
+                    Men_R_yuka_2F_2 = Men_R_yuka_2F_2 + yaneura2[i, 6] / 36.0 / 36 * Grid_Keisu * Grid_Keisu;
                 }
 
                 Men_R_yuka_2F_2 = Math.Floor(Men_R_yuka_2F_2 * 100 + 0.5) / 100;
@@ -1390,7 +1390,7 @@ namespace Cyvovex
                     }
                     // Math.Abs makes the balcony area independent of how each rectangle's corners
                     // are ordered.
-                    Men_Balco_2F = Men_Balco_2F + Math.Abs((x02 - x01) * (y01 - y02) / 36 / 36) * Grid_Keisu * Grid_Keisu;// バルコニー面積
+                    Men_Balco_2F = Men_Balco_2F + Math.Abs((x02 - x01) * (y01 - y02) / 36.0 / 36) * Grid_Keisu * Grid_Keisu;// バルコニー面積
 
 
                 }
@@ -1471,7 +1471,7 @@ namespace Cyvovex
                     {
                         // Rows are filtered again by code 6, which holds for every row copied
                         // above.
-                        Men_Shuno_2F = Men_Shuno_2F + Math.Abs((x02 - x01) * (y01 - y02) / 36 / 36) * Grid_Keisu * Grid_Keisu;
+                        Men_Shuno_2F = Men_Shuno_2F + Math.Abs((x02 - x01) * (y01 - y02) / 36.0 / 36) * Grid_Keisu * Grid_Keisu;
                     }
                 }
 
@@ -1562,7 +1562,7 @@ namespace Cyvovex
                 {
                     // youtoShuno is an int table, so this sum divides in whole numbers before
                     // scaling, as for the attic floors.
-                    F2R_Men_shuno = F2R_Men_shuno + youtoShuno[j, 6] / 36 / 36 * Grid_Keisu * Grid_Keisu;
+                    F2R_Men_shuno = F2R_Men_shuno + youtoShuno[j, 6] / 36.0 / 36 * Grid_Keisu * Grid_Keisu;
                 }
 
 
@@ -1638,7 +1638,7 @@ namespace Cyvovex
 
                 for (j = 1; j <= kyojuCount; j = j + 1)
                 {
-                    F2R_Men_kyoju = F2R_Men_kyoju + kyoju[j, 5] / 36 / 36 * Grid_Keisu * Grid_Keisu;
+                    F2R_Men_kyoju = F2R_Men_kyoju + kyoju[j, 5] / 36.0 / 36 * Grid_Keisu * Grid_Keisu;
                 }
 
                 F2R_Men_kyoju = Math.Floor(F2R_Men_kyoju * 100 + 0.5) / 100;
@@ -1716,7 +1716,7 @@ namespace Cyvovex
 
                 for (j = 1; j <= jimuCount; j = j + 1)
                 {
-                    F2R_Men_jimu = F2R_Men_jimu + jimu[j, 5] / 36 / 36 * Grid_Keisu * Grid_Keisu;
+                    F2R_Men_jimu = F2R_Men_jimu + jimu[j, 5] / 36.0 / 36 * Grid_Keisu * Grid_Keisu;
                 }
 
 
@@ -1794,7 +1794,7 @@ namespace Cyvovex
 
                 for (j = 1; j <= kyoshitsuCount; j = j + 1)
                 {
-                    F2R_Men_kyoshitsu = F2R_Men_kyoshitsu + kyoshitsu[j, 5] / 36 / 36 * Grid_Keisu * Grid_Keisu;
+                    F2R_Men_kyoshitsu = F2R_Men_kyoshitsu + kyoshitsu[j, 5] / 36.0 / 36 * Grid_Keisu * Grid_Keisu;
                 }
 
 
@@ -1872,7 +1872,7 @@ namespace Cyvovex
 
                 for (j = 1; j <= uribaCount; j = j + 1)
                 {
-                    F2R_Men_uriba = F2R_Men_uriba + uriba[j, 5] / 36 / 36 * Grid_Keisu * Grid_Keisu;
+                    F2R_Men_uriba = F2R_Men_uriba + uriba[j, 5] / 36.0 / 36 * Grid_Keisu * Grid_Keisu;
                 }
 
 
@@ -1947,7 +1947,7 @@ namespace Cyvovex
 
                 for (j = 1; j <= shukaiKoteiCount; j = j + 1)
                 {
-                    F2R_Men_shukai_kotei = F2R_Men_shukai_kotei + shukaiKotei[j, 5] / 36 / 36 * Grid_Keisu * Grid_Keisu;
+                    F2R_Men_shukai_kotei = F2R_Men_shukai_kotei + shukaiKotei[j, 5] / 36.0 / 36 * Grid_Keisu * Grid_Keisu;
                 }
 
 
@@ -2021,7 +2021,7 @@ namespace Cyvovex
 
                 for (j = 1; j <= shukaiSonotaCount; j = j + 1)
                 {
-                    F2R_Men_shukai_sonota = F2R_Men_shukai_sonota + shukaiSonota[j, 5] / 36 / 36 * Grid_Keisu * Grid_Keisu;
+                    F2R_Men_shukai_sonota = F2R_Men_shukai_sonota + shukaiSonota[j, 5] / 36.0 / 36 * Grid_Keisu * Grid_Keisu;
                 }
 
 
@@ -2099,7 +2099,7 @@ namespace Cyvovex
 
                 for (j = 1; j <= gareCount; j = j + 1)
                 {
-                    F2R_Men_gare = F2R_Men_gare + gare[j, 5] / 36 / 36 * Grid_Keisu * Grid_Keisu;
+                    F2R_Men_gare = F2R_Men_gare + gare[j, 5] / 36.0 / 36 * Grid_Keisu * Grid_Keisu;
                 }
 
 
@@ -2174,7 +2174,7 @@ namespace Cyvovex
                 F2R_Men_shoko = 0;
                 for (j = 1; j <= shokoCount; j = j + 1)
                 {
-                    F2R_Men_shoko = F2R_Men_shoko + shoko[j, 5] / 36 / 36 * Grid_Keisu * Grid_Keisu;
+                    F2R_Men_shoko = F2R_Men_shoko + shoko[j, 5] / 36.0 / 36 * Grid_Keisu * Grid_Keisu;
                 }
 
 

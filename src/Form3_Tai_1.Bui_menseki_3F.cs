@@ -97,7 +97,7 @@ namespace Cyvovex
                     if (k18 == 1)
                     {
                         m0 = m0 +
-                          System.Math.Abs((x02 - x01) / 36) * Grid_Keisu;
+                          System.Math.Abs((x02 - x01) / 36.0) * Grid_Keisu;
                     }
                 }
                 for (int i = 1; i <= y3F_Kabe.coun; i++)
@@ -109,7 +109,7 @@ namespace Cyvovex
                     k18 = y3F_Kabe.ichi[i, 5];
                     if (k18 == 1)
                     {
-                        m0 = m0 + (System.Math.Abs((y01 - y02) / 36) * Grid_Keisu);
+                        m0 = m0 + (System.Math.Abs((y01 - y02) / 36.0) * Grid_Keisu);
                     }
                 }
 
@@ -131,7 +131,7 @@ namespace Cyvovex
                     k18 = x3F_Kabe.ichi[i, 5];
                     if (k18 == 2)
                     {
-                        m0 = m0 + (System.Math.Abs((x02 - x01) / 36) * Grid_Keisu);
+                        m0 = m0 + (System.Math.Abs((x02 - x01) / 36.0) * Grid_Keisu);
                     }
                 }
                 for (int i = 1; i <= y3F_Kabe.coun; i++)
@@ -143,7 +143,7 @@ namespace Cyvovex
                     k18 = y3F_Kabe.ichi[i, 5];
                     if (k18 == 2)
                     {
-                        m0 = m0 + (System.Math.Abs((y01 - y02) / 36) * Grid_Keisu);
+                        m0 = m0 + (System.Math.Abs((y01 - y02) / 36.0) * Grid_Keisu);
                     }
                 }
                 // Openings with code 1 or 2 add their length to the outer second-direction total.
@@ -157,7 +157,7 @@ namespace Cyvovex
                     k15 = x3F_Kaiko.ichi[i, 5];
                     if (k15 == 1 || k15 == 2)
                     {
-                        m0 = m0 + (System.Math.Abs((x02 - x01) / 36) * Grid_Keisu);
+                        m0 = m0 + (System.Math.Abs((x02 - x01) / 36.0) * Grid_Keisu);
                     }
                 }
                 for (int i = 1; i <= y3F_Kaiko.coun; i++)
@@ -169,7 +169,7 @@ namespace Cyvovex
                     k15 = y3F_Kaiko.ichi[i, 5];
                     if (k15 == 1 || k15 == 2)
                     {
-                        m0 = m0 + (System.Math.Abs((y01 - y02) / 36) * Grid_Keisu);
+                        m0 = m0 + (System.Math.Abs((y01 - y02) / 36.0) * Grid_Keisu);
                     }
                 }
                 // This uses the same length × height / 2000 conversion as the first direction.
@@ -192,7 +192,7 @@ namespace Cyvovex
                     // positive.
                     if (k18 == 3)
                     {
-                        m0 = m0 + ((x02 - x01) / 36 * Grid_Keisu);
+                        m0 = m0 + ((x02 - x01) / 36.0 * Grid_Keisu);
                     }
                 }
                 for (int i = 1; i <= y3F_Kabe.coun; i++)
@@ -204,7 +204,7 @@ namespace Cyvovex
                     k18 = y3F_Kabe.ichi[i, 5];
                     if (k18 == 3)
                     {
-                        m0 = m0 + (System.Math.Abs((y01 - y02) / 36) * Grid_Keisu);
+                        m0 = m0 + (System.Math.Abs((y01 - y02) / 36.0) * Grid_Keisu);
                     }
                 }
 
@@ -223,7 +223,7 @@ namespace Cyvovex
                     k18 = x3F_Kabe.ichi[i, 5];
                     if (k18 == 4)
                     {
-                        m0 = m0 + ((x02 - x01) / 36 * Grid_Keisu);
+                        m0 = m0 + ((x02 - x01) / 36.0 * Grid_Keisu);
                     }
                 }
                 for (int i = 1; i <= y3F_Kabe.coun; i++)
@@ -235,7 +235,7 @@ namespace Cyvovex
                     k18 = y3F_Kabe.ichi[i, 5];
                     if (k18 == 4)
                     {
-                        m0 = m0 + (System.Math.Abs((y01 - y02) / 36) * Grid_Keisu);
+                        m0 = m0 + (System.Math.Abs((y01 - y02) / 36.0) * Grid_Keisu);
                     }
                 }
                 // Openings coded 3 or 4 are counted into the inner second-direction length in the
@@ -249,7 +249,7 @@ namespace Cyvovex
                     k15 = x3F_Kaiko.ichi[i, 5];
                     if (k15 == 3 || k15 == 4)
                     {
-                        m0 = m0 + ((x02 - x01) / 36 * Grid_Keisu);
+                        m0 = m0 + ((x02 - x01) / 36.0 * Grid_Keisu);
                     }
                 }
                 for (int i = 1; i <= y3F_Kaiko.coun; i++)
@@ -261,7 +261,7 @@ namespace Cyvovex
                     k15 = y3F_Kaiko.ichi[i, 5];
                     if (k15 == 3 || k15 == 4)
                     {
-                        m0 = m0 + (System.Math.Abs((y01 - y02) / 36) * Grid_Keisu);
+                        m0 = m0 + (System.Math.Abs((y01 - y02) / 36.0) * Grid_Keisu);
                     }
                 }
                 Nai_3Fue_Men_2 = m0 * m2 / 2000;
@@ -373,13 +373,13 @@ namespace Cyvovex
                         // Worked example for code 1: a width of 144 units on a 910 grid gives m1 =
                         // 3.64. With pitch 4 the height is 3.64 × 4 / 2 / 10 = 0.728, and the area
                         // is 0.728 × 3.64 / 2 ≈ 1.325.
-                        m1 = (x02 - x01) / 36 * Grid_Keisu;
+                        m1 = (x02 - x01) / 36.0 * Grid_Keisu;
                         m2 = m1 * Kobai3Froof / 2 / 10;
                         Tsuma_3Fsoto_Men += m2 * m1 / 2;
                     }
                     if (k3 == 2)
                     {
-                        m1 = (x02 - x01) / 36 * Grid_Keisu;
+                        m1 = (x02 - x01) / 36.0 * Grid_Keisu;
                         m2 = m1 * Kobai3Froof / 10;
                         Tsuma_3Fsoto_Men +=  m2 * m1 / 2;
                     }
@@ -397,13 +397,13 @@ namespace Cyvovex
                         // Vertical gables take the absolute y span, so the order of their two end
                         // points does not matter. The x-direction gables above take x2 - x1 as
                         // stored.
-                        m1 = System.Math.Abs(y01 - y02) / 36 * Grid_Keisu;
+                        m1 = System.Math.Abs(y01 - y02) / 36.0 * Grid_Keisu;
                         m2 = m1 * Kobai3Froof / 2 / 10;
                         Tsuma_3Fsoto_Men += m2 * m1 / 2;
                     }
                     if (k3 == 2)
                     {
-                        m1 = System.Math.Abs(y01 - y02) / 36 * Grid_Keisu;
+                        m1 = System.Math.Abs(y01 - y02) / 36.0 * Grid_Keisu;
                         m2 = m1 * Kobai3Froof / 10;
                         Tsuma_3Fsoto_Men += m2 * m1 / 2;
                     }
@@ -423,13 +423,13 @@ namespace Cyvovex
                     k9 = x3F_Tsuma.ichi[i, 6];
                     if (k3 == 3)
                     {
-                        m1 = (x02 - x01) / 36 * Grid_Keisu;
+                        m1 = (x02 - x01) / 36.0 * Grid_Keisu;
                         m2 = m1 * Kobai3Froof / 2 / 10;
                         Tsuma_3Fuchi_Men += m2 * m1 / 2;
                     }
                     if (k3 == 4)
                     {
-                        m1 = (x02 - x01) / 36 * Grid_Keisu;
+                        m1 = (x02 - x01) / 36.0 * Grid_Keisu;
                         m2 = m1 * Kobai3Froof / 10;
                         Tsuma_3Fuchi_Men +=  m2 * m1 / 2;
                     }
@@ -444,13 +444,13 @@ namespace Cyvovex
                     k9 = y3F_Tsuma.ichi[i, 6];
                     if (k3 == 3)
                     {
-                        m1 = System.Math.Abs(y01 - y02) / 36 * Grid_Keisu;
+                        m1 = System.Math.Abs(y01 - y02) / 36.0 * Grid_Keisu;
                         m2 = m1 * Kobai3Froof / 2 / 10;
                         Tsuma_3Fuchi_Men += m2 * m1 / 2;
                     }
                     if (k3 == 4)
                     {
-                        m1 = System.Math.Abs(y01 - y02) / 36 * Grid_Keisu;
+                        m1 = System.Math.Abs(y01 - y02) / 36.0 * Grid_Keisu;
                         m2 = m1 * Kobai3Froof / 10;
                         Tsuma_3Fuchi_Men += m2 * m1 / 2;
                     }
@@ -524,7 +524,7 @@ namespace Cyvovex
                     // Plan area in grid modules is the product of the spans divided by 1296, which
                     // is 36 × 36. For example, a 72 × 72 rectangle gives 4 modules, which on a 910
                     // grid is 4 × 0.91 × 0.91 = 3.3124.
-                    Men_Roof_3F_1 = Men_Roof_3F_1 + (((x02 - x01) * System.Math.Abs(y01 - y02)) / 1296 * Grid_Keisu * Grid_Keisu);
+                    Men_Roof_3F_1 = Men_Roof_3F_1 + (((x02 - x01) * System.Math.Abs(y01 - y02)) / 1296.0 * Grid_Keisu * Grid_Keisu);
                 }
                 // Rounds half up to two decimals, so 3.3124 becomes 3.31. Later sums build on this
                 // rounded value.
@@ -569,7 +569,7 @@ namespace Cyvovex
                             {
                                 if (y01 <= y001 && y02 < y002)
                                 {
-                                    k3 = y01 - y002;
+                                    k3 = System.Math.Max(y01 - y002, 0);
                                 }
                                 if (y01 < y001 && y02 == y002)
                                 {
@@ -585,7 +585,7 @@ namespace Cyvovex
                                 }
                                 if (y01 > y001 && y02 >= y002)
                                 {
-                                    k3 = y001 - y02;
+                                    k3 = System.Math.Max(y001 - y02, 0);
                                 }
                                 if (y01 == y001 && y02 > y002)
                                 {
@@ -601,7 +601,7 @@ namespace Cyvovex
                             {
                                 if (y01 <= y001 && y02 < y002)
                                 {
-                                    k6 = y01 - y002;
+                                    k6 = System.Math.Max(y01 - y002, 0);
                                 }
                                 if (y01 < y001 && y02 == y002)
                                 {
@@ -617,7 +617,7 @@ namespace Cyvovex
                                 }
                                 if (y01 > y001 && y02 >= y002)
                                 {
-                                    k6 = y001 - y02;
+                                    k6 = System.Math.Max(y001 - y02, 0);
                                 }
                                 if (y01 == y001 && y02 > y002)
                                 {
@@ -631,7 +631,7 @@ namespace Cyvovex
                             {
                                 if (x01 >= x001 && x02 > x002)
                                 {
-                                    k9 = x002 - x01;
+                                    k9 = System.Math.Max(x002 - x01, 0);
                                 }
                                 if (x01 > x001 && x02 == x002)
                                 {
@@ -647,7 +647,7 @@ namespace Cyvovex
                                 }
                                 if (x01 < x001 && x02 <= x002)
                                 {
-                                    k9 = x02 - x001;
+                                    k9 = System.Math.Max(x02 - x001, 0);
                                 }
                                 if (x01 == x001 && x02 < x002)
                                 {
@@ -661,7 +661,7 @@ namespace Cyvovex
                             {
                                 if (x01 >= x001 && x02 > x002)
                                 {
-                                    k12 = x002 - x01;
+                                    k12 = System.Math.Max(x002 - x01, 0);
                                 }
                                 if (x01 > x001 && x02 == x002)
                                 {
@@ -677,7 +677,7 @@ namespace Cyvovex
                                 }
                                 if (x01 < x001 && x02 <= x002)
                                 {
-                                    k12 = x02 - x001;
+                                    k12 = System.Math.Max(x02 - x001, 0);
                                 }
                                 if (x01 == x001 && x02 < x002)
                                 {
@@ -704,7 +704,7 @@ namespace Cyvovex
                     // where the 4 × overhang adds the corner squares. For example, 288 units on a
                     // 910 grid is 7.28, and with an overhang of 0.6 this gives (7.28 + 2.4) × 0.6
                     // = 5.808, which rounds to 5.81.
-                    m2 = (k21 / 36 * Grid_Keisu + pc.Nokinode3F * 4) * pc.Nokinode3F;
+                    m2 = (k21 / 36.0 * Grid_Keisu + pc.Nokinode3F * 4) * pc.Nokinode3F;
                 }
                 m2 = System.Math.Floor(m2 * 100 + 0.5) / 100;
                 // The roof-type-1 total is the rounded plan area plus the rounded eave area. This
@@ -776,7 +776,7 @@ namespace Cyvovex
                     y01 = item_3[i, 2];
                     x02 = item_3[i, 3];
                     y02 = item_3[i, 4];
-                    Men_Roof_3F_2 = Men_Roof_3F_2 + (((x02 - x01) * System.Math.Abs(y01 - y02)) / 1296 * Grid_Keisu * Grid_Keisu);
+                    Men_Roof_3F_2 = Men_Roof_3F_2 + (((x02 - x01) * System.Math.Abs(y01 - y02)) / 1296.0 * Grid_Keisu * Grid_Keisu);
                 }
                 Men_Roof_3F_2 = System.Math.Floor(Men_Roof_3F_2 * 100 + 0.5) / 100;
 
@@ -814,7 +814,7 @@ namespace Cyvovex
                             {
                                 if (y01 <= y001 && y02 < y002)
                                 {
-                                    k3 = y01 - y002;
+                                    k3 = System.Math.Max(y01 - y002, 0);
                                 }
                                 if (y01 < y001 && y02 == y002)
                                 {
@@ -830,7 +830,7 @@ namespace Cyvovex
                                 }
                                 if (y01 > y001 && y02 >= y002)
                                 {
-                                    k3 = y001 - y02;
+                                    k3 = System.Math.Max(y001 - y02, 0);
                                 }
                                 if (y01 == y001 && y02 > y002)
                                 {
@@ -844,7 +844,7 @@ namespace Cyvovex
                             {
                                 if (y01 <= y001 && y02 < y002)
                                 {
-                                    k6 = y01 - y002;
+                                    k6 = System.Math.Max(y01 - y002, 0);
                                 }
                                 if (y01 < y001 && y02 == y002)
                                 {
@@ -860,7 +860,7 @@ namespace Cyvovex
                                 }
                                 if (y01 > y001 && y02 >= y002)
                                 {
-                                    k6 = y001 - y02;
+                                    k6 = System.Math.Max(y001 - y02, 0);
                                 }
                                 if (y01 == y001 && y02 > y002)
                                 {
@@ -874,7 +874,7 @@ namespace Cyvovex
                             {
                                 if (x01 >= x001 && x02 > x002)
                                 {
-                                    k9 = x002 - x01;
+                                    k9 = System.Math.Max(x002 - x01, 0);
                                 }
                                 if (x01 > x001 && x02 == x002)
                                 {
@@ -890,7 +890,7 @@ namespace Cyvovex
                                 }
                                 if (x01 < x001 && x02 <= x002)
                                 {
-                                    k9 = x02 - x001;
+                                    k9 = System.Math.Max(x02 - x001, 0);
                                 }
                                 if (x01 == x001 && x02 < x002)
                                 {
@@ -904,7 +904,7 @@ namespace Cyvovex
                             {
                                 if (x01 >= x001 && x02 > x002)
                                 {
-                                    k12 = x002 - x01;
+                                    k12 = System.Math.Max(x002 - x01, 0);
                                 }
                                 if (x01 > x001 && x02 == x002)
                                 {
@@ -920,7 +920,7 @@ namespace Cyvovex
                                 }
                                 if (x01 < x001 && x02 <= x002)
                                 {
-                                    k12 = x02 - x001;
+                                    k12 = System.Math.Max(x02 - x001, 0);
                                 }
                                 if (x01 == x001 && x02 < x002)
                                 {
@@ -944,7 +944,7 @@ namespace Cyvovex
                 // pc.Nokinode3F as type 1.
                 if (k21 > 0)
                 {
-                    m2 = (k21 / 36 * Grid_Keisu + pc.Nokinode3F * 4) * pc.Nokinode3F;
+                    m2 = (k21 / 36.0 * Grid_Keisu + pc.Nokinode3F * 4) * pc.Nokinode3F;
                 }
                 m2 = System.Math.Floor(m2 * 100 + 0.5) / 100;
                 Men_Roof_3F_2 = Men_Roof_3F_2 + m2;
@@ -1018,7 +1018,7 @@ namespace Cyvovex
                 Men_R_yuka_3F_1 = 0;
                 for (int i = 1; i <= nbalco3; i++)
                 {
-                    Men_R_yuka_3F_1 = Men_R_yuka_3F_1 + (item_yuka_31[i, 6] / 1296 * Grid_Keisu * Grid_Keisu);
+                    Men_R_yuka_3F_1 = Men_R_yuka_3F_1 + (item_yuka_31[i, 6] / 1296.0 * Grid_Keisu * Grid_Keisu);
                 }
                 Men_R_yuka_3F_1 = System.Math.Floor(Men_R_yuka_3F_1 * 100 + 0.5) / 100;
 
@@ -1088,7 +1088,7 @@ namespace Cyvovex
                 Men_R_yuka_3F_2 = 0;
                 for (int i = 1; i <= nbalco3; i++)
                 {
-                    Men_R_yuka_3F_2 = Men_R_yuka_3F_2 + (item_yuka_3[i, 6] / 1296 * Grid_Keisu * Grid_Keisu);
+                    Men_R_yuka_3F_2 = Men_R_yuka_3F_2 + (item_yuka_3[i, 6] / 1296.0 * Grid_Keisu * Grid_Keisu);
                 }
                 Men_R_yuka_3F_2 = System.Math.Floor(Men_R_yuka_3F_2 * 100 + 0.5) / 100;
 
@@ -1125,7 +1125,7 @@ namespace Cyvovex
                     }
                     // The Abs here wraps the division by 1296 as well as the product, so the
                     // result is positive whatever order the corners are stored in.
-                    Men_Balco_3F = Men_Balco_3F + System.Math.Abs((x02 - x01) * (y01 - y02) / 1296) * Grid_Keisu * Grid_Keisu;
+                    Men_Balco_3F = Men_Balco_3F + System.Math.Abs((x02 - x01) * (y01 - y02) / 1296.0) * Grid_Keisu * Grid_Keisu;
                 }
                 Men_Balco_3F = System.Math.Floor(Men_Balco_3F * 100 + 0.5) / 100;
 
@@ -1196,7 +1196,7 @@ namespace Cyvovex
                     if (k3 == 6)
                     {
                         Men_Shuno_3F = Men_Shuno_3F +
-                          System.Math.Abs((x02 - x01) * (y01 - y02) / 1296) * Grid_Keisu * Grid_Keisu;
+                          System.Math.Abs((x02 - x01) * (y01 - y02) / 1296.0) * Grid_Keisu * Grid_Keisu;
                     }
                 }
                 Men_Shuno_3F = System.Math.Floor(Men_Shuno_3F * 100 + 0.5) / 100;
@@ -1278,7 +1278,7 @@ namespace Cyvovex
                 }
                 for (int i = 1; i <= k21; i++)
                 {
-                    F3R_Men_shuno = F3R_Men_shuno + item_3_3[i, 6] / 1296 * Grid_Keisu * Grid_Keisu;
+                    F3R_Men_shuno = F3R_Men_shuno + item_3_3[i, 6] / 1296.0 * Grid_Keisu * Grid_Keisu;
                 }
                 F3R_Men_shuno = System.Math.Floor(F3R_Men_shuno * 100 + 0.5) / 100;
 
@@ -1346,7 +1346,7 @@ namespace Cyvovex
                 }
                 for (int i = 1; i <= k24; i++)
                 {
-                    F3R_Men_kyoju = F3R_Men_kyoju + item_4_3[i, 5] / 1296 * Grid_Keisu * Grid_Keisu;
+                    F3R_Men_kyoju = F3R_Men_kyoju + item_4_3[i, 5] / 1296.0 * Grid_Keisu * Grid_Keisu;
                 }
                 F3R_Men_kyoju = System.Math.Floor(F3R_Men_kyoju * 100 + 0.5) / 100;
 
@@ -1412,7 +1412,7 @@ namespace Cyvovex
                 }
                 for (int i = 1; i <= k27; i++)
                 {
-                    F3R_Men_jimu = F3R_Men_jimu + item_5_3[i, 5] / 1296 * Grid_Keisu * Grid_Keisu;
+                    F3R_Men_jimu = F3R_Men_jimu + item_5_3[i, 5] / 1296.0 * Grid_Keisu * Grid_Keisu;
                 }
                 F3R_Men_jimu = System.Math.Floor(F3R_Men_jimu * 100 + 0.5) / 100;
 
@@ -1480,7 +1480,7 @@ namespace Cyvovex
                 }
                 for (int i = 1; i <= k30; i++)
                 {
-                    F3R_Men_kyoshitsu = F3R_Men_kyoshitsu + item_6_3[i, 5] / 1296 * Grid_Keisu * Grid_Keisu;
+                    F3R_Men_kyoshitsu = F3R_Men_kyoshitsu + item_6_3[i, 5] / 1296.0 * Grid_Keisu * Grid_Keisu;
                 }
                 F3R_Men_kyoshitsu = System.Math.Floor(F3R_Men_kyoshitsu * 100 + 0.5) / 100;
 
@@ -1548,7 +1548,7 @@ namespace Cyvovex
                 }
                 for (int i = 1; i <= k33; i++)
                 {
-                    F3R_Men_uriba = F3R_Men_uriba + item_6_3[i, 5] / 1296 * Grid_Keisu * Grid_Keisu;
+                    F3R_Men_uriba = F3R_Men_uriba + item_6_3[i, 5] / 1296.0 * Grid_Keisu * Grid_Keisu;
                 }
                 F3R_Men_uriba = System.Math.Floor(F3R_Men_uriba * 100 + 0.5) / 100;
 
@@ -1615,7 +1615,7 @@ namespace Cyvovex
                 }
                 for (int i = 1; i <= k15; i++)
                 {
-                    F3R_Men_shukai_kotei = F3R_Men_shukai_kotei + item_7_3[i, 5] / 1296 * Grid_Keisu * Grid_Keisu;
+                    F3R_Men_shukai_kotei = F3R_Men_shukai_kotei + item_7_3[i, 5] / 1296.0 * Grid_Keisu * Grid_Keisu;
                 }
                 F3R_Men_shukai_kotei = System.Math.Floor(F3R_Men_shukai_kotei * 100 + 0.5) / 100;
 
@@ -1683,7 +1683,7 @@ namespace Cyvovex
                 }
                 for (int i = 1; i <= m2; i++)
                 {
-                    F3R_Men_shukai_sonota = F3R_Men_shukai_sonota + item_8_3[i, 5] / 1296 * Grid_Keisu * Grid_Keisu;
+                    F3R_Men_shukai_sonota = F3R_Men_shukai_sonota + item_8_3[i, 5] / 1296.0 * Grid_Keisu * Grid_Keisu;
                 }
                 F3R_Men_shukai_sonota = System.Math.Floor(F3R_Men_shukai_sonota * 100 + 0.5) / 100;
 
@@ -1749,7 +1749,7 @@ namespace Cyvovex
                 }
                 for (int i = 1; i <= nbalco3; i++)
                 {
-                    F3R_Men_gare = F3R_Men_gare + item_9_3[i, 5] / 1296 * Grid_Keisu * Grid_Keisu;
+                    F3R_Men_gare = F3R_Men_gare + item_9_3[i, 5] / 1296.0 * Grid_Keisu * Grid_Keisu;
                 }
                 F3R_Men_gare = System.Math.Floor(F3R_Men_gare * 100 + 0.5) / 100;
 
@@ -1817,7 +1817,7 @@ namespace Cyvovex
                 F3R_Men_shoko = 0;
                 for (int i = 1; i <= k15; i++)
                 {
-                    F3R_Men_shoko = F3R_Men_shoko + item_10_3[i, 5] / 1296 * Grid_Keisu * Grid_Keisu;
+                    F3R_Men_shoko = F3R_Men_shoko + item_10_3[i, 5] / 1296.0 * Grid_Keisu * Grid_Keisu;
                 }
                 F3R_Men_shoko = System.Math.Floor(F3R_Men_shoko * 100 + 0.5) / 100;
                 // 配列に集計値保管

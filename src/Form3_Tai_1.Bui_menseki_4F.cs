@@ -118,10 +118,9 @@ namespace Cyvovex
                     kind = x4F_Kabe.ichi[i, 5];
                     if (kind == 1)
                     {
-                        // Horizontal walls are measured along x. The length is truncated to whole
-                        // cells by integer division before Grid_Keisu scales it, so a partial cell
-                        // adds nothing.
-                        wallLength += (Math.Abs((this.x02 - this.x01) / 36)) * Grid_Keisu;
+                        // Horizontal walls are measured along x. The length in cells, a partial
+                        // cell included, is scaled by Grid_Keisu.
+                        wallLength += (Math.Abs((this.x02 - this.x01) / 36.0)) * Grid_Keisu;
                     }
                 }
                 for (int i = 1; i <= y4F_Kabe.coun; i++)
@@ -135,7 +134,7 @@ namespace Cyvovex
                     {
                         // Vertical walls are measured along y. Abs keeps the length positive
                         // whichever end was drawn first.
-                        wallLength += (Math.Abs((this.y01 - this.y02) / 36)) * Grid_Keisu;
+                        wallLength += (Math.Abs((this.y01 - this.y02) / 36.0)) * Grid_Keisu;
                     }
                 }
                 // Half of the wall area goes to the upper figure and half to the lower one, and
@@ -154,7 +153,7 @@ namespace Cyvovex
                     kind = x4F_Kabe.ichi[i, 5];
                     if (kind == 2)
                     {
-                        wallLength += (Math.Abs((this.x02 - this.x01) / 36)) * Grid_Keisu;
+                        wallLength += (Math.Abs((this.x02 - this.x01) / 36.0)) * Grid_Keisu;
                     }
                 }
                 for (int i = 1; i <= y4F_Kabe.coun; i++)
@@ -166,7 +165,7 @@ namespace Cyvovex
                     kind = y4F_Kabe.ichi[i, 5];
                     if (kind == 2)
                     {
-                        wallLength += (Math.Abs((this.y01 - this.y02) / 36)) * Grid_Keisu;
+                        wallLength += (Math.Abs((this.y01 - this.y02) / 36.0)) * Grid_Keisu;
                     }
                 }
                 // Openings of type 1 or 2 are added to the length of the second outer-wall figure.
@@ -180,7 +179,7 @@ namespace Cyvovex
                     openingType = x4F_Kaiko.ichi[i, 5];
                     if ((openingType == 1) || (openingType == 2))
                     {
-                        wallLength += (Math.Abs((this.x02 - this.x01) / 36)) * Grid_Keisu;
+                        wallLength += (Math.Abs((this.x02 - this.x01) / 36.0)) * Grid_Keisu;
                     }
                 }
                 for (int i = 1; i <= y4F_Kaiko.coun; i++)
@@ -192,7 +191,7 @@ namespace Cyvovex
                     openingType = y4F_Kaiko.ichi[i, 5];
                     if ((openingType == 1) || (openingType == 2))
                     {
-                        wallLength += (Math.Abs((this.y01 - this.y02) / 36)) * Grid_Keisu;
+                        wallLength += (Math.Abs((this.y01 - this.y02) / 36.0)) * Grid_Keisu;
                     }
                 }
                 Gai_4Fue_Men_2 = ((wallLength * wallHeight) / 2.0) / 1000.0;
@@ -208,7 +207,7 @@ namespace Cyvovex
                     kind = x4F_Kabe.ichi[i, 5];
                     if (kind == 3)
                     {
-                        wallLength += ((this.x02 - this.x01) / 36) * Grid_Keisu;
+                        wallLength += ((this.x02 - this.x01) / 36.0) * Grid_Keisu;
                     }
                 }
                 for (int i = 1; i <= y4F_Kabe.coun; i++)
@@ -220,7 +219,7 @@ namespace Cyvovex
                     kind = y4F_Kabe.ichi[i, 5];
                     if (kind == 3)
                     {
-                        wallLength += (Math.Abs((this.y01 - this.y02) / 36)) * Grid_Keisu;
+                        wallLength += (Math.Abs((this.y01 - this.y02) / 36.0)) * Grid_Keisu;
                     }
                 }
                 Nai_4Fue_Men_1 = ((wallLength * wallHeight) / 2.0) / 1000.0;
@@ -236,7 +235,7 @@ namespace Cyvovex
                     kind = x4F_Kabe.ichi[i, 5];
                     if (kind == 4)
                     {
-                        wallLength += ((this.x02 - this.x01) / 36) * Grid_Keisu;
+                        wallLength += ((this.x02 - this.x01) / 36.0) * Grid_Keisu;
                     }
                 }
                 for (int i = 1; i <= y4F_Kabe.coun; i++)
@@ -248,7 +247,7 @@ namespace Cyvovex
                     kind = y4F_Kabe.ichi[i, 5];
                     if (kind == 4)
                     {
-                        wallLength += (Math.Abs((this.y01 - this.y02) / 36)) * Grid_Keisu;
+                        wallLength += (Math.Abs((this.y01 - this.y02) / 36.0)) * Grid_Keisu;
                     }
                 }
                 // Openings of type 3 or 4 are added to the second inner-wall figure in the same
@@ -262,7 +261,7 @@ namespace Cyvovex
                     openingType = x4F_Kaiko.ichi[i, 5];
                     if ((openingType == 3) || (openingType == 4))
                     {
-                        wallLength += ((this.x02 - this.x01) / 36) * Grid_Keisu;
+                        wallLength += ((this.x02 - this.x01) / 36.0) * Grid_Keisu;
                     }
                 }
                 for (int i = 1; i <= y4F_Kaiko.coun; i++)
@@ -274,7 +273,7 @@ namespace Cyvovex
                     openingType = y4F_Kaiko.ichi[i, 5];
                     if ((openingType == 3) || (openingType == 4))
                     {
-                        wallLength += (Math.Abs((this.y01 - this.y02) / 36)) * Grid_Keisu;
+                        wallLength += (Math.Abs((this.y01 - this.y02) / 36.0)) * Grid_Keisu;
                     }
                 }
                 Nai_4Fue_Men_2 = ((wallLength * wallHeight) / 2.0) / 1000.0;
@@ -400,13 +399,13 @@ namespace Cyvovex
                         // Type 1 rises over half the span, as in a ridge at mid-span, so the rise
                         // is span × pitch / 2 / 10. For example, span 3.64 at pitch 4 gives a rise
                         // of 0.728 and a triangle of 0.728 × 3.64 / 2 = 1.325.
-                        span = ((this.x02 - this.x01) / 36) * Grid_Keisu;
+                        span = ((this.x02 - this.x01) / 36.0) * Grid_Keisu;
                         rise = ((span * this.Kobai4Froof) / 2.0) / 10.0;
                         Tsuma_4Fsoto_Men += (rise * span) / 2.0;
                     }
                     if (tsumaType == 2)
                     {
-                        span = ((this.x02 - this.x01) / 36) * Grid_Keisu;
+                        span = ((this.x02 - this.x01) / 36.0) * Grid_Keisu;
                         // Type 2 rises over the whole span, as in a single slope, so the rise is
                         // twice that of type 1 for the same span and pitch.
                         rise = (span * this.Kobai4Froof) / 10.0;
@@ -423,13 +422,13 @@ namespace Cyvovex
                     tsumaOption = y4F_Tsuma.ichi[i, 6];
                     if (tsumaType == 1)
                     {
-                        span = (Math.Abs(this.y01 - this.y02) / 36) * Grid_Keisu;
+                        span = (Math.Abs(this.y01 - this.y02) / 36.0) * Grid_Keisu;
                         rise = ((span * this.Kobai4Froof) / 2.0) / 10.0;
                         Tsuma_4Fsoto_Men += (rise * span) / 2.0;
                     }
                     if (tsumaType == 2)
                     {
-                        span = (Math.Abs(this.y01 - this.y02) / 36) * Grid_Keisu;
+                        span = (Math.Abs(this.y01 - this.y02) / 36.0) * Grid_Keisu;
                         // This vertical type-2 gable uses Kobai4Froof, as the other gable
                         // formulas do.
                         rise = (span * this.Kobai4Froof) / 10.0;
@@ -447,13 +446,13 @@ namespace Cyvovex
                     tsumaOption = x4F_Tsuma.ichi[i, 6];
                     if (tsumaType == 3)
                     {
-                        span = ((this.x02 - this.x01) / 36) * Grid_Keisu;
+                        span = ((this.x02 - this.x01) / 36.0) * Grid_Keisu;
                         rise = ((span * this.Kobai4Froof) / 2.0) / 10.0;
                         Tsuma_4Fuchi_Men += (rise * span) / 2.0;
                     }
                     if (tsumaType == 4)
                     {
-                        span = ((this.x02 - this.x01) / 36) * Grid_Keisu;
+                        span = ((this.x02 - this.x01) / 36.0) * Grid_Keisu;
                         rise = (span * this.Kobai4Froof) / 10.0;
                         Tsuma_4Fuchi_Men += (rise * span) / 2.0;
                     }
@@ -468,13 +467,13 @@ namespace Cyvovex
                     tsumaOption = y4F_Tsuma.ichi[i, 6];
                     if (tsumaType == 3)
                     {
-                        span = (Math.Abs(this.y01 - this.y02) / 36) * Grid_Keisu;
+                        span = (Math.Abs(this.y01 - this.y02) / 36.0) * Grid_Keisu;
                         rise = ((span * this.Kobai4Froof) / 2.0) / 10.0;
                         Tsuma_4Fuchi_Men += (rise * span) / 2.0;
                     }
                     if (tsumaType == 4)
                     {
-                        span = (Math.Abs(this.y01 - this.y02) / 36) * Grid_Keisu;
+                        span = (Math.Abs(this.y01 - this.y02) / 36.0) * Grid_Keisu;
                         rise = (span * this.Kobai4Froof) / 10.0;
                         Tsuma_4Fuchi_Men += (rise * span) / 2.0;
                     }
@@ -552,11 +551,11 @@ namespace Cyvovex
                     this.y01 = roof1Rects[i, 2];
                     this.x02 = roof1Rects[i, 3];
                     this.y02 = roof1Rects[i, 4];
-                    // The area is width × height in drawing units, divided by 1296 to give whole
-                    // cells (the fraction is truncated) and then scaled by Grid_Keisu twice to
+                    // The area is width × height in drawing units, divided by 1296 to give
+                    // cells (a partial cell included) and then scaled by Grid_Keisu twice to
                     // give square metres. For example, 2592 × 1296 units gives 72 cells × 0.91² =
                     // 59.62.
-                    Men_Roof_4F_1 += ((((this.x02 - this.x01) * Math.Abs(this.y01 - this.y02)) / 1296) * Grid_Keisu) * Grid_Keisu;
+                    Men_Roof_4F_1 += ((((this.x02 - this.x01) * Math.Abs(this.y01 - this.y02)) / 1296.0) * Grid_Keisu) * Grid_Keisu;
                 }
                 Men_Roof_4F_1 = Math.Floor((double)((Men_Roof_4F_1 * 100.0) + 0.5)) / 100.0;
                 // Column 5 now holds each rectangle's perimeter in drawing units. The overlap pass
@@ -596,7 +595,7 @@ namespace Cyvovex
                             {
                                 if ((this.y01 <= this.y001) && (this.y02 < this.y002))
                                 {
-                                    overlapX1 = this.y01 - this.y002;
+                                    overlapX1 = Math.Max(this.y01 - this.y002, 0);
                                 }
                                 if ((this.y01 < this.y001) && (this.y02 == this.y002))
                                 {
@@ -612,7 +611,7 @@ namespace Cyvovex
                                 }
                                 if ((this.y01 > this.y001) && (this.y02 >= this.y002))
                                 {
-                                    overlapX1 = this.y001 - this.y02;
+                                    overlapX1 = Math.Max(this.y001 - this.y02, 0);
                                 }
                                 if ((this.y01 == this.y001) && (this.y02 > this.y002))
                                 {
@@ -635,7 +634,7 @@ namespace Cyvovex
                             {
                                 if ((this.y01 <= this.y001) && (this.y02 < this.y002))
                                 {
-                                    overlapX2 = this.y01 - this.y002;
+                                    overlapX2 = Math.Max(this.y01 - this.y002, 0);
                                 }
                                 if ((this.y01 < this.y001) && (this.y02 == this.y002))
                                 {
@@ -651,7 +650,7 @@ namespace Cyvovex
                                 }
                                 if ((this.y01 > this.y001) && (this.y02 >= this.y002))
                                 {
-                                    overlapX2 = this.y001 - this.y02;
+                                    overlapX2 = Math.Max(this.y001 - this.y02, 0);
                                 }
                                 if ((this.y01 == this.y001) && (this.y02 > this.y002))
                                 {
@@ -672,7 +671,7 @@ namespace Cyvovex
                             {
                                 if ((this.x01 >= this.x001) && (this.x02 > this.x002))
                                 {
-                                    overlapY1 = this.x002 - this.x01;
+                                    overlapY1 = Math.Max(this.x002 - this.x01, 0);
                                 }
                                 if ((this.x01 > this.x001) && (this.x02 == this.x002))
                                 {
@@ -688,7 +687,7 @@ namespace Cyvovex
                                 }
                                 if ((this.x01 < this.x001) && (this.x02 <= this.x002))
                                 {
-                                    overlapY1 = this.x02 - this.x001;
+                                    overlapY1 = Math.Max(this.x02 - this.x001, 0);
                                 }
                                 if ((this.x01 == this.x001) && (this.x02 < this.x002))
                                 {
@@ -707,7 +706,7 @@ namespace Cyvovex
                             {
                                 if ((this.x01 >= this.x001) && (this.x02 > this.x002))
                                 {
-                                    overlapY2 = this.x002 - this.x01;
+                                    overlapY2 = Math.Max(this.x002 - this.x01, 0);
                                 }
                                 if ((this.x01 > this.x001) && (this.x02 == this.x002))
                                 {
@@ -723,7 +722,7 @@ namespace Cyvovex
                                 }
                                 if ((this.x01 < this.x001) && (this.x02 <= this.x002))
                                 {
-                                    overlapY2 = this.x02 - this.x001;
+                                    overlapY2 = Math.Max(this.x02 - this.x001, 0);
                                 }
                                 if ((this.x01 == this.x001) && (this.x02 < this.x002))
                                 {
@@ -755,7 +754,7 @@ namespace Cyvovex
                     // The 4 × overhang adds one overhang square at each of four corners. For
                     // example, 40 cells at 1.0 with an overhang of 0.6 gives (40 + 2.4) × 0.6 =
                     // 25.44.
-                    eaveArea = (((perimeterTotal / 36) * Grid_Keisu) + (pc.Nokinode4F * 4.0)) * pc.Nokinode4F;
+                    eaveArea = (((perimeterTotal / 36.0) * Grid_Keisu) + (pc.Nokinode4F * 4.0)) * pc.Nokinode4F;
                 }
                 eaveArea = Math.Floor((double)((eaveArea * 100.0) + 0.5)) / 100.0;
                 // The eave strip is rounded on its own and then added to the roof area, which was
@@ -824,7 +823,7 @@ namespace Cyvovex
                     this.y01 = roof2Rects[i, 2];
                     this.x02 = roof2Rects[i, 3];
                     this.y02 = roof2Rects[i, 4];
-                    Men_Roof_4F_2 += ((((this.x02 - this.x01) * Math.Abs(this.y01 - this.y02)) / 1296) * Grid_Keisu) * Grid_Keisu;
+                    Men_Roof_4F_2 += ((((this.x02 - this.x01) * Math.Abs(this.y01 - this.y02)) / 1296.0) * Grid_Keisu) * Grid_Keisu;
                 }
                 Men_Roof_4F_2 = Math.Floor((double)((Men_Roof_4F_2 * 100.0) + 0.5)) / 100.0;
                 for (int i = 1; i <= roof2Count; i++)
@@ -858,7 +857,7 @@ namespace Cyvovex
                             {
                                 if ((this.y01 <= this.y001) && (this.y02 < this.y002))
                                 {
-                                    overlapX1 = this.y01 - this.y002;
+                                    overlapX1 = Math.Max(this.y01 - this.y002, 0);
                                 }
                                 if ((this.y01 < this.y001) && (this.y02 == this.y002))
                                 {
@@ -874,7 +873,7 @@ namespace Cyvovex
                                 }
                                 if ((this.y01 > this.y001) && (this.y02 >= this.y002))
                                 {
-                                    overlapX1 = this.y001 - this.y02;
+                                    overlapX1 = Math.Max(this.y001 - this.y02, 0);
                                 }
                                 if ((this.y01 == this.y001) && (this.y02 > this.y002))
                                 {
@@ -893,7 +892,7 @@ namespace Cyvovex
                             {
                                 if ((this.y01 <= this.y001) && (this.y02 < this.y002))
                                 {
-                                    overlapX2 = this.y01 - this.y002;
+                                    overlapX2 = Math.Max(this.y01 - this.y002, 0);
                                 }
                                 if ((this.y01 < this.y001) && (this.y02 == this.y002))
                                 {
@@ -909,7 +908,7 @@ namespace Cyvovex
                                 }
                                 if ((this.y01 > this.y001) && (this.y02 >= this.y002))
                                 {
-                                    overlapX2 = this.y001 - this.y02;
+                                    overlapX2 = Math.Max(this.y001 - this.y02, 0);
                                 }
                                 if ((this.y01 == this.y001) && (this.y02 > this.y002))
                                 {
@@ -928,7 +927,7 @@ namespace Cyvovex
                             {
                                 if ((this.x01 >= this.x001) && (this.x02 > this.x002))
                                 {
-                                    overlapY1 = this.x002 - this.x01;
+                                    overlapY1 = Math.Max(this.x002 - this.x01, 0);
                                 }
                                 if ((this.x01 > this.x001) && (this.x02 == this.x002))
                                 {
@@ -944,7 +943,7 @@ namespace Cyvovex
                                 }
                                 if ((this.x01 < this.x001) && (this.x02 <= this.x002))
                                 {
-                                    overlapY1 = this.x02 - this.x001;
+                                    overlapY1 = Math.Max(this.x02 - this.x001, 0);
                                 }
                                 if ((this.x01 == this.x001) && (this.x02 < this.x002))
                                 {
@@ -963,7 +962,7 @@ namespace Cyvovex
                             {
                                 if ((this.x01 >= this.x001) && (this.x02 > this.x002))
                                 {
-                                    overlapY2 = this.x002 - this.x01;
+                                    overlapY2 = Math.Max(this.x002 - this.x01, 0);
                                 }
                                 if ((this.x01 > this.x001) && (this.x02 == this.x002))
                                 {
@@ -979,7 +978,7 @@ namespace Cyvovex
                                 }
                                 if ((this.x01 < this.x001) && (this.x02 <= this.x002))
                                 {
-                                    overlapY2 = this.x02 - this.x001;
+                                    overlapY2 = Math.Max(this.x02 - this.x001, 0);
                                 }
                                 if ((this.x01 == this.x001) && (this.x02 < this.x002))
                                 {
@@ -1005,7 +1004,7 @@ namespace Cyvovex
                 eaveArea = 0.0;
                 if (perimeterTotal > 0)
                 {
-                    eaveArea = (((perimeterTotal / 36) * Grid_Keisu) + (pc.Nokinode4F * 4.0)) * pc.Nokinode4F;
+                    eaveArea = (((perimeterTotal / 36.0) * Grid_Keisu) + (pc.Nokinode4F * 4.0)) * pc.Nokinode4F;
                 }
                 eaveArea = Math.Floor((double)((eaveArea * 100.0) + 0.5)) / 100.0;
                 Men_Roof_4F_2 += eaveArea;
@@ -1074,7 +1073,7 @@ namespace Cyvovex
                 Men_R_yuka_4F_1 = 0.0;
                 for (int i = 1; i <= floor1Count; i++)
                 {
-                    Men_R_yuka_4F_1 += ((floor1Rects[i, 6] / 1296) * Grid_Keisu) * Grid_Keisu;
+                    Men_R_yuka_4F_1 += ((floor1Rects[i, 6] / 1296.0) * Grid_Keisu) * Grid_Keisu;
                 }
                 Men_R_yuka_4F_1 = Math.Floor((double)((Men_R_yuka_4F_1 * 100.0) + 0.5)) / 100.0;
                 for (int i = 0; i <= 20; i++)
@@ -1138,7 +1137,7 @@ namespace Cyvovex
                 Men_R_yuka_4F_2 = 0.0;
                 for (int i = 1; i <= floor2Count; i++)
                 {
-                    Men_R_yuka_4F_2 += ((floor2Rects[i, 6] / 1296) * Grid_Keisu) * Grid_Keisu;
+                    Men_R_yuka_4F_2 += ((floor2Rects[i, 6] / 1296.0) * Grid_Keisu) * Grid_Keisu;
                 }
                 Men_R_yuka_4F_2 = Math.Floor((double)((Men_R_yuka_4F_2 * 100.0) + 0.5)) / 100.0;
                 for (int i = 0; i <= 20; i++)
@@ -1169,7 +1168,7 @@ namespace Cyvovex
                         balconyRects[this.m, 4] = this.y02;
                         balconyRects[this.m, 5] = kind;
                     }
-                    Men_Balco_4F += ((Math.Abs(((this.x02 - this.x01) * (this.y01 - this.y02)) / 1296)) * Grid_Keisu) * Grid_Keisu;
+                    Men_Balco_4F += ((Math.Abs(((this.x02 - this.x01) * (this.y01 - this.y02)) / 1296.0)) * Grid_Keisu) * Grid_Keisu;
                 }
                 Men_Balco_4F = Math.Floor((double)((Men_Balco_4F * 100.0) + 0.5)) / 100.0;
                 for (int i = 1; i <= 20; i++)
@@ -1233,7 +1232,7 @@ namespace Cyvovex
                     // Each stored row already has kind 6. This test only repeats the filter.
                     if (kind == 6)
                     {
-                        Men_Shuno_4F += ((Math.Abs(((this.x02 - this.x01) * (this.y01 - this.y02)) / 1296)) * Grid_Keisu) * Grid_Keisu;
+                        Men_Shuno_4F += ((Math.Abs(((this.x02 - this.x01) * (this.y01 - this.y02)) / 1296.0)) * Grid_Keisu) * Grid_Keisu;
                     }
                 }
                 Men_Shuno_4F = Math.Floor((double)((Men_Shuno_4F * 100.0) + 0.5)) / 100.0;
@@ -1305,7 +1304,7 @@ namespace Cyvovex
                 }
                 for (int i = 1; i <= shunoCount; i++)
                 {
-                    F4R_Men_shuno += ((shunoRects[i, 6] / 1296) * Grid_Keisu) * Grid_Keisu;
+                    F4R_Men_shuno += ((shunoRects[i, 6] / 1296.0) * Grid_Keisu) * Grid_Keisu;
                 }
                 F4R_Men_shuno = Math.Floor((double)((F4R_Men_shuno * 100.0) + 0.5)) / 100.0;
                 for (int i = 0; i <= 20; i++)
@@ -1368,7 +1367,7 @@ namespace Cyvovex
                 }
                 for (int i = 1; i <= kyojuCount; i++)
                 {
-                    F4R_Men_kyoju += ((kyojuRects[i, 5] / 1296) * Grid_Keisu) * Grid_Keisu;
+                    F4R_Men_kyoju += ((kyojuRects[i, 5] / 1296.0) * Grid_Keisu) * Grid_Keisu;
                 }
                 F4R_Men_kyoju = Math.Floor((double)((F4R_Men_kyoju * 100.0) + 0.5)) / 100.0;
                 for (int i = 0; i <= 20; i++)
@@ -1429,7 +1428,7 @@ namespace Cyvovex
                 }
                 for (int i = 1; i <= jimuCount; i++)
                 {
-                    F4R_Men_jimu += ((jimuRects[i, 5] / 1296) * Grid_Keisu) * Grid_Keisu;
+                    F4R_Men_jimu += ((jimuRects[i, 5] / 1296.0) * Grid_Keisu) * Grid_Keisu;
                 }
                 F4R_Men_jimu = Math.Floor((double)((F4R_Men_jimu * 100.0) + 0.5)) / 100.0;
                 for (int i = 0; i <= 20; i++)
@@ -1490,7 +1489,7 @@ namespace Cyvovex
                 }
                 for (int i = 1; i <= kyoshitsuCount; i++)
                 {
-                    F4R_Men_kyoshitsu += ((kyoshitsuRects[i, 5] / 1296) * Grid_Keisu) * Grid_Keisu;
+                    F4R_Men_kyoshitsu += ((kyoshitsuRects[i, 5] / 1296.0) * Grid_Keisu) * Grid_Keisu;
                 }
                 F4R_Men_kyoshitsu = Math.Floor((double)((F4R_Men_kyoshitsu * 100.0) + 0.5)) / 100.0;
                 for (int i = 0; i <= 20; i++)
@@ -1551,7 +1550,7 @@ namespace Cyvovex
                 }
                 for (int i = 1; i <= uribaCount; i++)
                 {
-                    F4R_Men_uriba += ((uribaRects[i, 5] / 1296) * Grid_Keisu) * Grid_Keisu;
+                    F4R_Men_uriba += ((uribaRects[i, 5] / 1296.0) * Grid_Keisu) * Grid_Keisu;
                 }
                 F4R_Men_uriba = Math.Floor((double)((F4R_Men_uriba * 100.0) + 0.5)) / 100.0;
                 for (int i = 0; i <= 20; i++)
@@ -1613,7 +1612,7 @@ namespace Cyvovex
                 }
                 for (int i = 1; i <= shukaiKoteiCount; i++)
                 {
-                    F4R_Men_shukai_kotei += ((shukaiKoteiRects[i, 5] / 1296) * Grid_Keisu) * Grid_Keisu;
+                    F4R_Men_shukai_kotei += ((shukaiKoteiRects[i, 5] / 1296.0) * Grid_Keisu) * Grid_Keisu;
                 }
                 F4R_Men_shukai_kotei = Math.Floor((double)((F4R_Men_shukai_kotei * 100.0) + 0.5)) / 100.0;
                 for (int i = 0; i <= 20; i++)
@@ -1674,7 +1673,7 @@ namespace Cyvovex
                 }
                 for (int i = 1; i <= shukaiSonotaCount; i++)
                 {
-                    F4R_Men_shukai_sonota += ((shukaiSonotaRects[i, 5] / 1296) * Grid_Keisu) * Grid_Keisu;
+                    F4R_Men_shukai_sonota += ((shukaiSonotaRects[i, 5] / 1296.0) * Grid_Keisu) * Grid_Keisu;
                 }
                 F4R_Men_shukai_sonota = Math.Floor((double)((F4R_Men_shukai_sonota * 100.0) + 0.5)) / 100.0;
                 for (int i = 0; i <= 20; i++)
@@ -1735,7 +1734,7 @@ namespace Cyvovex
                 F4R_Men_gare = 0.0;
                 for (int i = 1; i <= gareCount; i++)
                 {
-                    F4R_Men_gare += ((gareRects[i, 5] / 1296) * Grid_Keisu) * Grid_Keisu;
+                    F4R_Men_gare += ((gareRects[i, 5] / 1296.0) * Grid_Keisu) * Grid_Keisu;
                 }
                 F4R_Men_gare = Math.Floor((double)((F4R_Men_gare * 100.0) + 0.5)) / 100.0;
                 for (int i = 0; i <= 20; i++)
@@ -1796,7 +1795,7 @@ namespace Cyvovex
                 F4R_Men_shoko = 0.0;
                 for (int i = 1; i <= shokoCount; i++)
                 {
-                    F4R_Men_shoko += ((shokoRects[i, 5] / 1296) * Grid_Keisu) * Grid_Keisu;
+                    F4R_Men_shoko += ((shokoRects[i, 5] / 1296.0) * Grid_Keisu) * Grid_Keisu;
                 }
                 F4R_Men_shoko = Math.Floor((double)((F4R_Men_shoko * 100.0) + 0.5)) / 100.0;
                 // Clears column 2 of the table before it is refilled. Every storey has a block of

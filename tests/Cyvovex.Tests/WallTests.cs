@@ -209,6 +209,23 @@ namespace Cyvovex.Tests
 		}
 
 		[Fact]
+		public void OpeningFromAWallsStartOrOverTheWholeWallIsReported()
+		{
+			var form = Open();
+			Plan();
+			Walls(form);
+			// 2F: an opening over the whole X wall on Y0, and one from the Y wall's start on X4 to its middle
+			x2F_Kaiko.ichi[1, 1] = 72; x2F_Kaiko.ichi[1, 2] = 1008; x2F_Kaiko.ichi[1, 3] = 216; x2F_Kaiko.ichi[1, 4] = 1008;
+			y2F_Kaiko.ichi[1, 1] = 216; y2F_Kaiko.ichi[1, 2] = 1008; y2F_Kaiko.ichi[1, 3] = 216; y2F_Kaiko.ichi[1, 4] = 954;
+			x2F_Kaiko.coun = y2F_Kaiko.coun = 1;
+			Ui.Click(form, "button1_Click");
+			var report = Ui.Get<TextBox>(form, "textBox7").Text;
+			Assert.Contains("2階Y0通 X0を始点とするX方向の耐力要素が開口部と重なっています。", report);
+			Assert.Contains("2階X4通 Y0を始点とするY方向の耐力要素が開口部と重なっています。", report);
+			form.Close();
+		}
+
+		[Fact]
 		public void PartialStrengthTextCountsAsZeroOnKeyReleaseSaveAndOpen()
 		{
 			var form = Open();
@@ -245,6 +262,26 @@ namespace Cyvovex.Tests
 			Assert.Equal(new[] { "計", "0", "0", "24" }, Cells(form, "dataGrid25", 3, 4));
 			Assert.Equal(new[] { "計", "0", "0", "32" }, Cells(form, "dataGrid15", 4, 4));
 			Assert.Equal(5, Ui.Get<DataGridView>(form, "dataGrid15").RowCount);
+			form.Close();
+		}
+
+		[Fact]
+		public void RoofAreaCountsHalfGridsAndRoofsApartOnOneLineShareNoEdge()
+		{
+			var form = Open();
+			Flag.Kaisuu = 1; Flag.Grid_1 = 1000; pc.Nokinode1F = 0.5;
+			// 1.5 x 1.5 grids, and 2 x 2 grids whose left side is on the same X line but lower down
+			int[,] roofs = { { 72, 1008, 126, 954 }, { 126, 900, 198, 828 } };
+			for (int i = 1; i <= 2; i++)
+			{
+				for (int c = 1; c <= 4; c++) F1_Yane_1.ichi[i, c] = roofs[i - 1, c - 1];
+				F1_Yane_1.ichi[i, 5] = 1;
+			}
+			F1_Yane_1.coun = 2;
+			Ui.Call(form, "Bui_menseki_1F");
+			pc.Nokinode1F = 0;
+			// plan 2.25 + 4; eaves on the whole outline, 216 + 288 units = 14 grids: (14 + 4 x 0.5) x 0.5 = 8
+			Assert.Equal(14.25, Ui.Get<double[,]>(form, "L_H_Menseki")[6, 2]);
 			form.Close();
 		}
 
